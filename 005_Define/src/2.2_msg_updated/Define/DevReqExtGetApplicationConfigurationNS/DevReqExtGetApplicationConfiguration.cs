@@ -1,0 +1,172 @@
+using DRADEVIO.OpenAPISDK.MessageScan2_2Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessageScan2_2Library.ExceptionNS;
+using DRADEVIO.OpenAPISDK.MessageScan2_2Library.Common;
+using DRADEVIO.OpenAPISDK.MessageScan2_2Library.Define;
+using DRADEVIO.OpenAPISDK.MessageScan2_2Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessageScan2_2Library.Define.DevReqExtGetApplicationConfigurationNS;
+/// <summary>
+/// @~japanese
+/// DevReqExtGetApplicationConfiguration項目チェック定義クラスライブラリ。
+/// 
+/// @~english
+/// DevReqExtGetApplicationConfiguration Check Data Class Library.
+/// 
+/// </summary>
+
+/// <summary>
+/// @~japanese
+/// DevReqExtGetApplicationConfiguration項目チェック定義クラスライブラリ。
+/// 
+/// @~english
+/// DevReqExtGetApplicationConfiguration Check Data Class Library.
+/// 
+/// </summary>
+namespace DRADEVIO.OpenAPISDK.MessageScan2_2Library.Define.DevReqExtGetApplicationConfigurationNS
+{
+	/// <summary>
+	/// @~japanese
+	/// DevReqExtGetApplicationConfiguration項目を定義する。
+	/// 
+	/// @~english
+	/// DevReqExtGetApplicationConfiguration Data Item
+	/// 
+	/// </summary>
+	public class DevReqExtGetApplicationConfiguration
+	{
+		
+		private DefineItem m_ThisItem;
+
+		private FunctionVersion m_FunctionVersion;
+		private ApplicationRegistration m_ApplicationRegistration;
+		private DeviceInformation m_DeviceInformation;
+		private Session m_Session;
+		private User m_User;
+
+        public DevReqExtGetApplicationConfiguration()
+		{
+			m_FunctionVersion = null;
+			m_ApplicationRegistration = null;
+			m_DeviceInformation = null;
+			m_Session = null;
+			m_User = null;
+		}
+
+		
+		/// <summary>
+		/// @~japanese
+		/// 本要素の項目定義情報
+		/// 
+		/// @~english
+		/// Definition of this element
+		/// 
+		/// </summary>
+		public DefineItem ThisItem
+		{
+			get
+			{
+				return m_ThisItem;
+			}
+			set
+			{
+				this.m_ThisItem = value;
+			}
+		}
+		/// <summary>
+		/// @~japanese
+		/// 機能バージョン
+		/// 
+		/// @~english
+		/// FunctionVersion
+		/// 
+		/// </summary>
+		public FunctionVersion FunctionVersion
+		{
+			get
+			{
+				return m_FunctionVersion;
+			}
+			set
+			{
+				this.m_FunctionVersion = value;
+			}
+		}
+		/// <summary>
+		/// @~japanese
+		/// アプリケーション登録
+		/// 
+		/// @~english
+		/// ApplicationRegistration
+		/// 
+		/// </summary>
+		public ApplicationRegistration ApplicationRegistration
+		{
+			get
+			{
+				return m_ApplicationRegistration;
+			}
+			set
+			{
+				this.m_ApplicationRegistration = value;
+			}
+		}
+		/// <summary>
+		/// @~japanese
+		/// デバイス情報
+		/// 
+		/// @~english
+		/// DeviceInformation
+		/// 
+		/// </summary>
+		public DeviceInformation DeviceInformation
+		{
+			get
+			{
+				return m_DeviceInformation;
+			}
+			set
+			{
+				this.m_DeviceInformation = value;
+			}
+		}
+		/// <summary>
+		/// @~japanese
+		/// セッション
+		/// 
+		/// @~english
+		/// Session
+		/// 
+		/// </summary>
+		public Session Session
+		{
+			get
+			{
+				return m_Session;
+			}
+			set
+			{
+				this.m_Session = value;
+			}
+		}
+		/// <summary>
+		/// @~japanese
+		/// ユーザ
+		/// 
+		/// @~english
+		/// User
+		/// 
+		/// </summary>
+		public User User
+		{
+			get
+			{
+				return m_User;
+			}
+			set
+			{
+				this.m_User = value;
+			}
+		}
+		
+	}
+	
+}

@@ -1,0 +1,38 @@
+using DRADEVIO.OpenAPISDK.MessageScan2_2Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScan2_2Library.Define.Common.SelectionDataNS
+{
+    public class Selection
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_ID;
+        private DefineItem m_Name;
+        private Icon m_Icon;
+
+        public Selection()
+        {
+            m_Icon = null;
+        }
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+        public DefineItem Name
+        {
+            get { return m_Name; }
+            set { m_Name = value; }
+        }
+        public Icon Icon
+        {
+            get { return m_Icon; }
+            set { m_Icon = value; }
+        }
+    }
+}

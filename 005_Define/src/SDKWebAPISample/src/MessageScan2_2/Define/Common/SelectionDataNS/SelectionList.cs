@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessageScan2_2Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScan2_2Library.Define.Common.SelectionDataNS
+{
+    public class SelectionList
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private Selection m_Selection;
+
+        public SelectionList()
+        {
+            m_Selection = null;
+        }
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+        public Selection Selection
+        {
+            get { return m_Selection; }
+            set { m_Selection = value; }
+        }
+    }
+}

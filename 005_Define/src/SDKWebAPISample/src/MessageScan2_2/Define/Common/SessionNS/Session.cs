@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessageScan2_2Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScan2_2Library.Define.Common.SessionNS
+{
+    public class Session
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_ID;
+
+        public Session()
+        {
+        }
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+    }
+}

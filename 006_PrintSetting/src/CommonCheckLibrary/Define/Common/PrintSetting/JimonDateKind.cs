@@ -1,0 +1,70 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// 刻印文字の日時種類情報
+    /// </summary>
+    public class JimonDateKind
+    {
+        #region プロパティ
+
+        /// <summary>
+        /// 現在のノードの詳細
+        /// </summary>
+        private DefineItem m_ThisItem = null;
+
+        /// <summary>
+        /// Value属性のチェック情報
+        /// </summary>
+        private DefineItem m_Value = null;
+
+        /// <summary>
+        /// JimonDateKindSelectionItem要素情報
+        /// </summary>
+        private JimonDateKindSelectionItem m_JimonDateKindSelectionItem;
+
+        #endregion
+
+        #region コンストラクタ
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public JimonDateKind()
+        { }
+
+        #endregion
+
+        #region アクセサ
+
+        /// <summary>
+        /// 現在のノードの詳細 取得（設定）
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+        }
+
+        /// <summary>
+        /// Value属性のチェック情報 取得（設定）
+        /// </summary>
+        public DefineItem Value
+        {
+            set { this.m_Value = value; }
+            get { return this.m_Value; }
+        }
+
+        /// <summary>
+        /// JimonDateKindSelectionItem要素情報 取得（設定）
+        /// </summary>
+        public JimonDateKindSelectionItem JimonDateKindSelectionItem
+        {
+            set { this.m_JimonDateKindSelectionItem = value; }
+            get { return this.m_JimonDateKindSelectionItem; }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,43 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.CheckData;
+using DRADEVIO.OpenAPISDK.SDKCommonCheckLibrary;
+using DRADEVIO.OpenAPISDK.SDKCommonCheckLibrary.CheckData;
+using DRADEVIO.OpenAPISDK.SDKCommonCheckLibrary.Utility;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.Common.ScanSettingNS
+{
+	/// <summary> 機能：両面の種類のリストを保持するクラス</summary>
+	public class DuplexModeList
+	{
+		private DefineItem m_ThisItem;
+
+		/// <summary> リストの格納サイズ</summary>
+		private DefineItem m_ArraySize;
+
+		/// <summary> 両面の種類</summary>
+		private DefineItem m_DuplexMode;
+		
+		public DuplexModeList()
+		{}
+
+		public DefineItem ThisItem
+		{
+			set{ this.m_ThisItem = value;}
+			get{ return this.m_ThisItem;}
+		}
+		
+		/// <summary> リストの格納サイズ</summary>
+		public DefineItem ArraySize
+		{
+			set{ this.m_ArraySize = value;}
+			get{ return this.m_ArraySize;}
+		}
+		
+		/// <summary> 両面の種類</summary>
+		public DefineItem DuplexMode
+		{
+			set{ this.m_DuplexMode = value;}
+			get{ return this.m_DuplexMode;}
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.Common.ScanSettingNS
+{
+    public class Left
+    {
+        private DefineItem m_ThisItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        private DefineItem m_Value;
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        private DefineItem m_EraseAmount;
+
+        public DefineItem EraseAmount
+        {
+            get { return m_EraseAmount; }
+            set { m_EraseAmount = value; }
+        }
+
+    }
+}

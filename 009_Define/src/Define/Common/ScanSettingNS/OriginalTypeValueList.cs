@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.Common.ScanSettingNS
+{
+    public class OriginalTypeValueList
+    {
+        private DefineItem m_ThisItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        private DefineItem m_ArraySize;
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        private DefineItem m_OriginalType;
+
+        public DefineItem OriginalType
+        {
+            get { return m_OriginalType; }
+            set { m_OriginalType = value; }
+        }
+
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.Common.ScanSettingNS
+{
+    public class OriginalsSetting
+    {
+        private DefineItem m_ThisItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        private DefineItem m_Protect;
+
+        public DefineItem Protect
+        {
+            get { return m_Protect; }
+            set { m_Protect = value; }
+        }
+
+        private SettingDetails m_SettingDetails;
+
+        public SettingDetails SettingDetails
+        {
+            get { return m_SettingDetails; }
+            set { m_SettingDetails = value; }
+        }
+
+    }
+}

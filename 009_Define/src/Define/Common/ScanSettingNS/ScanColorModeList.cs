@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.Common.ScanSettingNS
+{
+    public class ScanColorModeList
+    {
+        private DefineItem m_ThisItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        private DefineItem m_ArraySize;
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        private DefineItem m_ColorMode;
+
+        public DefineItem ColorMode
+        {
+            get { return m_ColorMode; }
+            set { m_ColorMode = value; }
+        }
+
+    }
+}

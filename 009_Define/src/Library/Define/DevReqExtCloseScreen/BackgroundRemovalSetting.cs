@@ -1,0 +1,52 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.DevReqExtCloseScreenNS
+{
+    public class BackgroundRemovalSetting
+    {
+        private DefineItem m_ThisItem;
+
+        /// <summary>
+        /// プロパティを取得・設定
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        private DefineItem m_Value;
+
+        /// <summary>
+        /// プロパティを取得・設定
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        private DefineItem m_RemovalLevel;
+
+        /// <summary>
+        /// プロパティを取得・設定
+        /// </summary>
+        public DefineItem RemovalLevel
+        {
+            get { return m_RemovalLevel; }
+            set { m_RemovalLevel = value; }
+        }
+
+        private BackgroundRemovalType m_BackgroundRemovalType;
+
+        /// <summary>
+        /// プロパティを取得・設定
+        /// </summary>
+        public BackgroundRemovalType BackgroundRemovalType
+        {
+            get { return m_BackgroundRemovalType; }
+            set { m_BackgroundRemovalType = value; }
+        }
+
+    }
+}

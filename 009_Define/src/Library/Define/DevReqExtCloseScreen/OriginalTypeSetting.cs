@@ -1,0 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.DevReqExtCloseScreenNS
+{
+    public class OriginalTypeSetting
+    {
+        private DefineItem m_ThisItem;
+
+        /// <summary>
+        /// プロパティを取得・設定
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        private DefineItem m_Value;
+
+        /// <summary>
+        /// プロパティを取得・設定
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        private DefineItem m_PhotoType;
+
+        /// <summary>
+        /// プロパティを取得・設定
+        /// </summary>
+        public DefineItem PhotoType
+        {
+            get { return m_PhotoType; }
+            set { m_PhotoType = value; }
+        }
+
+    }
+}

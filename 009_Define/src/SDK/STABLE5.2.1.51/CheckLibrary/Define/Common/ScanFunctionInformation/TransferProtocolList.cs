@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.Common.ScanFunctionInformationNS
+{
+    public class TransferProtocolList
+    {
+      private CheckData.DefineItem m_ThisItem;
+
+      public CheckData.DefineItem ThisItem
+      {
+          get { return m_ThisItem; }
+          set { m_ThisItem = value; }
+      }
+
+      private CheckData.DefineItem m_ArraySize;
+
+      public CheckData.DefineItem ArraySize
+      {
+          get { return m_ArraySize; }
+          set { m_ArraySize = value; }
+      }
+
+      private CheckData.DefineItem m_TransferProtocol;
+
+      public CheckData.DefineItem TransferProtocol
+      {
+          get { return m_TransferProtocol; }
+          set { m_TransferProtocol = value; }
+      }
+
+    }
+}

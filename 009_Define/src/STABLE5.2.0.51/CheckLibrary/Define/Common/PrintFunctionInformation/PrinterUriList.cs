@@ -1,0 +1,33 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.Common.PrintFunctionInformationNS
+{
+    public class PrinterUriList
+    {
+
+      private CheckData.DefineItem m_ThisItem;
+
+      public CheckData.DefineItem ThisItem
+      {
+          get { return m_ThisItem; }
+          set { m_ThisItem = value; }
+      }
+
+      private CheckData.DefineItem m_ArraySize;
+
+      public CheckData.DefineItem ArraySize
+      {
+          get { return m_ArraySize; }
+          set { m_ArraySize = value; }
+      }
+
+      private PrinterUri m_PrinterUri;
+
+      public PrinterUri PrinterUri
+      {
+          get { return m_PrinterUri; }
+          set { m_PrinterUri = value; }
+      }
+
+    }
+}

@@ -1,0 +1,58 @@
+namespace DRADEVIO.OpenAPISDK.MessageScan3_0Library.Define.DevResExtGetControlDataNS
+{
+    public class DevResExtGetControlData
+    {
+        #region Private変数
+        private DRADEVIO.OpenAPISDK.MessageScan3_0Library.CheckData.DefineItem m_ThisItem;    //ThisItem
+        private DRADEVIO.OpenAPISDK.MessageScan3_0Library.Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;    //FunctionVersion
+        private DRADEVIO.OpenAPISDK.MessageScan3_0Library.Define.Common.ResultNS.Result m_Result;    //Result
+        private DRADEVIO.OpenAPISDK.MessageScan3_0Library.Define.Common.SelectionDataNS.SelectionData m_SelectionData;    //SelectionData
+        #endregion
+        #region Publicアクセス
+        public DRADEVIO.OpenAPISDK.MessageScan3_0Library.CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return this.m_ThisItem;
+            }
+            set
+            {
+                this.m_ThisItem = value;
+            }
+        }
+        public DRADEVIO.OpenAPISDK.MessageScan3_0Library.Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get
+            {
+                return this.m_FunctionVersion;
+            }
+            set
+            {
+                this.m_FunctionVersion = value;
+            }
+        }
+        public DRADEVIO.OpenAPISDK.MessageScan3_0Library.Define.Common.ResultNS.Result Result
+        {
+            get
+            {
+                return this.m_Result;
+            }
+            set
+            {
+                this.m_Result = value;
+            }
+        }
+        public DRADEVIO.OpenAPISDK.MessageScan3_0Library.Define.Common.SelectionDataNS.SelectionData SelectionData
+        {
+            get
+            {
+                return this.m_SelectionData;
+            }
+            set
+            {
+                this.m_SelectionData = value;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,62 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData;   	// Attribute付加のため
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.Common.ApplicationRegistrationNS;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.AppReqExtChangeScreenNS
+{
+    /// <summary>
+    /// ApplicationRegistration 情報を表すクラス
+    /// 
+    //// Applicationregistrationクラス 
+    /// </summary>
+    public class ApplicationRegistration
+    {
+        /// <summary>
+        /// プロパティ
+        /// </summary>
+        private DefineItem m_ThisItem;          // このクラスのAttribute
+
+        /// <summary>
+        /// プロパティ
+        /// </summary>
+        private DefineItem m_No;
+
+        /// <summary>
+        /// プロパティ
+        /// </summary>
+        private DefineItem m_ID;
+
+        /// <summary>
+        /// ApplicationRegistration 情報を表すクラス
+        /// 
+        /// コンストラクタ
+        /// </summary>
+        public ApplicationRegistration() { }
+
+        /// <summary>
+        /// Attribute付加対象 プロパティ
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            set { m_ThisItem = value; }
+            get { return m_ThisItem; }
+        }
+
+        /// <summary>
+        /// プロパティ
+        /// </summary>
+        public DefineItem No
+        {
+            set { m_No = value; }
+            get { return m_No; }
+        }
+
+        /// <summary>
+        /// プロパティ
+        /// </summary>
+        public DefineItem ID
+        {
+            set { m_ID = value; }
+            get { return m_ID; }
+        }
+    }
+}

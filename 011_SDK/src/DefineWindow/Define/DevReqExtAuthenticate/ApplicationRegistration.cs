@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevReqExtAuthenticateNS
+{
+	public class ApplicationRegistration
+	{
+		private DefineItem m_ThisItem;
+		private DefineItem m_Node;
+
+		public ApplicationRegistration()
+		{
+		}
+
+		public DefineItem ThisItem
+		{
+			get { return m_ThisItem; }
+			set { m_ThisItem = value; }
+		}
+		public DefineItem Node
+		{
+			get { return m_Node; }
+			set { m_Node = value; }
+		}
+	}
+}

@@ -1,0 +1,96 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.CommonNS;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevRptExtDisconnectNS;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.Common.SessionNS;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Logic.CommonNS;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.Common.UINameNS;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevRptExtJobStatusNS
+{
+    //
+    // DevRptExtJobStatus
+    //
+    public class DevRptExtJobStatus
+    {
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Session m_Session;
+        private ApplicationRegistration m_ApplicationRegistration;
+        private DeviceInformation m_DeviceInformation;
+        private JobInformation m_JobInformation;
+        public DevRptExtJobStatus()
+        {
+        }
+
+        public DefineItem ThisItem
+        {
+            get
+            {
+                return (this.m_ThisItem);
+            }
+            set
+            {
+                this.m_ThisItem = value;
+            }
+        }
+        public FunctionVersion FunctionVersion
+        {
+            get
+            {
+                return (this.m_FunctionVersion);
+            }
+            set
+            {
+                this.m_FunctionVersion = value;
+            }
+        }
+        public Session Session
+        {
+            get
+            {
+                return (this.m_Session);
+            }
+            set
+            {
+                this.m_Session = value;
+            }
+        }
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get
+            {
+                return (this.m_ApplicationRegistration);
+            }
+            set
+            {
+                this.m_ApplicationRegistration = value;
+            }
+        }
+        public DeviceInformation DeviceInformation
+        {
+            get
+            {
+                return (this.m_DeviceInformation);
+            }
+            set
+            {
+                this.m_DeviceInformation = value;
+            }
+        }
+        public JobInformation JobInformation
+        {
+            get
+            {
+                return (this.m_JobInformation);
+            }
+            set
+            {
+                this.m_JobInformation = value;
+            }
+        }
+        #region Border
+
+        #endregion
+    }
+}

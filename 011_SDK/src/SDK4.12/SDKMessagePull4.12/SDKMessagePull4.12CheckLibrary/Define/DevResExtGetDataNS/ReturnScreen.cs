@@ -1,0 +1,46 @@
+using System;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData;
+
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtGetDataNS
+{
+	/// <summary> 
+	/// Class name: ReturnScreen
+	/// </summary>
+	public class ReturnScreen
+	{
+		public ReturnScreen()
+		{
+		}
+		private DefineItem m_ThisItem;
+		private DefineItem m_Type;
+		/// <summary>
+		/// Variable name: ThisItem
+		/// </summary>
+		public DefineItem ThisItem
+		{
+			set
+			{
+				m_ThisItem = value;
+			}
+			get
+			{
+				return m_ThisItem;
+			}
+		}
+		/// <summary>
+		/// Variable name: Type
+		/// </summary>
+		public DefineItem Type
+		{
+			set
+			{
+				m_Type = value;
+			}
+			get
+			{
+				return m_Type;
+			}
+		}
+	}
+}

@@ -1,0 +1,73 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevReqExtGetScreenNS
+{
+	public class User
+	{
+		private DefineItem m_ThisItem;
+		private DefineItem m_ID;
+		private DefineItem m_Name;
+		private DefineItem m_ServerName;
+		private DefineItem m_ServerInfo;
+
+		public DefineItem ThisItem
+		{
+			get
+			{
+				return this.m_ThisItem;
+			}
+			set
+			{
+				this.m_ThisItem = value;
+			}
+		}
+
+		public DefineItem ID
+		{
+			get
+			{
+				return this.m_ID;
+			}
+			set
+			{
+				this.m_ID = value;
+			}
+		}
+
+		public DefineItem Name
+		{
+			get
+			{
+				return this.m_Name;
+			}
+			set
+			{
+				this.m_Name = value;
+			}
+		}
+
+		public DefineItem ServerName
+		{
+			get
+			{
+				return this.m_ServerName;
+			}
+			set
+			{
+				this.m_ServerName = value;
+			}
+		}
+
+		public DefineItem ServerInfo
+		{
+			get
+			{
+				return this.m_ServerInfo;
+			}
+			set
+			{
+				this.m_ServerInfo = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,100 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.Common.FunctionVersionNS;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevReqExtSetPrintLimitationNS
+{
+	public class DevReqExtSetPrintLimitation
+	{
+		private DefineItem m_ThisItem;
+		private FunctionVersion m_FunctionVersion;
+		private ApplicationRegistration m_ApplicationRegistration;
+		private DeviceInformation m_DeviceInformation;
+		private Session m_Session;
+		private User m_User;
+		private PrintLimitation m_PrintLimitation;
+
+		public DefineItem ThisItem
+		{
+			get
+			{
+				return this.m_ThisItem;
+			}
+			set
+			{
+				this.m_ThisItem = value;
+			}
+		}
+
+		public FunctionVersion FunctionVersion
+		{
+			get
+			{
+				return this.m_FunctionVersion;
+			}
+			set
+			{
+				this.m_FunctionVersion = value;
+			}
+		}
+
+		public ApplicationRegistration ApplicationRegistration
+		{
+			get
+			{
+				return this.m_ApplicationRegistration;
+			}
+			set
+			{
+				this.m_ApplicationRegistration = value;
+			}
+		}
+
+		public DeviceInformation DeviceInformation
+		{
+			get
+			{
+				return this.m_DeviceInformation;
+			}
+			set
+			{
+				this.m_DeviceInformation = value;
+			}
+		}
+
+		public Session Session
+		{
+			get
+			{
+				return this.m_Session;
+			}
+			set
+			{
+				this.m_Session = value;
+			}
+		}
+
+		public User User
+		{
+			get
+			{
+				return this.m_User;
+			}
+			set
+			{
+				this.m_User = value;
+			}
+		}
+
+		public PrintLimitation PrintLimitation
+		{
+			get
+			{
+				return this.m_PrintLimitation;
+			}
+			set
+			{
+				this.m_PrintLimitation = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,74 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.Common.ResultNS { 
+
+    /// <summary>
+    /// ErrorInfoクラス
+    /// </summary>
+    /// <remarks>ErrorInfo要素に対しての格納用クラス</remarks>
+    public class ErrorInfo
+    {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
+        DefineItem m_ThisItem;
+        DefineItem m_Code;
+        DefineItem m_Description;
+
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Code
+        {
+            get { return m_Code; }
+            set { m_Code = value; }
+        }
+
+        public DefineItem Description
+        {
+            get { return m_Description; }
+            set { m_Description = value; }
+        }
+    }
+
+    /// <summary>
+    /// Resultクラス
+    /// </summary>
+    /// <remarks>Result要素に対しての格納用クラス</remarks>
+    public class Result
+    {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
+        DefineItem m_ThisItem;
+        DefineItem m_ResultInfo;
+        ErrorInfo m_ErrorInfo = null;
+
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ResultInfo
+        {
+            get { return m_ResultInfo; }
+            set { m_ResultInfo = value; }
+        }
+
+        public ErrorInfo ErrorInfo
+        {
+            get { return m_ErrorInfo; }
+            set { m_ErrorInfo = value; }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Message;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.AppReqExtStartJobNS
+{
+	/// <summary>
+	///  Date print color.
+	/// </summary>
+	public class DateColor
+	{
+		private DefineItem m_ThisItem;
+		private DefineItem m_Value;
+
+		//	get, set
+		public DefineItem ThisItem
+		{
+			get { return m_ThisItem; }
+			set { m_ThisItem = value; }
+		}
+
+		public DefineItem Value
+		{
+			get { return m_Value; }
+			set { m_Value = value; }
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.Define.AppReqExtStartJobNS
+{
+	public class BackgroundRemovalSetting
+	{
+		private DefineItem m_ThisItem;
+		private DefineItem m_Value;
+		private DefineItem m_RemovalLevel;
+
+		public BackgroundRemovalSetting()
+		{
+		}
+
+		public DefineItem ThisItem
+		{
+			get { return m_ThisItem; }
+			set { m_ThisItem = value; }
+		}
+
+		public DefineItem Value
+		{
+			get { return m_Value; }
+			set { m_Value = value; }
+		}
+
+		public DefineItem RemovalLevel
+		{
+			get { return m_RemovalLevel; }
+			set { m_RemovalLevel = value; }
+		}
+	}
+}

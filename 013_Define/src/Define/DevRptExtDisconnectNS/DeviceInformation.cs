@@ -1,0 +1,26 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.Define.DevRptExtDisconnectNS
+{
+    public class DeviceInformation
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_DeviceID;
+
+        public DeviceInformation()
+        {
+        }
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem DeviceID
+        {
+            get { return m_DeviceID; }
+            set { m_DeviceID = value; }
+        }
+    }
+}

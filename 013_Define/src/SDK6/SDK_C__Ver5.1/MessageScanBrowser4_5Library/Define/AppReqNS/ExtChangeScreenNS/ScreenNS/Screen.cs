@@ -1,0 +1,51 @@
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.Define.AppReqExtChangeScreenNS
+{
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.CheckData;
+
+    /// <summary>
+    /// 定義 Screen 類別。
+    /// </summary>
+    public class Screen
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_ID;
+        private DefineItem m_Type;
+
+        /// <summary>
+        /// 定義 Screen 類別。
+        /// </summary>
+        public Screen()
+        {
+        }
+
+        /// <summary>
+        /// ThisItem 屬性。
+        /// </summary>
+        /// <value>定義 ThisItem 結構的 DefineItem 結構。</value>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// ID 屬性。
+        /// </summary>
+        /// <value>定義 ID 結構的 DefineItem 結構。</value>
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+
+        /// <summary>
+        /// Type 屬性。
+        /// </summary>
+        /// <value>定義 Type 結構的 DefineItem 結構。</value>
+        public DefineItem Type
+        {
+            get { return m_Type; }
+            set { m_Type = value; }
+        }
+    }
+}

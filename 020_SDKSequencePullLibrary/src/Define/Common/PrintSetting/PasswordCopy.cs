@@ -1,0 +1,28 @@
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// 印刷設定の機密文書プリント設定
+    /// </summary>
+    public class PasswordCopy
+    {
+        private DefineItem m_ThisItem;
+        /// <summary>
+        /// ThisItemのプロパティ (Max:2147483647)
+        /// </summary>
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        private DefineItem m_Value;
+        /// <summary>
+        /// Valueのプロパティ
+        /// </summary>
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
+
+        private PasswordCopySelectionItem m_PasswordCopySelectionItem;
+        /// <summary>
+        /// PasswordCopySelectionItemのプロパティ
+        /// </summary>
+        public PasswordCopySelectionItem PasswordCopySelectionItem { get { return m_PasswordCopySelectionItem; } set { m_PasswordCopySelectionItem = value; } }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_7.Convert
+{
+    internal class EventDeleteObjectParameter
+    {
+        /// <summary>
+        /// パラメータの対応表
+        /// 左辺ResSdkIF,右辺ResMessage
+        /// </summary>
+        private string[,] ResParameterTable;
+                
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public EventDeleteObjectParameter()
+        {
+            ResParameterTable = new string[,]{
+                {"DevResExtDeleteObject.Result", "ResDeleteObject.Result"}
+            };
+        }
+
+        /// <summary>
+        /// Resレスポンスクラスの値を設定したインスタンスを返します。
+        /// </summary>
+        /// <param name="input">コピー元のクラス</param>
+        /// <param name="output">コピー先のクラス</param>
+        public void ToResSdkIF(DRADEVIO.OpenAPISDK.MessagePull4_7Library.Define.DevResExtDeleteObjectNS.DevResExtDeleteObject input, ref DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResDeleteObjectNS.ResDeleteObject output)
+        {
+            if (output == null)
+            {
+                output = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResDeleteObjectNS.ResDeleteObject();
+            }
+
+            //パラメータ変換クラスを作成して処理を実行します。
+            CopyValue cPara = new CopyValue();
+            cPara.CopyTo(false, ResParameterTable, input, output);
+        }
+    }
+}

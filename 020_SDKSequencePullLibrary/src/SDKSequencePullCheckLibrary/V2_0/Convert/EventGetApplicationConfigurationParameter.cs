@@ -1,0 +1,39 @@
+using System;
+
+using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
+using M2 = DRADEVIO.OpenAPISDK.MessagePull2_0Library;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_0.Convert
+{
+    /// <summary>            
+    /// Event:GetApplicationConfiguration （response）(対応変換クラス)
+    /// </summary>
+    internal class EventGetApplicationConfigurationParameter
+    {
+        /// <summary>
+        /// response用のパラメーターテーブル
+        /// </summary>
+        String[,] ResParameterTable =
+        {
+		{"DevResExtGetApplicationConfiguration.Result", "ResGetApplicationConfiguration.Result"},
+		{"DevResExtGetApplicationConfiguration.PrintSetting", "ResGetApplicationConfiguration.PrintSetting"}
+        };
+
+        /// <summary>
+        /// Event:GetApplicationConfiguration（response）パラメーターをSDKから送られたものからライブラリ内データ型(V2_0)へ変換
+        /// </summary>
+        /// <param name="input">変換元（SDK通知データ）</param>
+        /// <param name="output">変換先（ライブラリ内データ型(V2_0)）</param>
+        public void ToResSdkIF(M2.Define.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration input, ref ResGetApplicationConfigurationNS.ResGetApplicationConfiguration output)
+        {
+            if (output == null)
+            {
+                output = new ResGetApplicationConfigurationNS.ResGetApplicationConfiguration();
+            }
+            // パラメータコピー
+            new CopyValue().CopyTo(false, ResParameterTable, input, output);
+        }
+    }
+}

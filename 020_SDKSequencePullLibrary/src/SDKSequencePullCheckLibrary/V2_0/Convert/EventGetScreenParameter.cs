@@ -1,0 +1,39 @@
+using System;
+
+using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
+using M2 = DRADEVIO.OpenAPISDK.MessagePull2_0Library;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_0.Convert
+{
+    /// <summary>            
+    /// Event:GetScreen （response）(対応変換クラス)
+    /// </summary>
+    internal class EventGetScreenParameter
+    {
+        /// <summary>
+        /// response用のパラメーターテーブル
+        /// </summary>
+        String[,] ResParameterTable =
+        {
+		{"DevResExtGetScreen.Result", "ResGetScreen.Result"},
+		{"DevResExtGetScreen.Screen", "ResGetScreen.Screen"}
+        };
+
+        /// <summary>
+        /// Event:GetScreen（response）パラメーターをSDKから送られたものからライブラリ内データ型(V2_0)へ変換
+        /// </summary>
+        /// <param name="input">変換元（SDK通知データ）</param>
+        /// <param name="output">変換先（ライブラリ内データ型(V2_0)）</param>
+        public void ToResSdkIF(M2.Define.DevResExtGetScreenNS.DevResExtGetScreen input, ref ResGetScreenNS.ResGetScreen output)
+        {
+            if (output == null)
+            {
+                output = new ResGetScreenNS.ResGetScreen();
+            }
+            // パラメータコピー
+            new CopyValue().CopyTo(false, ResParameterTable, input, output);
+        }
+    }
+}

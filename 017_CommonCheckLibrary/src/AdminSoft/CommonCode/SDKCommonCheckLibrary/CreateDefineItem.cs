@@ -168,7 +168,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.CheckData
                 {
                     di.Format = wp.StrValueType;
                 }
-                if (wp.NumEnumflg == true)
+                if (wp.NumEnumflg == true || wp.ArEnumBoolLst.Count > 0)
                 {
                     di.Enum = new string[wp.ArEnumBoolLst.Count];
                     for (int i = 0; i < wp.ArEnumBoolLst.Count; i++)
@@ -220,6 +220,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.CheckData
             }
             foreach (WSDLParameter parameter in wsdlParaLst)
             {
+                if (parameter.StrMember.Split('/')[0] != outputData.GetType().Name)
+                {
+                    continue;
+                }
                 if (WSDLParameterToDefineItem(parameter, ref outputData) == false)
                 {
                     throw new System.InvalidOperationException("WSDLParameterToDefineItem Error");
@@ -560,6 +564,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.CheckData
                 else
                 {
                     xnCur = GetNextXmlNode(xnPrev);
+                    if (xnCur == null)
+                    {
+                        break;
+                    }
                 }
                 if (xnCur.LocalName == "restriction")
                 {

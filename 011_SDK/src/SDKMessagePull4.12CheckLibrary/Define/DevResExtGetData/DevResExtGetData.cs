@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtGetDataNS
         private DefineItem m_Type;
         private DirectoryList m_DirectoryList;
         private PrintObjectData m_PrintObjectData;
-        private Message m_Message;
+        private Common.MessageNS.Message m_Message;
         private DefineItem m_PollingEnd;
         private ControlList m_ControlList;
         private State m_State;
@@ -117,7 +117,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtGetDataNS
         /// <summary>
         /// The message
         /// </summary>
-        public Message Message
+        public Common.MessageNS.Message Message
         {
             get { return m_Message; }
             set { m_Message = value; }

@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtStartJobNS
         private DefineItem m_ThisItem;
         private FunctionVersion m_FunctionVersion;
         private Result m_Result;
-        private Message m_Message;
+        private Common.MessageNS.Message m_Message;
 
         /// <summary>
         /// The thisItem
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtStartJobNS
         /// <summary>
         /// The message
         /// </summary>
-        public Message Message
+        public Common.MessageNS.Message Message
         {
             get { return m_Message; }
             set { m_Message = value; }

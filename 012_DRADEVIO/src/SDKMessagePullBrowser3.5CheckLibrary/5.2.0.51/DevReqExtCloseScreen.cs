@@ -290,7 +290,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.DevReqExtClose
         }
     }
 
-    public class DateStamp
+    public partial class DateStamp
     {
         private DefineItem m_ThisItem = null;
         private DateStampOn m_DateStampOn = null;

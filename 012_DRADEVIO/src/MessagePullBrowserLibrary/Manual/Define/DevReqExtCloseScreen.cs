@@ -913,18 +913,8 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.DevReqExtClose
     /// <summary>
     /// DateStampクラス
     /// </summary>
-    public class DateStamp
+    public partial class DateStamp
     {
-        /// <summary>
-        /// 定義情報要素
-        /// </summary>
-        private DefineItem m_ThisItem = new DefineItem();
-
-        /// <summary>
-        /// DateStampOn要素
-        /// </summary>
-        private DateStampOn m_DateStampOn = new DateStampOn();
-
         /// <summary>
         /// DateStampPosition要素
         /// </summary>
@@ -949,36 +939,6 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.DevReqExtClose
         /// PageStampColor要素
         /// </summary>
         private PageStampColor m_PageStampColor = new PageStampColor();
-
-        /// <summary>
-        /// 定義情報要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get
-            {
-                return m_ThisItem;
-            }
-            set
-            {
-                m_ThisItem = value;
-            }
-        }
-
-        /// <summary>
-        /// DateStampOn要素
-        /// </summary>
-        public DateStampOn DateStampOn
-        {
-            get
-            {
-                return m_DateStampOn;
-            }
-            set
-            {
-                m_DateStampOn = value;
-            }
-        }
 
         /// <summary>
         /// DateStampPosition要素
@@ -1052,52 +1012,6 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.DevReqExtClose
             set
             {
                 m_PageStampColor = value;
-            }
-        }
-
-    }
-    /// <summary>
-    /// DateStampOnクラス
-    /// </summary>
-    public class DateStampOn
-    {
-        /// <summary>
-        /// 定義情報要素
-        /// </summary>
-        private DefineItem m_ThisItem = new DefineItem();
-
-        /// <summary>
-        /// value要素
-        /// </summary>
-        private DefineItem m_Value = new DefineItem();
-
-        /// <summary>
-        /// 定義情報要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get
-            {
-                return m_ThisItem;
-            }
-            set
-            {
-                m_ThisItem = value;
-            }
-        }
-
-        /// <summary>
-        /// value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get
-            {
-                return m_Value;
-            }
-            set
-            {
-                m_Value = value;
             }
         }
 

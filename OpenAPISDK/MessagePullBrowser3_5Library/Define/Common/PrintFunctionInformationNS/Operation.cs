@@ -1,0 +1,63 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.Common.PrintFunctionInformationNS
+{
+    /// <summary>
+    /// Operation構造体はIPPプリントダイレクト設定のオペレーション情報の定義情報を格納します。
+    /// </summary>
+    public class Operation
+    {
+        #region メンバ変数
+        /// <summary>
+        ///  自身の要素を定義している大項目のスキャン条件セットテンプレートのチェック項目
+        /// </summary>
+        private DefineItem m_ThisItem;
+        /// <summary>
+        /// インデックス
+        /// </summary>
+        private DefineItem m_Index;
+        /// <summary>
+        /// Enable情報
+        /// </summary>
+        private DefineItem m_Enable;
+        /// <summary>
+        /// オペレーション種別
+        /// </summary>
+        private DefineItem m_Type;
+        #endregion
+        #region 外部アクセス用
+        /// <summary>
+        ///  自身の要素を定義している大項目のスキャン条件セットテンプレートのチェック項目
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+        /// <summary>
+        /// インデックス
+        /// </summary>
+        public DefineItem Index
+        {
+            get { return m_Index; }
+            set { m_Index = value; }
+        }
+        /// <summary>
+        /// Enable情報
+        /// </summary>
+        public DefineItem Enable
+        {
+            get { return m_Enable; }
+            set { m_Enable = value; }
+        }
+        /// <summary>
+        /// オペレーション種別
+        /// </summary>
+        public DefineItem Type
+        {
+            get { return m_Type; }
+            set { m_Type = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,39 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// TransferProtocolListクラス
+    /// </summary>
+    /// <remarks>TransferProtocolList要素に対しての格納用クラス</remarks>
+    public class TransferProtocolList
+    {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_TransferProtocol;
+
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public DefineItem TransferProtocol
+        {
+            get { return m_TransferProtocol; }
+            set { m_TransferProtocol = value; }
+        }
+    }
+}

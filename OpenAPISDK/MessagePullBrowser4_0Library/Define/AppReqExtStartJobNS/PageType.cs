@@ -1,0 +1,37 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// PageTypeクラス
+    /// </summary>
+    /// <remarks>
+    /// PageTypeクラスのメンバは</remarks>
+    public class PageType
+    {
+        /// <summary>
+        /// 内部メンバ
+        /// </summary>
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_Value;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
+        {
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+        }
+        /// <summary>
+        /// originalの種類を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem Value
+        {
+            set { this.m_Value = value; }
+            get { return this.m_Value; }
+        }
+    }
+}

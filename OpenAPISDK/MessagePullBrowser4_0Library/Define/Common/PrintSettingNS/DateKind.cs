@@ -1,0 +1,56 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JSON配下守秘情報
+    /// </summary>
+    public class DateKind
+    {
+        //--------------------------------------------------
+        /// <summary>
+        /// DateKind
+        /// </summary>
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        DateKindSelectionItem m_DateKindSelectionItem = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateKind()
+        {
+        }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateKind
+        /// </summary>
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        public DateKindSelectionItem DateKindSelectionItem { get { return m_DateKindSelectionItem; } set { m_DateKindSelectionItem = value; } }
+
+    }
+}

@@ -1,0 +1,56 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JSON配下守秘情報
+    /// </summary>
+    public class DateOnlyFirstPageModeList
+    {
+        //--------------------------------------------------
+        /// <summary>
+        /// DateOnlyFirstPageModeList
+        /// </summary>
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 配列数
+        /// </summary>
+        DefineItem m_ArraySize = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateOnlyFirstPageMode(値配列)
+        /// </summary>
+        DefineItem m_DateOnlyFirstPageMode = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateOnlyFirstPageModeList()
+        {
+        }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateOnlyFirstPageModeList
+        /// </summary>
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 配列数
+        /// </summary>
+        public DefineItem ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateOnlyFirstPageMode(値配列)
+        /// </summary>
+        public DefineItem DateOnlyFirstPageMode { get { return m_DateOnlyFirstPageMode; } set { m_DateOnlyFirstPageMode = value; } }
+
+    }
+}

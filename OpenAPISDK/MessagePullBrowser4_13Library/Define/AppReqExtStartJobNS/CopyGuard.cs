@@ -1,0 +1,37 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// CopyGuardクラス
+    /// </summary>
+    /// <remarks>
+    /// CopyGuardクラスのメンバは</remarks>
+    public class CopyGuard
+    {
+        /// <summary>
+        /// 内部メンバ
+        /// </summary>
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_Value;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ThisItem
+        {
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+        }
+        /// <summary>
+        /// 複写機隠し文字の出力モードを取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem Value
+        {
+            set { this.m_Value = value; }
+            get { return this.m_Value; }
+        }
+    }
+}

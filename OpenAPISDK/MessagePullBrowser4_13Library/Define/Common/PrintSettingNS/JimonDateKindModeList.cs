@@ -1,0 +1,33 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// 刻印日付情報における指定したモードの情報を格納するクラス
+    /// </summary>
+    public class JimonDateKindModeList
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private DefineItem m_JimonDateKindMode;
+
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
+        public DefineItem ThisItem
+        {
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
+        }
+        /// <summary>ArraySize要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
+        public DefineItem ArraySize
+        {
+            get { return this.m_ArraySize; }
+            set { this.m_ArraySize = value; }
+        }
+        /// <summary>JimonDateKindMode要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
+        public DefineItem JimonDateKindMode
+        {
+            get { return this.m_JimonDateKindMode; }
+            set { this.m_JimonDateKindMode = value; }
+        }
+    }
+}

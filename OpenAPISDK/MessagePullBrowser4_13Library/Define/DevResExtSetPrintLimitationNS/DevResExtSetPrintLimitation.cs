@@ -1,0 +1,40 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ResultNS;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtSetPrintLimitationNS
+{
+    /// <summary>
+    /// SetPrintLimitation定義
+    /// </summary>
+    public class DevResExtSetPrintLimitation
+    {
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
+        /// <summary>
+        /// The thisItem
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+        /// <summary>
+        /// The function version
+        /// </summary>
+        public FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+        /// <summary>
+        /// The result
+        /// </summary>
+        public Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePull1_1Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePull1_1Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePull1_1Library.Define.Common.ResultNS;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.Define.DevResExtDeleteObjectNS
+{
+    /// <summary>
+    /// DeleteObject定義
+    /// </summary>
+    public class DevResExtDeleteObject
+    {
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
+
+        /// <summary>
+        /// The thisItem
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+        /// <summary>
+        /// The function version
+        /// </summary>
+        public FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+        /// <summary>
+        /// The result
+        /// </summary>
+        public Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+    }
+}

@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.DevReqExtClose
         private ApplicationRegistration m_ApplicationRegistration = null;
         private DeviceInformation m_DeviceInformation = null;
         private User m_User = null;
-        private Screen m_Screen = null;
+        private Common.ScreenNS.Screen m_Screen = null;
         private PrintSetting m_PrintSetting = null;
 
         public DevReqExtCloseScreen()
@@ -57,7 +57,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.DevReqExtClose
             set { m_User = value; }
         }
 
-        public Screen Screen
+        public Common.ScreenNS.Screen Screen
         {
             get { return m_Screen; }
             set { m_Screen = value; }

@@ -1404,7 +1404,7 @@ namespace WelsaRix.OpenApi.Setup
 
         private void CheckBoxPPBrowserApp_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
-            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked)
+            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked || CheckBoxNativeTypeDApp.Checked)
             {
                 ButtonRegisterApps.Enabled = true;
             }
@@ -1416,7 +1416,7 @@ namespace WelsaRix.OpenApi.Setup
 
         private void CheckBoxScanBrowserApp_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
-            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked)
+            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked || CheckBoxNativeTypeDApp.Checked)
             {
                 ButtonRegisterApps.Enabled = true;
             }
@@ -1428,7 +1428,7 @@ namespace WelsaRix.OpenApi.Setup
 
         private void CheckBoxNativeApp_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
-            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked)
+            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked || CheckBoxNativeTypeDApp.Checked)
             {
                 ButtonRegisterApps.Enabled = true;
             }
@@ -1477,6 +1477,7 @@ namespace WelsaRix.OpenApi.Setup
             LabelStatus.Text = "Retrieving MFP information...";
 
             DeviceDescription deviceDescription;
+            mSetupManager = mSetupManager ?? new SetupManager(ApplicationType.SmartMFPNativeApp);
             StatusInfo status = mSetupManager.GetDeviceDescription(TextBoxMfpIPAddress.Text, out deviceDescription);
 
             if (mSetupManager.CheckDeviceAvailability(TextBoxMfpIPAddress.Text, TextBoxAdminPassword.Text, string.Empty, String.Empty).Result)
@@ -1599,7 +1600,7 @@ namespace WelsaRix.OpenApi.Setup
 
                             PullPrintBrowserApplicationInfo ppApp = new PullPrintBrowserApplicationInfo();
                             ppApp.AppNode = "FC01";
-                            ppApp.AuthenticationType = ApplicationAuthenticationType.ServerAuth;
+                            ppApp.AuthenticationType = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.ApplicationAuthenticationType.ServerAuth;
                             ppApp.EnableSingleSignOn = false;
                             ppApp.FunctionVersion.ApplicationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.PullPrintBrowser;
                             if (appconfig.AppFunctionVersion.Major < 4)
@@ -1625,7 +1626,7 @@ namespace WelsaRix.OpenApi.Setup
                             ppApp.SecondaryServer.Ssl = PPUseSSL;
                             ppApp.SecondaryServer.TimeOut = 60;
 
-                            ppApp.Browser.Cookie = CookieType.OptionCookie;
+                            ppApp.Browser.Cookie = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.CookieType.OptionCookie;
                             ppApp.Browser.DisplayStatusBar = false;
                             ppApp.Browser.FolderID = appconfig.ID;
                             ppApp.Browser.EnableLocalAccess = false;
@@ -1985,8 +1986,6 @@ namespace WelsaRix.OpenApi.Setup
 			} 
 			else
 			{
-				CheckBoxScanBrowserApp.Enabled = true;
-				CheckBoxPPBrowserApp.Enabled = true;
 				CheckBoxNativeApp.Enabled = true;
 				CheckBoxNativeTypeDApp.Enabled = true;
 				LabelStatus.Text = "Ready";
@@ -2477,7 +2476,7 @@ namespace WelsaRix.OpenApi.Setup
 
             fvMax.MajorVersion = maxMajorVersion.ToString();
             List<FunctionVersionInfo> subList = list.FindAll(x => x.MajorVersion == maxMajorVersion.ToString());
-            subList.Sort((x, y) => y.MinorVersion.CompareTo(x.MinorVersion));
+            subList.Sort((x, y) => int.Parse(y.MinorVersion).CompareTo(int.Parse(x.MinorVersion)));
 
             fvMax.MinorVersion = subList[0].MinorVersion;
 
@@ -2656,7 +2655,7 @@ namespace WelsaRix.OpenApi.Setup
             nSetup.FTPPort = NAFTPPort;
             nSetup.FTPUser = NAFTPUser;
             nSetup.FTPAllowAnony = NAAllowAnony;
-            nSetup.Name = NAName;
+            nSetup.AppName = NAName;
 
             if (nSetup.ShowDialog() == DialogResult.OK)
             {

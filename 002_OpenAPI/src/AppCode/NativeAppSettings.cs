@@ -197,7 +197,7 @@ namespace WelsaRix.OpenApi.Setup.AppCode
             appInfo.ID = "FXCBasicApp";
             appInfo.Name = "WelsaRix Basic 49";
             appInfo.MfpNode = mfpNode;
-            appInfo.FunctionVersion.ApplicationType = ApplicationType.ScanToSend;
+            appInfo.FunctionVersion.ApplicationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.ScanToSend;
             appInfo.FunctionVersion.Major = appConfig.AppFunctionVersion.Major;
             appInfo.FunctionVersion.Minor = appConfig.AppFunctionVersion.Minor;
 

@@ -176,7 +176,7 @@ namespace WelsaRix.OpenApi.Setup.AppCode
 
             mApplicationSetting.JobNotifyServer = mApplicationSetting.PrimaryServer;
             mApplicationSetting.WithRelayServerAuthentication = false;
-            mApplicationSetting.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowser;
+            mApplicationSetting.FunctionVersion.ApplicationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.PullPrintBrowser;
 
             mSetupManager = setupManager;
 

@@ -1,0 +1,13 @@
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
+{
+    /// <summary>
+    /// Protocol a scan application sends its images by.
+    /// </summary>
+    public enum ScanTransferProtocolType
+    {
+        /// <summary>
+        /// FTP.
+        /// </summary>
+        FTP
+    }
+}

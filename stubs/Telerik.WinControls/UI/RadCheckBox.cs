@@ -13,6 +13,14 @@ namespace Telerik.WinControls.UI
         private readonly RootRadElement mRootElement = new RootRadElement();
 
         /// <summary>
+        /// Constructor: the box fits its text, as Telerik's does.
+        /// </summary>
+        public RadCheckBox()
+        {
+            AutoSize = true;
+        }
+
+        /// <summary>
         /// The root element (kept, not drawn).
         /// </summary>
         public RootRadElement RootElement

@@ -12,6 +12,14 @@ namespace Telerik.WinControls.UI
         private readonly RootRadElement mRootElement = new RootRadElement();
 
         /// <summary>
+        /// Constructor: the label fits its text, as Telerik's does.
+        /// </summary>
+        public RadLabel()
+        {
+            AutoSize = true;
+        }
+
+        /// <summary>
         /// The root element (kept, not drawn).
         /// </summary>
         public RootRadElement RootElement

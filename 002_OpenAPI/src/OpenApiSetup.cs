@@ -1480,7 +1480,8 @@ namespace WelsaRix.OpenApi.Setup
             mSetupManager = mSetupManager ?? new SetupManager(ApplicationType.SmartMFPNativeApp);
             StatusInfo status = mSetupManager.GetDeviceDescription(TextBoxMfpIPAddress.Text, out deviceDescription);
 
-            if (mSetupManager.CheckDeviceAvailability(TextBoxMfpIPAddress.Text, TextBoxAdminPassword.Text, string.Empty, String.Empty).Result)
+            StatusInfo availability = mSetupManager.CheckDeviceAvailability(TextBoxMfpIPAddress.Text, TextBoxAdminPassword.Text, string.Empty, String.Empty);
+            if (availability.Result)
             {
                 ErrorProvider1.Clear();
 
@@ -1812,6 +1813,12 @@ namespace WelsaRix.OpenApi.Setup
                         WelsaRix.OpenApi.CommonLib.SetupManager.AdminLogout(TextBoxMfpIPAddress.Text.Trim(), appconfig);
                     }
                 }
+            }
+            else if (availability.ErrorInfo != null && availability.ErrorInfo.Contains("14:fail login"))
+            {
+                LabelStatus.Text = "Login Failure: Please check password";
+                MessageBoxEx.Show(this, LabelStatus.Text, "Login Failure", MessageBoxButtons.OK);
+                ErrorProvider1.SetError(TextBoxAdminPassword, "Check Password");
             }
             else
             {
@@ -2704,6 +2711,10 @@ namespace WelsaRix.OpenApi.Setup
         {
             string key = string.Empty;
             byte[] content;
+            if (!File.Exists(keyPath))
+            {
+                return key;
+            }
 
             FileStream fs = new FileStream(keyPath, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);

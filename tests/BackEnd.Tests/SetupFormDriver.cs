@@ -84,12 +84,12 @@ namespace BackEnd.Tests
             });
         }
 
-        /// <summary>Clicks a button (or a page view's tab strip) without waiting for what it opens.</summary>
+        /// <summary>Clicks a button (or a page view's tab strip) on its own thread, without waiting for what it opens.</summary>
         public void Click(string name)
         {
-            mForm.BeginInvoke((Action)(() =>
+            Control control = Ui(() => Find(name));
+            control.BeginInvoke((Action)(() =>
             {
-                Control control = Find(name);
                 if (control is Button)
                 {
                     ((Button)control).PerformClick();
@@ -117,6 +117,19 @@ namespace BackEnd.Tests
         public bool Enabled(string name)
         {
             return Ui(() => Find(name).Enabled);
+        }
+
+        /// <summary>Waits until a control is enabled or disabled; returns whether it is enabled.</summary>
+        public bool WaitForEnabled(string name, bool enabled)
+        {
+            WaitFor(() => Enabled(name) == enabled ? "" : null);
+            return Enabled(name);
+        }
+
+        /// <summary>The name of the main page view's page shown.</summary>
+        public string SelectedPage()
+        {
+            return Ui(() => ((TabControl)Find("PageViewMain")).SelectedTab.Name);
         }
 
         /// <summary>Selects a page of the main page view by its name, as a click on its tab does.</summary>
@@ -151,6 +164,12 @@ namespace BackEnd.Tests
                 .Select(i => string.Join("\t", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray());
         }
 
+        /// <summary>Waits until a list view has a number of rows; returns its rows.</summary>
+        public string[] WaitForRows(string name, int count)
+        {
+            return WaitFor(() => Rows(name).Length == count ? Rows(name) : null) ?? Rows(name);
+        }
+
         /// <summary>Selects the row of a list view whose first cell is a value.</summary>
         public void SelectRow(string name, string first)
         {
@@ -163,40 +182,41 @@ namespace BackEnd.Tests
             return WaitFor(() => Ui(() => Dialog(typeName) == null ? null : Dialog(typeName).Text));
         }
 
+        /// <summary>Waits until no form of a type (by its name) is open; returns whether none is.</summary>
+        public bool WaitForClosed(string typeName)
+        {
+            return WaitFor(() => Ui(() => Dialog(typeName) == null ? "" : null)) != null;
+        }
+
         /// <summary>A property of an open dialog.</summary>
         public object DialogGet(string typeName, string property)
         {
-            return Ui(() => Dialog(typeName).GetType().GetProperty(property).GetValue(Dialog(typeName)));
+            Form dialog = Ui(() => Dialog(typeName));
+            return dialog.Invoke((Func<object>)(() => dialog.GetType().GetProperty(property).GetValue(dialog)));
         }
 
         /// <summary>Sets a property of an open dialog, as typing into its field does.</summary>
         public void DialogSet(string typeName, string property, object value)
         {
-            Ui(() =>
-            {
-                Dialog(typeName).GetType().GetProperty(property).SetValue(Dialog(typeName), value);
-                return true;
-            });
+            Form dialog = Ui(() => Dialog(typeName));
+            dialog.Invoke((Action)(() => dialog.GetType().GetProperty(property).SetValue(dialog, value)));
         }
 
         /// <summary>Closes an open dialog; returns false if none was open.</summary>
         public bool CloseDialog(string typeName)
         {
-            return Ui(() =>
+            Form dialog = Ui(() => Dialog(typeName));
+            if (dialog != null)
             {
-                Form dialog = Dialog(typeName);
-                if (dialog != null)
-                {
-                    dialog.Close();
-                }
-                return dialog != null;
-            });
+                dialog.Invoke((Action)dialog.Close);
+            }
+            return dialog != null;
         }
 
         /// <summary>A field of the form (the values its dialogs handed back).</summary>
         public object FormField(string field)
         {
-            return Ui(() => mForm.GetType().GetField(field, Any).GetValue(mForm));
+            return Ui(() => mForm.GetType().GetField(field, Any | BindingFlags.Static).GetValue(mForm));
         }
 
         private Control Find(string name)

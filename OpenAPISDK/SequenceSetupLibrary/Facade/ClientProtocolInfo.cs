@@ -1,3 +1,5 @@
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS;
+
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {
     /// <summary>
@@ -5,13 +7,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
     /// </summary>
     public class ClientProtocolInfo
     {
-        private ProtocolFunctionVersion m_FunctionVersion = new ProtocolFunctionVersion();
+        private FunctionVersion m_FunctionVersion = new FunctionVersion();
         private string m_CertificateFile;
 
         /// <summary>
         /// Setup function version.
         /// </summary>
-        public ProtocolFunctionVersion FunctionVersion
+        public FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
         }

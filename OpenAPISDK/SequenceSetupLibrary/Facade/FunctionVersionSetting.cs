@@ -1,15 +1,14 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {
     /// <summary>
     /// Kind and function version of an application (4.x request API).
     /// </summary>
-    public class FunctionVersionSetting
+    public class FunctionVersionSetting : FunctionVersion
     {
         private ApplicationType m_ApplicationType;
-        private int m_Major;
-        private int m_Minor;
 
         /// <summary>
         /// Kind of application.
@@ -18,24 +17,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             get { return m_ApplicationType; }
             set { m_ApplicationType = value; }
-        }
-
-        /// <summary>
-        /// Major version.
-        /// </summary>
-        public int Major
-        {
-            get { return m_Major; }
-            set { m_Major = value; }
-        }
-
-        /// <summary>
-        /// Minor version.
-        /// </summary>
-        public int Minor
-        {
-            get { return m_Minor; }
-            set { m_Minor = value; }
         }
     }
 }

@@ -213,10 +213,11 @@ namespace BackEnd.Tests
             return dialog != null;
         }
 
-        /// <summary>A field of the form (the values its dialogs handed back).</summary>
-        public object FormField(string field)
+        /// <summary>Waits until a field of the form (the values its dialogs hand back) holds a value; returns its value.</summary>
+        public object WaitForField(string field, object value)
         {
-            return Ui(() => mForm.GetType().GetField(field, Any | BindingFlags.Static).GetValue(mForm));
+            Func<object> read = () => Ui(() => mForm.GetType().GetField(field, Any).GetValue(mForm));
+            return WaitFor(() => value.Equals(read()) ? read() : null) ?? read();
         }
 
         private Control Find(string name)

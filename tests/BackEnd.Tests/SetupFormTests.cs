@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Xml.Linq;
 using Xunit;
 
@@ -115,11 +116,12 @@ namespace BackEnd.Tests
             }
             mForm.Click("ButtonRegisterApps");
             Assert.Contains("no solution licence key", mForm.WaitForStatus("Failed to register WelsaRix Native Type-D App"));
+            string output = WaitForOutput(o => o.Split('\n').Count(l => l == "NG 31:no solution licence key") == 4);
             foreach (string type in new[] { "ScanBrowser", "PullBrowser", "ScanTypeS", "ScanTypeD" })
             {
-                Assert.Contains("Application " + type + " ", mMfp.Output);
+                Assert.Contains("Application " + type + " ", output);
             }
-            Assert.Equal(4, mMfp.Output.Split('\n').Count(l => l == "NG 31:no solution licence key"));
+            Assert.Equal(4, output.Split('\n').Count(l => l == "NG 31:no solution licence key"));
 
             mForm.Type("TextBoxAdminPassword", "wrong");
             mForm.Click("ButtonRegisterApps");
@@ -140,7 +142,7 @@ namespace BackEnd.Tests
             mForm.SelectRow("ListViewApps", "2");
             mForm.Click("ButtonDeleteApp");
             Assert.Equal(new[] { "1\tWelsaRix\tScan Browser\t4.10", "3\tWelsaRix Basic\tNative Type S\t4.0" }, mForm.WaitForRows("ListViewApps", 2));
-            Assert.Contains("ButtonName APP", mMfp.Output);
+            Assert.Contains("ButtonName APP", WaitForOutput(o => o.Contains("ButtonName APP")));
         }
 
         [Fact]
@@ -169,14 +171,15 @@ namespace BackEnd.Tests
             mForm.DialogSet("NativeTypeDSetupForm", "Port", 1);
             mForm.Click("ButtonCancel");
             Assert.True(mForm.WaitForClosed("NativeTypeDSetupForm"));
-            Assert.Equal(50014, mForm.FormField("TDPort"));
+            Assert.Equal(50014, mForm.WaitForField("TDPort", 50014));
 
             EnterMfp(SetupMfpStandIn.Password);
             mForm.Check("CheckBoxScanBrowserApp", true);
             mForm.Click("ButtonRegisterApps");
             mForm.WaitForStatus("Failed to register WelsaRix Scan Browser App");
-            Assert.Contains("  Name=WelsaRix Scan\n", mMfp.Output);
-            Assert.Contains("  Server.Port=50099\n", mMfp.Output);
+            string output = WaitForOutput(o => o.Contains("NG 31:"));
+            Assert.Contains("  Name=WelsaRix Scan\n", output);
+            Assert.Contains("  Server.Port=50099\n", output);
 
             mForm.Click("ButtonHelp");
             Assert.Equal("WelsaRix DradeVio Connector Setup Help", mForm.WaitForDialog("HelpViewer"));
@@ -191,6 +194,16 @@ namespace BackEnd.Tests
             Assert.Equal("IP address is required or invalid IP address", mForm.Error("TextBoxMfpIPAddress"));
             mForm.Leave("TextBoxWelsaRixUser");
             Assert.Equal("MFP Node/WelsaRix User is required", mForm.Error("TextBoxWelsaRixUser"));
+        }
+
+        private string WaitForOutput(Func<string, bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!done(mMfp.Output) && DateTime.Now < end)
+            {
+                Thread.Sleep(50);
+            }
+            return mMfp.Output;
         }
 
         private void EnterMfp(string password)
@@ -208,7 +221,7 @@ namespace BackEnd.Tests
             mForm.DialogSet(dialog, property, edited);
             mForm.Click("ButtonOK");
             Assert.True(mForm.WaitForClosed(dialog));
-            Assert.Equal(edited, mForm.FormField(formField));
+            Assert.Equal(edited, mForm.WaitForField(formField, edited));
         }
     }
 }

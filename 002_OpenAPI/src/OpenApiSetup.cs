@@ -1847,9 +1847,6 @@ namespace WelsaRix.OpenApi.Setup
 
         private void ButtonSearchMFPs_Click(object sender, EventArgs e)
         {
-            mSetupManager = new SetupManager(ApplicationType.SmartMFPNativeApp, "4.9");
-            mSetupManager.SearchEndNotify += new SearchEndNotifyEventHandler(OnSearchEndNotify);
-
             try
             {
                 if (ButtonSearchMFPs.Text == "Stop Search")
@@ -1858,6 +1855,8 @@ namespace WelsaRix.OpenApi.Setup
                 }
                 else
                 {
+                    mSetupManager = new SetupManager(ApplicationType.SmartMFPNativeApp, "4.9");
+                    mSetupManager.SearchEndNotify += new SearchEndNotifyEventHandler(OnSearchEndNotify);
                     Log.Info("Started searching MFPs.");
                     LabelStatus.Text = "Searching for MFPs...";
                     mSetupManager.StartUPnPSearch();
@@ -2261,6 +2260,7 @@ namespace WelsaRix.OpenApi.Setup
 			{
                 Log.Error("Failure: " + e.Message);
 				registrationStatus.Result = false;
+				registrationStatus.ErrorInfo = "Failure " + e.Message;
 			}
 
 			return registrationStatus;
@@ -2342,6 +2342,7 @@ namespace WelsaRix.OpenApi.Setup
             {
                 Log.Error("Failure: " + e.Message);
                 registrationStatus.Result = false;
+                registrationStatus.ErrorInfo = "Failure " + e.Message;
             }
 
             return registrationStatus;

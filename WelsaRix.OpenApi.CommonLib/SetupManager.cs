@@ -1,4 +1,3 @@
-using System;
 using System.Globalization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS;
@@ -319,7 +318,7 @@ namespace WelsaRix.OpenApi.CommonLib
             if (parts.Length == 2 && int.TryParse(parts[0], NumberStyles.None, CultureInfo.InvariantCulture, out major)
                 && int.TryParse(parts[1], NumberStyles.None, CultureInfo.InvariantCulture, out minor))
             {
-                return major + "." + parts[1];
+                return major + "." + minor;
             }
             return "0.0";
         }

@@ -57,7 +57,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 throw new SDKLibraryException("No MFP address.");
             }
             string host = address.Trim();
-            int portNo = SetupSetting.DefaultPortNo;
+            int portNo;
             int colon = host.LastIndexOf(':');
             if (colon > 0 && int.TryParse(host.Substring(colon + 1), out portNo))
             {

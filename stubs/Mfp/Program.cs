@@ -1,6 +1,7 @@
 // Stand-in for the MFP's OpenAPI endpoint that the SDK's SequenceSetupLibrary talks to: device description, admin
 // login and logout, register/list/delete applications, button name, logo icon (HTTP POST of XML on 127.0.0.1), and
 // the answer to a device search (SSDP M-SEARCH on a UDP port of 127.0.0.1). It keeps its applications in memory.
+// The OpenAPI port its description names is the HTTP port it listens on.
 // The MFP's check of the solution licence key is not known here: every registration is refused at that check.
 //
 // Usage: Mfp <http port> <udp port> <description.xml> <admin password> [<applications.xml>]

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -151,10 +150,14 @@ namespace BackEnd.Tests
             return WaitFor(() => Status().Contains(part) ? Status() : null) ?? Status();
         }
 
-        /// <summary>The error mark the form's ErrorProvider shows at a control ("" if none).</summary>
+        /// <summary>The error mark its form's ErrorProvider shows at a control ("" if none).</summary>
         public string Error(string name)
         {
-            return Ui(() => ((ErrorProvider)mForm.GetType().GetField("ErrorProvider1", Any).GetValue(mForm)).GetError(Find(name)));
+            return Ui(() =>
+            {
+                Form form = Find(name).FindForm();
+                return ((ErrorProvider)form.GetType().GetField("ErrorProvider1", Any).GetValue(form)).GetError(Find(name));
+            });
         }
 
         /// <summary>The rows of a list view, each a tab-separated line of its cells.</summary>

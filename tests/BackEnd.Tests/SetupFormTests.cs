@@ -188,6 +188,18 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SettingsDialogKeepsAnInvalidPortAndMarksIt()
+        {
+            mForm.Click("btnSBSetting");
+            mForm.WaitForDialog("ScanBrowserAppSetupForm");
+            mForm.Type("TextBoxAppPort", "70000");
+            mForm.Click("ButtonOK");
+            Assert.Equal("Port number from 1 to 65535 is required", mForm.Error("TextBoxAppPort"));
+            Assert.True(mForm.CloseDialog("ScanBrowserAppSetupForm"));
+            Assert.Equal(50012, mForm.WaitForField("SBPort", 50012));
+        }
+
+        [Fact]
         public void EmptyAddressOrUserShowsTheErrorMark()
         {
             mForm.Leave("TextBoxMfpIPAddress");

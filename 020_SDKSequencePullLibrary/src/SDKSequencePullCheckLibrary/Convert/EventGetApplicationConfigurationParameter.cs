@@ -4,6 +4,7 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
 using M1_1 = DRADEVIO.OpenAPISDK.MessagePull1_1Library;
+using ResGetApplicationConfigurationNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetApplicationConfigurationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_1.Convert
 {

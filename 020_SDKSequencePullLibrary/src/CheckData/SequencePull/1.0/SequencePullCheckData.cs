@@ -2,6 +2,15 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.CheckData;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define;
+using AppReqExtConfirmNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.AppReqExtConfirmNS;
+using DevResExtAuthenticateNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtAuthenticateNS;
+using DevResExtDeleteObjectNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtDeleteObjectNS;
+using DevResExtGetApplicationConfigurationNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtGetApplicationConfigurationNS;
+using DevResExtGetControlDataNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtGetControlDataNS;
+using DevResExtGetDataNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtGetDataNS;
+using DevResExtGetScreenNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtGetScreenNS;
+using DevResExtSetPrintLimitationNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtSetPrintLimitationNS;
+using DevResExtStartJobNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtStartJobNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.CheckData
 {

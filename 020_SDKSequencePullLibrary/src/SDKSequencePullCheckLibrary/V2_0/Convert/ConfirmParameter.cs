@@ -4,6 +4,7 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
 using M2 = DRADEVIO.OpenAPISDK.MessagePull2_0Library;
+using ReqConfirmNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_0.Convert
 {

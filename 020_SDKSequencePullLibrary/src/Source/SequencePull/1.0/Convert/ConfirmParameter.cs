@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
+using AppReqExtConfirmNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.AppReqExtConfirmNS;
+using ReqConfirmNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
 {

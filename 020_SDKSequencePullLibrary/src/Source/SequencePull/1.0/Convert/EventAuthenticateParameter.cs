@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
+using DevResExtAuthenticateNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtAuthenticateNS;
+using ResAuthenticateNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResAuthenticateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
 {

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
+using DevResExtConnectNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtConnectNS;
+using ResConnectNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResConnectNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
 {

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
+using DevResExtDeleteObjectNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtDeleteObjectNS;
+using ResDeleteObjectNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResDeleteObjectNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
 {

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
+using DevResExtGetApplicationConfigurationNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtGetApplicationConfigurationNS;
+using ResGetApplicationConfigurationNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetApplicationConfigurationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
 {

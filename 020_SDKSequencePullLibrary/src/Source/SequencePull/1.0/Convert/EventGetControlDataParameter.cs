@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
+using DevResExtGetControlDataNS = DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.DevResExtGetControlDataNS;
+using ResGetControlDataNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetControlDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
 {

@@ -1,0 +1,19 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull3_5Library.CheckData
+{
+    /// <summary>
+    /// デファインアイテムクラス
+    /// </summary>
+    public class DefineItem : DRADEVIO.OpenAPISDK.CommonLibrary.CheckData.DefineItem
+    {
+
+        /// <summary>
+        /// デファインアイテムクラスのコンストラクタ -インスタンスレベル
+        /// </summary>
+        public DefineItem()
+        {
+        }
+
+
+
+    }
+}

@@ -1,0 +1,16 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library
+{
+    /// <summary>
+    /// Creates the MessagePull3_6Library Define objects by type name and splits arrays; the code is that of
+    /// MessagePull4_12Library.Instance.
+    /// </summary>
+    public class Instance : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Instance
+    {
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public Instance()
+        {
+        }
+    }
+}

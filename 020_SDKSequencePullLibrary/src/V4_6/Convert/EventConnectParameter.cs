@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessagePull4_6Library.Define.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert.SDKCustomDataClass;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResConnectNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert

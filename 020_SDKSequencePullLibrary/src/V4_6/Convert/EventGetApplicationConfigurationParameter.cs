@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessagePull4_6Library.Define.DevResExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert.SDKCustomDataClass;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetApplicationConfigurationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert

@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessagePull4_6Library.Define.DevResExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert.SDKCustomDataClass;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetControlDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert

@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessagePull4_6Library.Define.DevResExtNotifyCustomDataNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert.SDKCustomDataClass;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResNotifyCustomDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.CheckData;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.PreProcess;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_9.Convert
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull4_9Library.CheckData;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.Define;
 using DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.PreProcess;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_9.Convert
 {

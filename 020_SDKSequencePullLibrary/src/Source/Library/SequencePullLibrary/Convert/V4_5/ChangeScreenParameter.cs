@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.Log;
 
 using DRADEVIO.OpenAPISDK.MessagePull4_5Library.Define.AppReqExtChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqChangeScreenNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_5.Function;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_5.Convert
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResAuthenticateNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResAuthenticateNS.ResAuthenticateReturnNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtAuthenticateNS.DevResExtAuthenticateReturnNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResConnectNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResConnectNS.ResConnectReturnNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_8Library;
 using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtConnectNS.DevResExtConnectReturnNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResDeleteObjectNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResDeleteObjectNS.ResDeleteObjectReturnNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtDeleteObjectNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtDeleteObjectNS.DevResExtDeleteObjectReturnNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetApplicationConfigurationNS.ResGetApplicationConfigurationReturnNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfigurationReturnNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetControlDataNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetControlDataNS.ResGetControlDataReturnNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtGetControlDataNS.DevResExtGetControlDataReturnNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
 {

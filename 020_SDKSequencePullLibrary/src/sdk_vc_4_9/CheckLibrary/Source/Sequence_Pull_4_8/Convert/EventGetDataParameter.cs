@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetDataNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetDataNS.ResGetDataReturnNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtGetDataNS.DevResExtGetDataReturnNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResNotifyCustomDataNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResNotifyCustomDataNS.ResNotifyCustomDataReturnNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtNotifyCustomDataNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomDataReturnNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
 {

@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData {
 
             ParameterError output = new ParameterError();
             output.ElementName = input.ElementName;
-            output.ErrorCode = input.ErrorCode;
+            output.ErrorCode = (ParameterError.ErrorCodes)input.ErrorCode;
             if (input.ParameterErrorList != null && input.ParameterErrorList.Count > 0) {
                 output.ParameterErrorList = new ParameterErrorList();
                 foreach (CommonLibrary.CheckData.ParameterError p in input.ParameterErrorList.ParameterError) {

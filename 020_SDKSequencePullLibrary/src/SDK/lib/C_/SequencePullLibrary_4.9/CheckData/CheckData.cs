@@ -18,7 +18,7 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_9.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_9.CheckData
 {
-    class CheckData : DRADEVIO.OpenAPISDK.MessagePull4_9Library.CheckData.CheckDataManager
+    class CheckData : CheckDataManager
     {
         /// <exception cref="SDKLibraryArgumentNullException">
         /// Data of the specified path could not get, or an argument is invalid if internal storing.

@@ -6,7 +6,7 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_9.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.BV4_9.CheckData {
-    internal class CheckData : MessagePullBrowser4_9Library.CheckData.CheckDataManager {
+    internal class CheckData : CheckDataManager {
         //////////////////////////////////////////////////
         // @var      CheckData
         // @brief   当クラスの初期化メソッド

@@ -1,0 +1,76 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.ControlNS
+{
+    /// <summary>
+    /// Check rules of the NumericControl element (shape of MessageScan 2.2).
+    /// </summary>
+    public class NumericControl
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_Value;
+        private CheckData.DefineItem m_DisplayType;
+        private CheckData.DefineItem m_InputType;
+        private CheckData.DefineItem m_Min;
+        private CheckData.DefineItem m_Max;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public NumericControl()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Value.
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of DisplayType.
+        /// </summary>
+        public CheckData.DefineItem DisplayType
+        {
+            get { return m_DisplayType; }
+            set { m_DisplayType = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of InputType.
+        /// </summary>
+        public CheckData.DefineItem InputType
+        {
+            get { return m_InputType; }
+            set { m_InputType = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Min.
+        /// </summary>
+        public CheckData.DefineItem Min
+        {
+            get { return m_Min; }
+            set { m_Min = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Max.
+        /// </summary>
+        public CheckData.DefineItem Max
+        {
+            get { return m_Max; }
+            set { m_Max = value; }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// Check rules of the Color element (shape of MessagePull 4.12).
+    /// </summary>
+    public class Color
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_Value;
+        private CheckData.DefineItem m_Protect;
+        private ColorSelectionItem m_ColorSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public Color()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Value.
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Protect.
+        /// </summary>
+        public CheckData.DefineItem Protect
+        {
+            get { return m_Protect; }
+            set { m_Protect = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of ColorSelectionItem.
+        /// </summary>
+        public ColorSelectionItem ColorSelectionItem
+        {
+            get { return m_ColorSelectionItem; }
+            set { m_ColorSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// Check rules of the DateKind element (shape of MessagePull 4.12).
+    /// </summary>
+    public class DateKind
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_Value;
+        private DateKindSelectionItem m_DateKindSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public DateKind()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Value.
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of DateKindSelectionItem.
+        /// </summary>
+        public DateKindSelectionItem DateKindSelectionItem
+        {
+            get { return m_DateKindSelectionItem; }
+            set { m_DateKindSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// Check rules of the JimonColor element (shape of MessagePull 4.9).
+    /// </summary>
+    public class JimonColor
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_Value;
+        private JimonColorSelectionItem m_JimonColorSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public JimonColor()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Value.
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of JimonColorSelectionItem.
+        /// </summary>
+        public JimonColorSelectionItem JimonColorSelectionItem
+        {
+            get { return m_JimonColorSelectionItem; }
+            set { m_JimonColorSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// Check rules of the OutTray element (shape of MessagePull 4.12).
+    /// </summary>
+    public class OutTray
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_Value;
+        private CheckData.DefineItem m_Protect;
+        private OutTraySelectionItem m_OutTraySelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public OutTray()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Value.
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Protect.
+        /// </summary>
+        public CheckData.DefineItem Protect
+        {
+            get { return m_Protect; }
+            set { m_Protect = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of OutTraySelectionItem.
+        /// </summary>
+        public OutTraySelectionItem OutTraySelectionItem
+        {
+            get { return m_OutTraySelectionItem; }
+            set { m_OutTraySelectionItem = value; }
+        }
+    }
+}

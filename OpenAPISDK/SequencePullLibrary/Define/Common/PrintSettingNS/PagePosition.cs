@@ -1,0 +1,46 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// Check rules of the PagePosition element (shape of MessagePull 4.12).
+    /// </summary>
+    public class PagePosition
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_Value;
+        private PagePositionSelectionItem m_PagePositionSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public PagePosition()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Value.
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of PagePositionSelectionItem.
+        /// </summary>
+        public PagePositionSelectionItem PagePositionSelectionItem
+        {
+            get { return m_PagePositionSelectionItem; }
+            set { m_PagePositionSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// Check rules of the PageStampOn element (shape of MessagePull 4.12).
+    /// </summary>
+    public class PageStampOn
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_Value;
+        private PageStampOnSelectionItem m_PageStampOnSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public PageStampOn()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Value.
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of PageStampOnSelectionItem.
+        /// </summary>
+        public PageStampOnSelectionItem PageStampOnSelectionItem
+        {
+            get { return m_PageStampOnSelectionItem; }
+            set { m_PageStampOnSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// Check rules of the TimeKind element (shape of MessagePull 4.12).
+    /// </summary>
+    public class TimeKind
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_Value;
+        private TimeKindSelectionItem m_TimeKindSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public TimeKind()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Value.
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of TimeKindSelectionItem.
+        /// </summary>
+        public TimeKindSelectionItem TimeKindSelectionItem
+        {
+            get { return m_TimeKindSelectionItem; }
+            set { m_TimeKindSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.ValueListListNS
+{
+    /// <summary>
+    /// Check rules of the ValueList element (shape of MessagePull 4.12).
+    /// </summary>
+    public class ValueList
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_ID;
+        private CheckData.DefineItem m_ArraySize;
+        private CheckData.DefineItem m_Value;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public ValueList()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of ID.
+        /// </summary>
+        public CheckData.DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of ArraySize.
+        /// </summary>
+        public CheckData.DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of Value.
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqConfirmNS
+{
+    /// <summary>
+    /// Check rules of the ApplicationRegistration element (shape of MessagePull 4.12, MessagePullBrowser 3.5).
+    /// </summary>
+    public class ApplicationRegistration
+    {
+        private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_No;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public ApplicationRegistration()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of this element.
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the rules of No.
+        /// </summary>
+        public CheckData.DefineItem No
+        {
+            get { return m_No; }
+            set { m_No = value; }
+        }
+    }
+}

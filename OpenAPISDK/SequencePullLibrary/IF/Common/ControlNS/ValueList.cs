@@ -1,0 +1,36 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS
+{
+    /// <summary>
+    /// The ValueList element of a message (values as strings), checked against its Define twin.
+    /// </summary>
+    public class ValueList : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        private string m_ArraySize;
+        private string m_Value;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public ValueList()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets ArraySize.
+        /// </summary>
+        public string ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets Value.
+        /// </summary>
+        public string Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS
+{
+    /// <summary>
+    /// The DatePosition element of a message (values as strings), checked against its Define twin.
+    /// </summary>
+    [XmlType(Namespace = "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS")]
+    public class DatePosition : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        private string m_Value;
+        private DatePositionSelectionItem m_DatePositionSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public DatePosition()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets Value.
+        /// </summary>
+        public string Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets DatePositionSelectionItem.
+        /// </summary>
+        public DatePositionSelectionItem DatePositionSelectionItem
+        {
+            get { return m_DatePositionSelectionItem; }
+            set { m_DatePositionSelectionItem = value; }
+        }
+    }
+}

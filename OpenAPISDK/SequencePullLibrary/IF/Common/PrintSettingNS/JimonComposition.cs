@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS
+{
+    /// <summary>
+    /// The JimonComposition element of a message (values as strings), checked against its Define twin.
+    /// </summary>
+    [XmlType(Namespace = "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS")]
+    public class JimonComposition : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        private string m_Value;
+        private JimonCompositionSelectionItem m_JimonCompositionSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public JimonComposition()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets Value.
+        /// </summary>
+        public string Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets JimonCompositionSelectionItem.
+        /// </summary>
+        public JimonCompositionSelectionItem JimonCompositionSelectionItem
+        {
+            get { return m_JimonCompositionSelectionItem; }
+            set { m_JimonCompositionSelectionItem = value; }
+        }
+    }
+}

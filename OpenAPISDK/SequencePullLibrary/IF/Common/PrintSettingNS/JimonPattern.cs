@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS
+{
+    /// <summary>
+    /// The JimonPattern element of a message (values as strings), checked against its Define twin.
+    /// </summary>
+    [XmlType(Namespace = "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS")]
+    public class JimonPattern : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        private JimonPatternValueList m_JimonPatternValueList;
+        private JimonPatternSelectionItem m_JimonPatternSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public JimonPattern()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets JimonPatternValueList.
+        /// </summary>
+        public JimonPatternValueList JimonPatternValueList
+        {
+            get { return m_JimonPatternValueList; }
+            set { m_JimonPatternValueList = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets JimonPatternSelectionItem.
+        /// </summary>
+        public JimonPatternSelectionItem JimonPatternSelectionItem
+        {
+            get { return m_JimonPatternSelectionItem; }
+            set { m_JimonPatternSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS
+{
+    /// <summary>
+    /// The PaperfoldMode element of a message (values as strings), checked against its Define twin.
+    /// </summary>
+    [XmlType(Namespace = "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS")]
+    public class PaperfoldMode : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        private string m_Value;
+        private PaperfoldSelectionItem m_PaperfoldSelectionItem;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public PaperfoldMode()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets Value.
+        /// </summary>
+        public string Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets PaperfoldSelectionItem.
+        /// </summary>
+        public PaperfoldSelectionItem PaperfoldSelectionItem
+        {
+            get { return m_PaperfoldSelectionItem; }
+            set { m_PaperfoldSelectionItem = value; }
+        }
+    }
+}

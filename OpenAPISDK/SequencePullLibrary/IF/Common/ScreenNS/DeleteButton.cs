@@ -1,0 +1,26 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ScreenNS
+{
+    /// <summary>
+    /// The DeleteButton element of a message (values as strings), checked against its Define twin.
+    /// </summary>
+    public class DeleteButton : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        private string m_Entry;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public DeleteButton()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets Entry.
+        /// </summary>
+        public string Entry
+        {
+            get { return m_Entry; }
+            set { m_Entry = value; }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartPrintJobNS
+{
+    /// <summary>
+    /// The PaperfoldValue element of a message (values as strings), checked against its Define twin.
+    /// </summary>
+    [XmlType(Namespace = "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartPrintJobNS")]
+    public class PaperfoldValue : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        private string m_Value;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public PaperfoldValue()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets Value.
+        /// </summary>
+        public string Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResNotifyScreenDataNS
+{
+    /// <summary>
+    /// The ResNotifyScreenData element of a message (values as strings), checked against its Define twin.
+    /// </summary>
+    public class ResNotifyScreenData : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        private IF.Common.ResultNS.Result m_Result;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public ResNotifyScreenData()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets Result.
+        /// </summary>
+        public IF.Common.ResultNS.Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResSetPrintLimitationNS
+{
+    /// <summary>
+    /// The ResSetPrintLimitation element of a message (values as strings), checked against its Define twin.
+    /// </summary>
+    public class ResSetPrintLimitation : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        private IF.Common.ResultNS.Result m_Result;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public ResSetPrintLimitation()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets Result.
+        /// </summary>
+        public IF.Common.ResultNS.Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+    }
+}

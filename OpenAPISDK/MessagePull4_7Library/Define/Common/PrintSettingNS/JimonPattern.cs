@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_7Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_7Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonPattern definition (MessagePull 4.7)
+    /// </summary>
+    public class JimonPattern
+    {
+        DefineItem m_ThisItem;
+        JimonPatternValueList m_JimonPatternValueList;
+        JimonPatternSelectionItem m_JimonPatternSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonPatternValueList JimonPatternValueList
+        {
+            get { return m_JimonPatternValueList; }
+            set { m_JimonPatternValueList = value; }
+        }
+
+        public JimonPatternSelectionItem JimonPatternSelectionItem
+        {
+            get { return m_JimonPatternSelectionItem; }
+            set { m_JimonPatternSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_8Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonLangcode definition (MessagePull 4.8)
+    /// </summary>
+    public class JimonLangcode
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

@@ -10,18 +10,18 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_0.Convert
         string strSdkIFHeader;
         public CopyValue()
         {
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_0Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
         private string ConvertFullName(string s)
         {
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_0Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
             }
-            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_0Library.CheckData"))
+            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_0Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
             if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
             {
@@ -316,7 +316,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_0.Convert
             {
                 return "";
             }
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_0Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance ins = new Instance();
                 return ins.Create(ConvertFullName(typeName));
@@ -334,7 +334,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_0.Convert
             {
                 return (object[])obj;
             }
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_0Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance ins = new Instance();
                 return ins.Separate(obj);

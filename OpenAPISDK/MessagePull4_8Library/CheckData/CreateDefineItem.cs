@@ -1,12 +1,10 @@
-using System;
-using System.Reflection;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull4_8Library.CheckData
 {
     /// <summary>
-    /// デファインファイルの実体生成クラス
+    /// デファインファイルの実体生成クラス (MessagePull 4.8): reads the rules from the 4.8 WSDL files into the
+    /// message classes, which are those of 4.12; GetMemberObject and SelectInstance are 4.12's.
     /// </summary>
-    public class CreateDefineItem : DRADEVIO.OpenAPISDK.CommonLibrary.CheckData.CreateDefineItem
+    public class CreateDefineItem : DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData.CreateDefineItem
     {
         /// <summary>
         /// デファインファイルの実体生成クラス
@@ -19,51 +17,6 @@ namespace DRADEVIO.OpenAPISDK.MessagePull4_8Library.CheckData
         {
             m_TypeName = "Pull";
             m_VersionName = "4.8";
-        }
-
-        // Get member of the object
-        protected override object GetMemberObject(string member, object obj)
-        {
-            PropertyInfo[] pys = obj.GetType().GetProperties();
-            for (int i = 0; i < pys.Length; i++)
-            {
-                if (pys[i].Name == RemoveAbbrStr(RemoveArrayStr(member)))
-                {
-                    object o = pys[i].GetValue(obj, null);
-                    if (o == null)
-                    {
-                        o = SelectInstance(pys[i].PropertyType.FullName);
-                        DefineItem di = new DefineItem();
-                        if (member.IndexOf("*") >= 0) di.MinOccurs = "0";
-                        if (member.IndexOf(":") >= 0) di.MaxOccurs = GetMaxOccurs(member);
-                        PropertyInfo py = o.GetType().GetProperty("ThisItem");
-                        if (py != null) py.SetValue(o, di, null);
-                    }
-                    pys[i].SetValue(obj, o, null);
-                    return o;
-                }
-            }
-            return null;
-
-        }
-
-
-        // Select instance
-        protected override object SelectInstance(string name)
-        {
-            try
-            {
-                if (name.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_8Library") >= 0)
-                {
-                    Instance instance = new Instance();
-                    return instance.Create(name);
-                }
-                return null;
-            }
-            catch
-            {
-                return null;
-            }
         }
     }
 }

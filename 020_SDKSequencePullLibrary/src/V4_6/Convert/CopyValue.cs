@@ -6,7 +6,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert
 {
     internal class CopyValue
     {
-        private String strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_6Library.Define.";
+        private String strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
         private String strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
 
         public CopyValue(){}
@@ -21,11 +21,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
                 return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", 
-                                 "DRADEVIO.OpenAPISDK.MessagePull4_6Library.CheckData");
+                                 "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
             }
-            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_6Library.CheckData"))
+            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_6Library.CheckData",
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData",
                                  "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
             else if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
@@ -389,7 +389,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert
                 return "";
             }
 
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_6Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance i = new Instance();
                 return i.Create(ConvertFullName(typeName));
@@ -418,7 +418,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert
                 return (object[])obj;
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_6Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance i = new Instance();
                 return i.Separate(obj);

@@ -1,46 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.AppReqExtConfirmNS
 {
     /// <summary>
-    /// AppReqExtConfirm definition (MessagePull 1.0)
+    /// AppReqExtConfirm定義 (MessagePull 1.0): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class AppReqExtConfirm
+    public class AppReqExtConfirm : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.AppReqExtConfirmNS.AppReqExtConfirm
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.SessionNS.Session m_Session;
-        ApplicationRegistration m_ApplicationRegistration;
-        DefineItem m_Item;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public AppReqExtConfirm()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.SessionNS.Session Session
-        {
-            get { return m_Session; }
-            set { m_Session = value; }
-        }
-
-        public ApplicationRegistration ApplicationRegistration
-        {
-            get { return m_ApplicationRegistration; }
-            set { m_ApplicationRegistration = value; }
-        }
-
-        public DefineItem Item
-        {
-            get { return m_Item; }
-            set { m_Item = value; }
         }
     }
 }

@@ -1,102 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull2_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull2_0Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// DevResExtGetData definition (MessagePull 2.0)
+    /// DevResExtGetData定義 (MessagePull 2.0): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class DevResExtGetData
+    public class DevResExtGetData : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtGetDataNS.DevResExtGetData
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        DefineItem m_Type;
-        DirectoryList m_DirectoryList;
-        PrintObjectData m_PrintObjectData;
-        Define.Common.MessageNS.Message m_Message;
-        DefineItem m_PollingEnd;
-        ControlList m_ControlList;
-        Define.Common.BitmapInfoNS.BitmapInfo m_BitmapInfo;
-        OptionalMessageData m_OptionalMessageData;
-        DefineItem m_FileName;
-        DefineItem m_theSignedForm;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtGetData()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
-        }
-
-        public DefineItem Type
-        {
-            get { return m_Type; }
-            set { m_Type = value; }
-        }
-
-        public DirectoryList DirectoryList
-        {
-            get { return m_DirectoryList; }
-            set { m_DirectoryList = value; }
-        }
-
-        public PrintObjectData PrintObjectData
-        {
-            get { return m_PrintObjectData; }
-            set { m_PrintObjectData = value; }
-        }
-
-        public Define.Common.MessageNS.Message Message
-        {
-            get { return m_Message; }
-            set { m_Message = value; }
-        }
-
-        public DefineItem PollingEnd
-        {
-            get { return m_PollingEnd; }
-            set { m_PollingEnd = value; }
-        }
-
-        public ControlList ControlList
-        {
-            get { return m_ControlList; }
-            set { m_ControlList = value; }
-        }
-
-        public Define.Common.BitmapInfoNS.BitmapInfo BitmapInfo
-        {
-            get { return m_BitmapInfo; }
-            set { m_BitmapInfo = value; }
-        }
-
-        public OptionalMessageData OptionalMessageData
-        {
-            get { return m_OptionalMessageData; }
-            set { m_OptionalMessageData = value; }
-        }
-
-        public DefineItem FileName
-        {
-            get { return m_FileName; }
-            set { m_FileName = value; }
-        }
-
-        public DefineItem theSignedForm
-        {
-            get { return m_theSignedForm; }
-            set { m_theSignedForm = value; }
         }
     }
 }

@@ -1,32 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull2_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull2_0Library.Define.DevResExtNotifyCustomDataNS
 {
     /// <summary>
-    /// DevResExtNotifyCustomData definition (MessagePull 2.0)
+    /// DevResExtNotifyCustomData定義 (MessagePull 2.0): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class DevResExtNotifyCustomData
+    public class DevResExtNotifyCustomData : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtNotifyCustomData()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
         }
     }
 }

@@ -1,39 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull2_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull2_1Library.Define.DevResExtGetControlDataNS
 {
     /// <summary>
-    /// DevResExtGetControlData definition (MessagePull 2.1)
+    /// DevResExtGetControlData定義 (MessagePull 2.1): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class DevResExtGetControlData
+    public class DevResExtGetControlData : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtGetControlDataNS.DevResExtGetControlData
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        Define.Common.SelectionDataNS.SelectionData m_SelectionData;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtGetControlData()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
-        }
-
-        public Define.Common.SelectionDataNS.SelectionData SelectionData
-        {
-            get { return m_SelectionData; }
-            set { m_SelectionData = value; }
         }
     }
 }

@@ -1,32 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull2_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull2_5Library.Define.DevResExtSetPrintLimitationNS
 {
     /// <summary>
-    /// DevResExtSetPrintLimitation definition (MessagePull 2.5)
+    /// DevResExtSetPrintLimitation定義 (MessagePull 2.5): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class DevResExtSetPrintLimitation
+    public class DevResExtSetPrintLimitation : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtSetPrintLimitationNS.DevResExtSetPrintLimitation
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtSetPrintLimitation()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
         }
     }
 }

@@ -1,46 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull2_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull2_5Library.Define.DevResExtStartJobNS
 {
     /// <summary>
-    /// DevResExtStartJob definition (MessagePull 2.5)
+    /// DevResExtStartJob定義 (MessagePull 2.5): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class DevResExtStartJob
+    public class DevResExtStartJob : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtStartJobNS.DevResExtStartJob
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        Define.Common.MessageNS.Message m_Message;
-        DefineItem m_PrintObjectSetting;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtStartJob()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
-        }
-
-        public Define.Common.MessageNS.Message Message
-        {
-            get { return m_Message; }
-            set { m_Message = value; }
-        }
-
-        public DefineItem PrintObjectSetting
-        {
-            get { return m_PrintObjectSetting; }
-            set { m_PrintObjectSetting = value; }
         }
     }
 }

@@ -1,39 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull3_5Library.Define.DevResExtConnectNS
 {
     /// <summary>
-    /// DevResExtConnect definition (MessagePull 3.5)
+    /// DevResExtConnect定義 (MessagePull 3.5): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class DevResExtConnect
+    public class DevResExtConnect : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtConnectNS.DevResExtConnect
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        Define.Common.SessionNS.Session m_Session;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtConnect()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
-        }
-
-        public Define.Common.SessionNS.Session Session
-        {
-            get { return m_Session; }
-            set { m_Session = value; }
         }
     }
 }

@@ -1,39 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull3_5Library.Define.DevResExtGetApplicationConfigurationNS
 {
     /// <summary>
-    /// DevResExtGetApplicationConfiguration definition (MessagePull 3.5)
+    /// DevResExtGetApplicationConfiguration定義 (MessagePull 3.5): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class DevResExtGetApplicationConfiguration
+    public class DevResExtGetApplicationConfiguration : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        Define.Common.PrintSettingNS.PrintSetting m_PrintSetting;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtGetApplicationConfiguration()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
-        }
-
-        public Define.Common.PrintSettingNS.PrintSetting PrintSetting
-        {
-            get { return m_PrintSetting; }
-            set { m_PrintSetting = value; }
         }
     }
 }

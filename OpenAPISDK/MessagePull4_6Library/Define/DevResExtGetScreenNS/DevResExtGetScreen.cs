@@ -1,46 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull4_6Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull4_6Library.Define.DevResExtGetScreenNS
 {
     /// <summary>
-    /// DevResExtGetScreen definition (MessagePull 4.6)
+    /// DevResExtGetScreen定義 (MessagePull 4.6): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class DevResExtGetScreen
+    public class DevResExtGetScreen : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtGetScreenNS.DevResExtGetScreen
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        Define.Common.ScreenNS.Screen m_Screen;
-        PreCheck m_PreCheck;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtGetScreen()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
-        }
-
-        public Define.Common.ScreenNS.Screen Screen
-        {
-            get { return m_Screen; }
-            set { m_Screen = value; }
-        }
-
-        public PreCheck PreCheck
-        {
-            get { return m_PreCheck; }
-            set { m_PreCheck = value; }
         }
     }
 }

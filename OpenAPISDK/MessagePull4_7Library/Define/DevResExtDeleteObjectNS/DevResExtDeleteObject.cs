@@ -1,32 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePull4_7Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePull4_7Library.Define.DevResExtDeleteObjectNS
 {
     /// <summary>
-    /// DevResExtDeleteObject definition (MessagePull 4.7)
+    /// DevResExtDeleteObject定義 (MessagePull 4.7): the same message as in 4.12, so its classes are 4.12's.
     /// </summary>
-    public class DevResExtDeleteObject
+    public class DevResExtDeleteObject : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtDeleteObjectNS.DevResExtDeleteObject
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-
-        public DefineItem ThisItem
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtDeleteObject()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
         }
     }
 }

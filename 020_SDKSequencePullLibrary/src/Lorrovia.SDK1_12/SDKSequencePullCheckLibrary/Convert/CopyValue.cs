@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_0.Convert
 
         public CopyValue()
         {
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull2_0Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -21,11 +21,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_0.Convert
             if(0 <= s.IndexOf( "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
                 return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData",
-                                 "DRADEVIO.OpenAPISDK.MessagePull2_0Library.CheckData");
+                                 "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
             }
-            if(0 <= s.IndexOf( "DRADEVIO.OpenAPISDK.MessagePull2_0Library.CheckData"))
+            if(0 <= s.IndexOf( "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull2_0Library.CheckData",
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData",
                                  "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
             if(0 <= s.IndexOf(strMessageHeader +  "AppReqExtConfirmNS"))
@@ -356,7 +356,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_0.Convert
             {
                 return "";
             }
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_0Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance inD = new Instance();
                 return inD.Create(ConvertFullName(typeName));
@@ -377,7 +377,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_0.Convert
             {
                 return (object[])obj;
             }
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_0Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance inD = new Instance();
                 return inD.Separate( obj);

@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_5.Convert
 
         public CopyValue()
         {
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull3_5Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -24,11 +24,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_5.Convert
         {
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull3_5Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
             }
-            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull3_5Library.CheckData"))
+            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull3_5Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
 
             if (0 <= s.IndexOf( strMessageHeader + "AppReqExtConfirmNS")) 
@@ -337,7 +337,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_5.Convert
                 return "";
             }
 
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull3_5Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance objInstance = new Instance();
                 return objInstance.Create(ConvertFullName(typeName));
@@ -362,7 +362,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_5.Convert
                 return (object[])obj;
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull3_5Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance objInstance = new Instance();
                 return objInstance.Separate(obj);

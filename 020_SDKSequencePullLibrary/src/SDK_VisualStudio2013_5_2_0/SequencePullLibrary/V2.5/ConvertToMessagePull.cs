@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_5.Convert
     /// </summary>
     public CopyValue()
     {
-      strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull2_5Library.Define.";
+      strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
       strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
     }
 
@@ -28,9 +28,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_5.Convert
     {
       //CheckData
       if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
-        return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull2_5Library.CheckData");
-      if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_5Library.CheckData"))
-        return s.Replace("DRADEVIO.OpenAPISDK.MessagePull2_5Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+        return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
+      if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData"))
+        return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
       //AppReqExtConfirm
       if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
         return s.Replace(strMessageHeader + "AppReqExtConfirmNS", strSdkIFHeader + "ReqConfirmNS");
@@ -241,7 +241,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_5.Convert
       if (typeName == "System.String")
         return "";
 
-      if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_5Library"))
+      if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
       {
         Instance objInstance = new Instance();
         return objInstance.Create(ConvertFullName(typeName));
@@ -273,7 +273,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_5.Convert
       }
       else
       {
-        if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_5Library"))
+        if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
         {
           Instance objInstance = new Instance();
           return objInstance.Separate(obj);

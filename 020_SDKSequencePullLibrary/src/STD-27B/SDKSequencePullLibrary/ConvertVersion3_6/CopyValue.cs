@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_6.Convert
         private string strSdkIFHeader;
 
         public CopyValue() {
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull3_6Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -22,12 +22,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_6.Convert
             {
                 return s.Replace(
                     "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData",
-                    "DRADEVIO.OpenAPISDK.MessagePull3_6Library.CheckData");
+                    "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
             }
-            if (s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull3_6Library.CheckData") >= 0)
+            if (s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData") >= 0)
             {
                 return s.Replace(
-                    "DRADEVIO.OpenAPISDK.MessagePull3_6Library.CheckData",
+                    "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData",
                     "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
 
@@ -465,7 +465,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_6.Convert
             {
                 return String.Empty;
             }
-            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull3_6Library") >= 0)
+            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library") >= 0)
             {
                 Instance instanceObject = new Instance();
                 return instanceObject.Create(ConvertFullName(typeName));
@@ -486,7 +486,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_6.Convert
                 (obj.GetType().FullName.Substring(0, 7) == "System."))
                 return (object[])obj;
 
-            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull3_6Library") >= 0)
+            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library") >= 0)
             {
                 Instance instanceObject = new Instance();
                 return instanceObject.Separate(obj);

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
         /// </summary>
         public CopyValue()
         {
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull1_0Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -32,12 +32,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
             // CheckDataアセンブリのクラスなら、変換ライブラリアセンブリのクラスを返す
             if (s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData") >= 0)
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull1_0Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
             }
             // 変換ライブラリアセンブリのクラスなら、CheckDataアセンブリのクラスを返す
-            if (s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull1_0Library.CheckData") >= 0)
+            if (s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData") >= 0)
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull1_0Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
 
 
@@ -354,7 +354,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
                 return "";
             }
             // その他はインスタンスを生成して返す
-            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull1_0Library") >= 0)
+            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library") >= 0)
             {
                 DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Instance inst = new DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Instance();
                 return inst.Create(ConvertFullName(typeName));
@@ -384,7 +384,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
                 {
                     return (Object[])obj;
                 }
-                if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull1_0Library") >= 0)
+                if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library") >= 0)
                 {
                     DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Instance inst = new DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Instance();
                     return inst.Separate(obj);

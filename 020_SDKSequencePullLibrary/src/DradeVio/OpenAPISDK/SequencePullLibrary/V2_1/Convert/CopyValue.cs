@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_1.Convert
 
         public CopyValue()
         {
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull2_1Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
         /// <summary>
@@ -22,11 +22,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_1.Convert
         {
             if (s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData") >= 0)
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull2_1Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
             }
-            if (s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_1Library.CheckData") >= 0)
+            if (s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData") >= 0)
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull2_1Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
 
             //// ReqConfirm
@@ -376,7 +376,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_1.Convert
             {
                 return "";
             }
-            else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_1Library") >= 0)
+            else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library") >= 0)
             {
                 DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance mp = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
                 return mp.Create(ConvertFullName(typeName));
@@ -398,7 +398,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_1.Convert
             {
                 return (Object[])obj;
             }
-            else if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_1Library") >= 0)
+            else if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library") >= 0)
             {
                 DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance mp = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
                 return mp.Separate(obj);

@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_5.Convert
         /// </summary>
         public CopyValue()
         {
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_5Library.Define.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -40,11 +40,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_5.Convert
         {
 			if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
 			{
-				return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_5Library.CheckData");
+				return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
 			}
-			else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_5Library.CheckData"))
+			else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData"))
 			{
-				return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_5Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+				return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
 			}
             else if (0 <= s.IndexOf(this.strMessageHeader + "AppReqExtConfirmNS"))
             {
@@ -366,7 +366,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_5.Convert
             {
                 return "";
             }
-            if (  0 <= typeName.IndexOf( "DRADEVIO.OpenAPISDK.MessagePull4_5Library" )  )
+            if (  0 <= typeName.IndexOf( "DRADEVIO.OpenAPISDK.MessagePull4_12Library" )  )
             {
                 Instance MessagePullI = new Instance();
                 return MessagePullI.Create(this.ConvertFullName(typeName));
@@ -400,7 +400,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_5.Convert
                     return (object[])obj;
                 }
             }
-            if (  0 <= obj.GetType().FullName.IndexOf( "DRADEVIO.OpenAPISDK.MessagePull4_5Library" )  )
+            if (  0 <= obj.GetType().FullName.IndexOf( "DRADEVIO.OpenAPISDK.MessagePull4_12Library" )  )
             {
                 Instance Instance = new Instance();
                 return Instance.Separate(obj);

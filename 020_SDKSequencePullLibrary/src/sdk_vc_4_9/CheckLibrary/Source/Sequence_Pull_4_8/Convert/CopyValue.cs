@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
         public CopyValue()
         {
             // 初期化
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
             strSdkIFHeader   = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
         #endregion
@@ -43,11 +43,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
         {
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_8Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
             }
-            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_8Library.CheckData"))
+            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_8Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
             else if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
             {
@@ -359,7 +359,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
             {
                 return "";
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_8Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance inst = new Instance();
                 return inst.Create(ConvertFullName(typeName));
@@ -385,7 +385,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_8Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance inst = new Instance();
                 return inst.Separate(obj);

@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_7.Convert
         /// </summary>
         public CopyValue()
         {
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_7Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -35,11 +35,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_7.Convert
         {
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_7Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData");
             }
-			if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_7Library.CheckData"))
+			if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_7Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePull4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
             if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
             {
@@ -356,7 +356,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_7.Convert
             {
                 return "";
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_7Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
             {
                 Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
@@ -381,7 +381,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_7.Convert
                 {
                     return (Object[])obj;
                 }
-                else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_7Library"))
+                else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull4_12Library"))
                 {
                     Instance instance = new Instance();
                     return instance.Separate(obj);

@@ -511,7 +511,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_12.Convert
                 // 配列型の場合
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 // 実装を行う
                 objB = InstanceObject(objA.GetType().FullName);
@@ -541,7 +542,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_12.Convert
                         PropertyInfo pInfoB = objB.GetType().GetProperty(pInfoA.Name);
                         if (pInfoB == null)
                         {
-                            return true;
+                            continue;
                         }
                         object objAP;
                         objAP = pInfoB.GetValue(objB, null);

@@ -1,7 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.AppReqExtChangeScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.BaseTypeNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtDeleteObjectNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtGetApplicationConfigurationNS;

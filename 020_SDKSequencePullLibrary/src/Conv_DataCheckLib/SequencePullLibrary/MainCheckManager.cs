@@ -84,7 +84,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             }
             if (version.ApplicationType == null)
             {
-                throw new SDKLibraryArgumentNullException("ersion.ApplicationType");
+                throw new SDKLibraryArgumentNullException("version.ApplicationType");
             }
             if (version.Major == null)
             {
@@ -358,7 +358,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             }
             if (!Enum.IsDefined(typeof(SDKLogLevel), commonLibrarySetting.LogInfo.OutputType))
             {
-                throw new SDKLibraryArgumentOutOfRangeException("commonLibrarySetting.OutputType");
+                throw new SDKLibraryArgumentOutOfRangeException("commonLibrarySetting.LogInfo.OutputType");
             }
 
             try

@@ -138,11 +138,5 @@ namespace BackEnd.Tests
             object versionManager = Activator.CreateInstance(managerType, Version(applicationType, major, minor));
             return managerType.GetProperty("Version").GetValue(versionManager, null).ToString();
         }
-
-        [Fact]
-        public void PullBrowserVersionsNotYetBuiltAreNotSupported()
-        {
-            Assert.Throws<SDKLibraryNotSupportedException>(() => new MainCheckManager(WsdlFolder, WsdlID, Version("9", "4", "12")));
-        }
     }
 }

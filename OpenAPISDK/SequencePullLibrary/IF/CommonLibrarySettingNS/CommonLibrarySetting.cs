@@ -1,7 +1,7 @@
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.CommonLibrarySettingNS
 {
     /// <summary>
-    /// The CommonLibrarySetting element of a message (values as strings), checked against the log setting.
+    /// Setting of the common parts (MainCheckManager.InitCommonLibrarySetting).
     /// </summary>
     public class CommonLibrarySetting : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
     {
@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.CommonLibrarySettingNS
         }
 
         /// <summary>
-        /// Gets or sets LogInfo.
+        /// Gets or sets the log setting.
         /// </summary>
         public LogInfo LogInfo
         {

@@ -1,7 +1,7 @@
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.CommonLibrarySettingNS
 {
     /// <summary>
-    /// The LogInfo element of a message (values as strings), checked against the log setting.
+    /// Log setting: where the log file goes, its level and its largest size.
     /// </summary>
     public class LogInfo : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
     {
@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.CommonLibrarySettingNS
         }
 
         /// <summary>
-        /// Gets or sets OutputType.
+        /// Gets or sets the log level, a SDKLogLevel name (Fatal, Debug).
         /// </summary>
         public string OutputType
         {
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.CommonLibrarySettingNS
         }
 
         /// <summary>
-        /// Gets or sets OutputFolder.
+        /// Gets or sets the folder of the log file.
         /// </summary>
         public string OutputFolder
         {
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.CommonLibrarySettingNS
         }
 
         /// <summary>
-        /// Gets or sets MaxSize.
+        /// Gets or sets the largest size of the log file in bytes (none when empty).
         /// </summary>
         public string MaxSize
         {

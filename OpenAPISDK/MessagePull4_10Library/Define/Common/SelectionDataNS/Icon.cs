@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_10Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_10Library.Define.Common.SelectionDataNS
+{
+    /// <summary>
+    /// Icon definition (MessagePull 4.10)
+    /// </summary>
+    public class Icon
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_No;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem No
+        {
+            get { return m_No; }
+            set { m_No = value; }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_13Library.Define.Common.ControlNS
+{
+    /// <summary>
+    /// Selection definition (MessagePull 4.13)
+    /// </summary>
+    public class Selection
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+        DefineItem m_Name;
+        Define.Common.IconNS.Icon m_Icon;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+
+        public DefineItem Name
+        {
+            get { return m_Name; }
+            set { m_Name = value; }
+        }
+
+        public Define.Common.IconNS.Icon Icon
+        {
+            get { return m_Icon; }
+            set { m_Icon = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_13Library.Define.DevResExtGetScreenNS
+{
+    /// <summary>
+    /// PreCheck definition (MessagePull 4.13)
+    /// </summary>
+    public class PreCheck
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Enable;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Enable
+        {
+            get { return m_Enable; }
+            set { m_Enable = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePull4_9Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_9Library.Define.DevResExtGetDataNS
+{
+    /// <summary>
+    /// DisusedControlList definition (MessagePull 4.9)
+    /// </summary>
+    public class DisusedControlList
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DisusedControl m_Control;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public DisusedControl Control
+        {
+            get { return m_Control; }
+            set { m_Control = value; }
+        }
+    }
+}

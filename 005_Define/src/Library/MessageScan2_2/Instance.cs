@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_2Library
             {
                 return null;
             }
-            return (object[])obj;
+            return new System.Collections.ArrayList((Array)obj).ToArray();
         }
     }
 }

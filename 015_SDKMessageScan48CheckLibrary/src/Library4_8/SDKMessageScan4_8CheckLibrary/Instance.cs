@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_8Library
             }
             else
             {
-                return (object[])obj;
+                return new System.Collections.ArrayList((Array)obj).ToArray();
             }
         }
     }

@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_12Library
                 return null;
             }
             
-            return( (object[])obj );
+            return new System.Collections.ArrayList((Array)obj).ToArray();
         }
     }
 }

@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library
             if (obj == null) return null;
             if (!obj.GetType().IsArray) return null;
 
-            return (object[])obj;
+            return new System.Collections.ArrayList((Array)obj).ToArray();
         }
     }
 }

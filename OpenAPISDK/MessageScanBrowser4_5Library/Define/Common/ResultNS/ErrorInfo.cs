@@ -1,0 +1,58 @@
+using DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.Define.Common.ResultNS
+{
+    /// <summary>
+    /// Check rules of the ErrorInfo element
+    /// </summary>
+    public class ErrorInfo
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_Code;
+        private DefineItem m_Description;
+        private InvalidCombination m_InvalidCombination;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ErrorInfo()
+        {
+        }
+
+        /// <summary>
+        /// Rules of this element
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Rules of the Code element
+        /// </summary>
+        public DefineItem Code
+        {
+            get { return m_Code; }
+            set { m_Code = value; }
+        }
+
+        /// <summary>
+        /// Rules of the Description element
+        /// </summary>
+        public DefineItem Description
+        {
+            get { return m_Description; }
+            set { m_Description = value; }
+        }
+
+        /// <summary>
+        /// Rules of the InvalidCombination element
+        /// </summary>
+        public InvalidCombination InvalidCombination
+        {
+            get { return m_InvalidCombination; }
+            set { m_InvalidCombination = value; }
+        }
+    }
+}

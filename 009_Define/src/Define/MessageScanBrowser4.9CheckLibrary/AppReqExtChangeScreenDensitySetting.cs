@@ -7,6 +7,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.AppReqExtChang
     {
         // Private variables
         private CheckData.DefineItem m_ThisItem;
+        private CheckData.DefineItem m_Value;
         private CheckData.DefineItem m_Protect;
         private CheckData.DefineItem m_DensityLevel;
 
@@ -21,6 +22,11 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.Define.AppReqExtChang
             {
                 m_ThisItem = value;
             }
+        }
+        public CheckData.DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
         }
         public CheckData.DefineItem Protect
         {

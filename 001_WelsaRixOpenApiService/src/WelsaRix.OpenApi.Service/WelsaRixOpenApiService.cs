@@ -401,7 +401,7 @@ namespace WelsaRix.OpenApi.Service
 
                         Log.Info("Sending Fax...");
                         MessageSend.Response sendResponse = SendFax(reqMessage);
-                        if (IsMessageSentSuccessful(sendResponse.MessageID))
+                        if (IsMessageSentSuccessful(sendResponse.MessageNo))
                         {
                             Log.Info("Message submitted with ID: " + sendResponse.MessageID);
                             DateTime timeCompleted = DateTime.Now;
@@ -578,7 +578,7 @@ namespace WelsaRix.OpenApi.Service
             watcher.Filter = "*.end";
             watcher.NotifyFilter = NotifyFilters.Attributes | NotifyFilters.LastWrite | NotifyFilters.CreationTime;
             watcher.Changed += new FileSystemEventHandler(Watcher_Changed);
-            watcher.Path = baseDirectory + @"\inbox";
+            watcher.Path = Path.Combine(baseDirectory, "inbox");
             watcher.EnableRaisingEvents = true;
 
             Console.WriteLine("watcher initiated...");

@@ -15,11 +15,11 @@ namespace WelsaRix.OpenApi.Service.Properties
         }
 
         /// <summary>
-        /// The folder under which the MFP's uploads land (inbox) and the jobs are sorted.
+        /// The folder (absolute: Mono maps the service's \ joins only on absolute paths) under which the MFP's uploads land (inbox) and the jobs are sorted.
         /// </summary>
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("KM")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/WelsaRix/KM")]
         public string BaseDirectory
         {
             get

@@ -99,7 +99,7 @@ namespace BackEnd.Tests
         {
             m_Service.StandardInput.Close();
             Assert.True(m_Service.WaitForExit(20000));
-            Thread.Sleep(200);
+            m_Service.WaitForExit();
             lock (m_Output)
             {
                 Assert.Contains("ScanBrowser service stopped", m_Output);

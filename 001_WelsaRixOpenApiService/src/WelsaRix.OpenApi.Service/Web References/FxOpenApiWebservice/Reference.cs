@@ -81,6 +81,9 @@ namespace WelsaRix.OpenApi.Service.FxOpenApiWebservice
             return SendFax(m_Token, userID, senderName, senderCompany, subject, notes, billing, priority, schedule, isPreview, mss, msf, defNotification, defCP, attachDocs, recipients, tracking);
         }
 
+        /// <summary>
+        /// The SendFax operation, the token first.
+        /// </summary>
         [SoapDocumentMethod("http://tempuri.org/SendFax", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public string SendFax(string token, string userID, string senderName, string senderCompany, string subject, string notes, string billing, int priority, string schedule, bool isPreview, bool mss, bool msf, bool defNotification, bool defCP, List<AttachDoc> attachDocs, List<FxRecipient> recipients, string tracking)
         {
@@ -94,10 +97,13 @@ namespace WelsaRix.OpenApi.Service.FxOpenApiWebservice
     /// </summary>
     public partial class AttachDoc
     {
+        /// <remarks/>
         public string CoverPageName { get; set; }
 
+        /// <remarks/>
         public string CoverPagePath { get; set; }
 
+        /// <remarks/>
         public bool IsMergeDoc { get; set; }
     }
 
@@ -106,12 +112,16 @@ namespace WelsaRix.OpenApi.Service.FxOpenApiWebservice
     /// </summary>
     public partial class FxRecipient
     {
+        /// <remarks/>
         public string RecipientName { get; set; }
 
+        /// <remarks/>
         public string RecipientCompany { get; set; }
 
+        /// <remarks/>
         public string RecipientFax { get; set; }
 
+        /// <remarks/>
         public bool IsRaw { get; set; }
     }
 }

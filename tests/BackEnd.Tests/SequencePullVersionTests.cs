@@ -39,6 +39,7 @@ namespace BackEnd.Tests
         [InlineData("1", "1")] // MessagePull 1.1's own classes (014)
         [InlineData("2", "0")] // 11 messages: ChangeScreen and NotifyCustomData come in
         [InlineData("2", "1")] // 12 messages: NotifyScreenData comes in
+        [InlineData("4", "7")] // V4_7's own CopyValue (its columns once read the wrong way round)
         [InlineData("4", "8")] // V4_8's SetPrintLimitation, StartJob and NotifyScreenData converters
         [InlineData("4", "9")] // MessagePull 4.9's own classes, V4_9's one-file converters
         public void RulesOfTheVersionWsdlFindAFaultyStartJobResult(string major, string minor)

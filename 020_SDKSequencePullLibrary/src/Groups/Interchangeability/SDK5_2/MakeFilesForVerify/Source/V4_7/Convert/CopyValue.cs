@@ -462,11 +462,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_7.Convert
             int cparaIndex = 0; //配列に持つ右辺クラスを指すインデックス
             if (bTo == true)
             {
-                cparaIndex = 1;
+                countIndex = 1;
             }
             else
             {
-                countIndex = 1;
+                cparaIndex = 1;
             }
 
             for (int i = 0; i < table.Length / 2; i++)

@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull2_0Library.Define.DevResExtSetPrintLimitationNS
+{
+    /// <summary>
+    /// DevResExtSetPrintLimitation定義 (MessagePull 2.0): the same message as in 4.12, so its classes are 4.12's.
+    /// </summary>
+    public class DevResExtSetPrintLimitation : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtSetPrintLimitationNS.DevResExtSetPrintLimitation
+    {
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtSetPrintLimitation()
+        {
+        }
+    }
+}

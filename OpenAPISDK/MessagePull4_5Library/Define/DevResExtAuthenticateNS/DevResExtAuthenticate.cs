@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_5Library.Define.DevResExtAuthenticateNS
+{
+    /// <summary>
+    /// DevResExtAuthenticate定義 (MessagePull 4.5): the same message as in 4.12, so its classes are 4.12's.
+    /// </summary>
+    public class DevResExtAuthenticate : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtAuthenticateNS.DevResExtAuthenticate
+    {
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtAuthenticate()
+        {
+        }
+    }
+}

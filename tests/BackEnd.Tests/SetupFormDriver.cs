@@ -150,14 +150,18 @@ namespace BackEnd.Tests
             return WaitFor(() => Status().Contains(part) ? Status() : null) ?? Status();
         }
 
-        /// <summary>The error mark its form's ErrorProvider shows at a control ("" if none).</summary>
+        /// <summary>Waits until its form's ErrorProvider shows an error mark at a control; returns it ("" if none).</summary>
         public string Error(string name)
         {
-            return Ui(() =>
+            return WaitFor(() =>
             {
-                Form form = Find(name).FindForm();
-                return ((ErrorProvider)form.GetType().GetField("ErrorProvider1", Any).GetValue(form)).GetError(Find(name));
-            });
+                string error = Ui(() =>
+                {
+                    Form form = Find(name).FindForm();
+                    return ((ErrorProvider)form.GetType().GetField("ErrorProvider1", Any).GetValue(form)).GetError(Find(name));
+                });
+                return error == "" ? null : error;
+            }) ?? "";
         }
 
         /// <summary>The rows of a list view, each a tab-separated line of its cells.</summary>

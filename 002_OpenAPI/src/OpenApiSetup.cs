@@ -1404,7 +1404,7 @@ namespace WelsaRix.OpenApi.Setup
 
         private void CheckBoxPPBrowserApp_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
-            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked)
+            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked || CheckBoxNativeTypeDApp.Checked)
             {
                 ButtonRegisterApps.Enabled = true;
             }
@@ -1416,7 +1416,7 @@ namespace WelsaRix.OpenApi.Setup
 
         private void CheckBoxScanBrowserApp_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
-            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked)
+            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked || CheckBoxNativeTypeDApp.Checked)
             {
                 ButtonRegisterApps.Enabled = true;
             }
@@ -1428,7 +1428,7 @@ namespace WelsaRix.OpenApi.Setup
 
         private void CheckBoxNativeApp_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
-            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked)
+            if (CheckBoxNativeApp.Checked || CheckBoxScanBrowserApp.Checked || CheckBoxPPBrowserApp.Checked || CheckBoxNativeTypeDApp.Checked)
             {
                 ButtonRegisterApps.Enabled = true;
             }
@@ -1477,9 +1477,11 @@ namespace WelsaRix.OpenApi.Setup
             LabelStatus.Text = "Retrieving MFP information...";
 
             DeviceDescription deviceDescription;
+            mSetupManager = mSetupManager ?? new SetupManager(ApplicationType.SmartMFPNativeApp);
             StatusInfo status = mSetupManager.GetDeviceDescription(TextBoxMfpIPAddress.Text, out deviceDescription);
 
-            if (mSetupManager.CheckDeviceAvailability(TextBoxMfpIPAddress.Text, TextBoxAdminPassword.Text, string.Empty, String.Empty).Result)
+            StatusInfo availability = mSetupManager.CheckDeviceAvailability(TextBoxMfpIPAddress.Text, TextBoxAdminPassword.Text, string.Empty, String.Empty);
+            if (availability.Result)
             {
                 ErrorProvider1.Clear();
 
@@ -1599,7 +1601,7 @@ namespace WelsaRix.OpenApi.Setup
 
                             PullPrintBrowserApplicationInfo ppApp = new PullPrintBrowserApplicationInfo();
                             ppApp.AppNode = "FC01";
-                            ppApp.AuthenticationType = ApplicationAuthenticationType.ServerAuth;
+                            ppApp.AuthenticationType = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.ApplicationAuthenticationType.ServerAuth;
                             ppApp.EnableSingleSignOn = false;
                             ppApp.FunctionVersion.ApplicationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.PullPrintBrowser;
                             if (appconfig.AppFunctionVersion.Major < 4)
@@ -1625,7 +1627,7 @@ namespace WelsaRix.OpenApi.Setup
                             ppApp.SecondaryServer.Ssl = PPUseSSL;
                             ppApp.SecondaryServer.TimeOut = 60;
 
-                            ppApp.Browser.Cookie = CookieType.OptionCookie;
+                            ppApp.Browser.Cookie = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.CookieType.OptionCookie;
                             ppApp.Browser.DisplayStatusBar = false;
                             ppApp.Browser.FolderID = appconfig.ID;
                             ppApp.Browser.EnableLocalAccess = false;
@@ -1812,6 +1814,12 @@ namespace WelsaRix.OpenApi.Setup
                     }
                 }
             }
+            else if (availability.ErrorInfo != null && availability.ErrorInfo.Contains("14:fail login"))
+            {
+                LabelStatus.Text = "Login Failure: Please check password";
+                MessageBoxEx.Show(this, LabelStatus.Text, "Login Failure", MessageBoxButtons.OK);
+                ErrorProvider1.SetError(TextBoxAdminPassword, "Check Password");
+            }
             else
             {
                 Log.Error("Error: Unable to communicate with MFP...");
@@ -1839,9 +1847,6 @@ namespace WelsaRix.OpenApi.Setup
 
         private void ButtonSearchMFPs_Click(object sender, EventArgs e)
         {
-            mSetupManager = new SetupManager(ApplicationType.SmartMFPNativeApp, "4.9");
-            mSetupManager.SearchEndNotify += new SearchEndNotifyEventHandler(OnSearchEndNotify);
-
             try
             {
                 if (ButtonSearchMFPs.Text == "Stop Search")
@@ -1850,6 +1855,8 @@ namespace WelsaRix.OpenApi.Setup
                 }
                 else
                 {
+                    mSetupManager = new SetupManager(ApplicationType.SmartMFPNativeApp, "4.9");
+                    mSetupManager.SearchEndNotify += new SearchEndNotifyEventHandler(OnSearchEndNotify);
                     Log.Info("Started searching MFPs.");
                     LabelStatus.Text = "Searching for MFPs...";
                     mSetupManager.StartUPnPSearch();
@@ -1985,8 +1992,6 @@ namespace WelsaRix.OpenApi.Setup
 			} 
 			else
 			{
-				CheckBoxScanBrowserApp.Enabled = true;
-				CheckBoxPPBrowserApp.Enabled = true;
 				CheckBoxNativeApp.Enabled = true;
 				CheckBoxNativeTypeDApp.Enabled = true;
 				LabelStatus.Text = "Ready";
@@ -2255,6 +2260,7 @@ namespace WelsaRix.OpenApi.Setup
 			{
                 Log.Error("Failure: " + e.Message);
 				registrationStatus.Result = false;
+				registrationStatus.ErrorInfo = "Failure " + e.Message;
 			}
 
 			return registrationStatus;
@@ -2336,6 +2342,7 @@ namespace WelsaRix.OpenApi.Setup
             {
                 Log.Error("Failure: " + e.Message);
                 registrationStatus.Result = false;
+                registrationStatus.ErrorInfo = "Failure " + e.Message;
             }
 
             return registrationStatus;
@@ -2477,7 +2484,7 @@ namespace WelsaRix.OpenApi.Setup
 
             fvMax.MajorVersion = maxMajorVersion.ToString();
             List<FunctionVersionInfo> subList = list.FindAll(x => x.MajorVersion == maxMajorVersion.ToString());
-            subList.Sort((x, y) => y.MinorVersion.CompareTo(x.MinorVersion));
+            subList.Sort((x, y) => int.Parse(y.MinorVersion).CompareTo(int.Parse(x.MinorVersion)));
 
             fvMax.MinorVersion = subList[0].MinorVersion;
 
@@ -2656,7 +2663,7 @@ namespace WelsaRix.OpenApi.Setup
             nSetup.FTPPort = NAFTPPort;
             nSetup.FTPUser = NAFTPUser;
             nSetup.FTPAllowAnony = NAAllowAnony;
-            nSetup.Name = NAName;
+            nSetup.AppName = NAName;
 
             if (nSetup.ShowDialog() == DialogResult.OK)
             {
@@ -2705,6 +2712,10 @@ namespace WelsaRix.OpenApi.Setup
         {
             string key = string.Empty;
             byte[] content;
+            if (!File.Exists(keyPath))
+            {
+                return key;
+            }
 
             FileStream fs = new FileStream(keyPath, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);

@@ -1,66 +1,60 @@
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.CheckData;
-using DRADEVIO.OpenAPISDK.MessagePull1_1Library.Define.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessagePull1_1Library.Define.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.Define.DevResExtAuthenticateNS
 {
     /// <summary>
-    /// Authenticate定義
+    /// DevResExtAuthenticate definition (MessagePull 1.1)
     /// </summary>
     public class DevResExtAuthenticate
     {
-        private DefineItem m_ThisItem;
-        private FunctionVersion m_FunctionVersion;
-        private Result m_Result;
-        private User m_User;
-        private DefineItem m_RequestInfo;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        User m_User;
+        DefineItem m_Track;
+        Define.Common.MessageNS.Message m_Message;
+        DefineItem m_UserInformation;
 
-        /// <summary>
-        /// The thisItem
-        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-        /// <summary>
-        /// The function version
-        /// </summary>
-        public FunctionVersion FunctionVersion
+
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
-        /// <summary>
-        /// The result
-        /// </summary>
-        public Result Result
+
+        public Define.Common.ResultNS.Result Result
         {
             get { return m_Result; }
             set { m_Result = value; }
         }
-        /// <summary>
-        /// The user
-        /// </summary>
+
         public User User
         {
             get { return m_User; }
             set { m_User = value; }
         }
-        /// <summary>
-        /// リクエスト情報
-        /// </summary>
-        public DefineItem RequestInfo
+
+        public DefineItem Track
         {
-            get { return m_RequestInfo; }
-            set { m_RequestInfo = value; }
+            get { return m_Track; }
+            set { m_Track = value; }
         }
 
-        /// <summary>
-        /// GUID
-        /// </summary>
-        public DefineItem GUID { get => m_GUID; set => m_GUID = value; }
+        public Define.Common.MessageNS.Message Message
+        {
+            get { return m_Message; }
+            set { m_Message = value; }
+        }
 
-        private DefineItem m_GUID;
+        public DefineItem UserInformation
+        {
+            get { return m_UserInformation; }
+            set { m_UserInformation = value; }
+        }
     }
 }

@@ -1,37 +1,28 @@
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.CheckData;
-using DRADEVIO.OpenAPISDK.MessagePull1_1Library.Define.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessagePull1_1Library.Define.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.Define.DevResExtAuthenticateNS
 {
     /// <summary>
-    /// ユーザ情報クラス
+    /// User definition (MessagePull 1.1)
     /// </summary>
     public class User
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_ID;
-        private DefineItem m_Name;
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+        DefineItem m_Name;
 
-        /// <summary>
-        /// The thisItem
-        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-        /// <summary>
-        /// The user id
-        /// </summary>
+
         public DefineItem ID
         {
             get { return m_ID; }
             set { m_ID = value; }
         }
-        /// <summary>
-        /// The user login name
-        /// </summary>
+
         public DefineItem Name
         {
             get { return m_Name; }

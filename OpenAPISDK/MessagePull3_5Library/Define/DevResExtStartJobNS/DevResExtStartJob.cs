@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull3_5Library.Define.DevResExtStartJobNS
+{
+    /// <summary>
+    /// DevResExtStartJob定義 (MessagePull 3.5): the same message as in 4.12, so its classes are 4.12's.
+    /// </summary>
+    public class DevResExtStartJob : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.DevResExtStartJobNS.DevResExtStartJob
+    {
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public DevResExtStartJob()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_8Library.Define.AppReqExtChangeScreenNS
+{
+    /// <summary>
+    /// AppReqExtChangeScreen定義 (MessagePull 4.8): the same message as in 4.12, so its classes are 4.12's.
+    /// </summary>
+    public class AppReqExtChangeScreen : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.AppReqExtChangeScreenNS.AppReqExtChangeScreen
+    {
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public AppReqExtChangeScreen()
+        {
+        }
+    }
+}

@@ -31,13 +31,13 @@ namespace BackEnd.Tests
             Type creatorType, Type rulesType, Type messageType)
         {
             string folder = Path.Combine(Path.GetTempPath(), "PullCheckTests", Guid.NewGuid().ToString("N"));
-            string versionFolder = Path.Combine(folder, "X-0", kind, version);
+            string versionFolder = Path.Combine(folder, "1.3.6.1.4.1.18334.1-5", kind, version);
             Directory.CreateDirectory(versionFolder);
             try
             {
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Pull", "AppReqExtConfirm.wsdl"),
                     Path.Combine(versionFolder, "AppReqExtConfirm.wsdl"));
-                CreateDefineItem creator = (CreateDefineItem)Activator.CreateInstance(creatorType, "X-0", folder, null);
+                CreateDefineItem creator = (CreateDefineItem)Activator.CreateInstance(creatorType, "1.3.6.1.4.1.18334.1-5", folder, null);
                 object rules = Activator.CreateInstance(rulesType);
 
                 creator.Create(ref rules);

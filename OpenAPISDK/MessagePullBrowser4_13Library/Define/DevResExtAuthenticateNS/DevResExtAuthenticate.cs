@@ -59,7 +59,11 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtAuth
         /// <summary>
         /// GUID
         /// </summary>
-        public DefineItem GUID { get => m_GUID; set => m_GUID = value; }
+        public DefineItem GUID
+        {
+            get { return m_GUID; }
+            set { m_GUID = value; }
+        }
 
         private DefineItem m_GUID;
     }

@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_0.Convert
             {
                 output = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResStartJobNS.ResStartJob();
             }
-            new CopyValue().CopyTo<MessagePullBrowser1_0Library.Define.DevResExtStartJobNS.DevResExtStartJob, DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResStartJobNS.ResStartJob>(false, this.ResParameterTable, input, output);
+            new CopyValue().CopyTo(false, this.ResParameterTable, input, output);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_0.Convert
         public SequencePullLibrary.Define.ReqSetJobReceiptStateNS.ReqSetJobReceiptState ToReqSdkIF(DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState input)
         {
             SequencePullLibrary.Define.ReqSetJobReceiptStateNS.ReqSetJobReceiptState output = new SequencePullLibrary.Define.ReqSetJobReceiptStateNS.ReqSetJobReceiptState();
-            new CopyValue().CopyTo<MessagePullBrowser1_0Library.Define.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState, DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqSetJobReceiptStateNS.ReqSetJobReceiptState>(false, this.ReqParameterTable, input, output);
+            new CopyValue().CopyTo(false, this.ReqParameterTable, input, output);
             return output;
         }
     }

@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_0.Convert
         public SequencePullLibrary.Define.ReqStartPrintJobNS.ReqStartPrintJob ToReqSdkIF(DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS.AppReqExtStartJob input)
         {
             SequencePullLibrary.Define.ReqStartPrintJobNS.ReqStartPrintJob output = new SequencePullLibrary.Define.ReqStartPrintJobNS.ReqStartPrintJob();
-            new CopyValue().CopyTo<MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS.AppReqExtStartJob, DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqStartPrintJobNS.ReqStartPrintJob>(false, this.ReqParameterTable, input, output);
+            new CopyValue().CopyTo(false, this.ReqParameterTable, input, output);
             return output;
         }
     }

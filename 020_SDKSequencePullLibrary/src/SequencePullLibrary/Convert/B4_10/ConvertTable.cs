@@ -60,6 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
 			ResParameterTable = new string[,]
 			{ 
 				{ "DevResExtGetScreen.Result", "ResGetScreen.Result" },
+				{ "DevResExtGetScreen.Screen", "ResGetScreen.Screen" },
 				{ "DevResExtGetScreen.Message", "ResGetScreen.Message" },
 				{ "DevResExtGetScreen.URL", "ResGetScreen.URL" } };
 		}
@@ -234,7 +235,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
 		{
 			ResParameterTable = new string[,]
 			{ 
-				{ "DevResExtCloseScreen.Result", "ResCloseScreen.Result" } };
+				{ "DevResExtCloseScreen.Result", "ResCloseScreen.Result" },
+				{ "DevResExtCloseScreen.DisplayError", "ResCloseScreen.DisplayError" } };
 		}
 		public void ToResSdkIF(DevResExtCloseScreen input, ref ResCloseScreen output)
 		{
@@ -258,7 +260,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
 		{
 			ResParameterTable = new string[,]
 			{ 
-				{ "DevResExtConfirmStartJob.Result", "ResConfirmStartJob.Result" } };
+				{ "DevResExtConfirmStartJob.Result", "ResConfirmStartJob.Result" },
+				{ "DevResExtConfirmStartJob.DisplayError", "ResConfirmStartJob.DisplayError" } };
 		}
 
 		public void ToResSdkIF(DevResExtConfirmStartJob input, ref ResConfirmStartJob output)
@@ -285,7 +288,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
 			{ 
 				{ "AppReqExtStartStopPolling.Session", "ReqStartStopPolling.Session" },
 				{ "AppReqExtStartStopPolling.ApplicationRegistration", "ReqStartStopPolling.ApplicationRegistration" },
-				{ "AppReqExtStartStopPolling.StartKeyState", "ReqStartStopPolling.StartKeyState" } };
+				{ "AppReqExtStartStopPolling.StartKeyState", "ReqStartStopPolling.StartKeyState" },
+				{ "AppReqExtStartStopPolling.StartStopUserDataScanSetting", "ReqStartStopPolling.StartStopUserDataScanSetting" },
+				{ "AppReqExtStartStopPolling.UserDataScanInfo", "ReqStartStopPolling.UserDataScanInfo" } };
 		}
 
 		public ReqStartStopPolling ToReqSdkIF(AppReqExtStartStopPolling input)

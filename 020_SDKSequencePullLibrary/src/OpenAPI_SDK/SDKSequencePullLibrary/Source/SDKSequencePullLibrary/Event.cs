@@ -104,9 +104,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_5.Convert
 		
 		public EventGetDataParameter()
 		{
-			ResParameterTable = new string[3, 2] { 
+			ResParameterTable = new string[4, 2] { 
 				{"DevResExtGetData.Result",                       "ResGetData.Result"},
 				{"DevResExtGetData.Type",                         "ResGetData.Type"},
+				{"DevResExtGetData.Message",                      "ResGetData.Message"},
 				{"DevResExtGetData.OptionalMessageData",          "ResGetData.OptionalMessageData"}};
 		}		
 

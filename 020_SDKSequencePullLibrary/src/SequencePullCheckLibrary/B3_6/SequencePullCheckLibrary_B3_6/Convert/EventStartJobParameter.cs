@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_6.Convert
 			}
 
 			// 文字列変換
-			DRADEVIO.OpenAPISDK.SequencePullLibrary.CopyValue copyvalue = new CopyValue();
+			CopyValue copyvalue = new CopyValue();
 			copyvalue.CopyTo(false, this.ResParameterTable, input, output);
 		}
 		#endregion

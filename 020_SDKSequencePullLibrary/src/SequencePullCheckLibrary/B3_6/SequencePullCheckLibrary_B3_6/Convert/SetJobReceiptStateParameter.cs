@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_6.Convert
 			DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqSetJobReceiptStateNS.ReqSetJobReceiptState output = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqSetJobReceiptStateNS.ReqSetJobReceiptState();
 
 			// 文字列変換
-			DRADEVIO.OpenAPISDK.SequencePullLibrary.CopyValue copyvalue = new CopyValue();
+			CopyValue copyvalue = new CopyValue();
 			copyvalue.CopyTo(false, this.ReqParameterTable, input, output);
 
 			return output;

@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_0.Convert
 				= new DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqChangeScreenNS.ReqChangeScreen();
 
 			// 文字列変換
-			DRADEVIO.OpenAPISDK.SequencePullLibrary.CopyValue copyvalue = new CopyValue();
+			CopyValue copyvalue = new CopyValue();
 			copyvalue.CopyTo(false, this.ReqParameterTable, input, output);
 
 			return output;

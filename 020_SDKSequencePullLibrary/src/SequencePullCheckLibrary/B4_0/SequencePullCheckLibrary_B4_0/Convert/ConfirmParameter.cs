@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_0.Convert
 			}
 
 			// 文字列変換
-			DRADEVIO.OpenAPISDK.SequencePullLibrary.CopyValue copyvalue = new CopyValue();
+			CopyValue copyvalue = new CopyValue();
 			copyvalue.CopyTo(false, this.ReqParameterTable, input, output);
 
 		}

@@ -4,6 +4,19 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.CheckData;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define;
+using AppReqExtChangeScreenNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtChangeScreenNS;
+using AppReqExtCloseApplicationNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtCloseApplicationNS;
+using AppReqExtConfirmNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtConfirmNS;
+using AppReqExtSetJobReceiptStateNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtSetJobReceiptStateNS;
+using AppReqExtStartJobNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS;
+using AppReqExtStartStopPollingNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartStopPollingNS;
+using DevResExtAuthenticateNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtAuthenticateNS;
+using DevResExtCloseScreenNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtCloseScreenNS;
+using DevResExtConfirmStartJobNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtConfirmStartJobNS;
+using DevResExtGetDataNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS;
+using DevResExtGetScreenNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetScreenNS;
+using DevResExtSetPrintLimitationNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtSetPrintLimitationNS;
+using DevResExtStartJobNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtStartJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_12.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.BV4_12.CheckData

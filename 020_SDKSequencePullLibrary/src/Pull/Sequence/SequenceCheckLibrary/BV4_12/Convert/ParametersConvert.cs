@@ -5,6 +5,12 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.CheckData;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Convert.CopyValue;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
+using AppReqExtChangeScreenNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtChangeScreenNS;
+using AppReqExtCloseApplicationNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtCloseApplicationNS;
+using AppReqExtConfirmNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtConfirmNS;
+using ReqChangeScreenNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqChangeScreenNS;
+using ReqCloseApplicationNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqCloseApplicationNS;
+using ReqConfirmNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqConfirmNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_12.Convert

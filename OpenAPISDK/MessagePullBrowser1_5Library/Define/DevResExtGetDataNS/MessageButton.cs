@@ -1,0 +1,47 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.DevResExtGetDataNS
+{
+    /// <summary>
+    /// MessageButtonクラス
+    /// </summary>
+    public class MessageButton
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_Name;
+        private DefineItem m_ID;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Name要素
+        /// </summary>
+        public DefineItem Name
+        {
+            get { return this.m_Name; }
+            set { this.m_Name = value; }
+        }
+
+        /// <summary>
+        /// ID要素
+        /// </summary>
+        public DefineItem ID
+        {
+            get { return this.m_ID; }
+            set { this.m_ID = value; }
+        }
+
+        /// <summary>
+        /// MessageButtonクラスのコンストラクタです。
+        /// </summary>
+        public MessageButton()
+        { }
+    }
+}

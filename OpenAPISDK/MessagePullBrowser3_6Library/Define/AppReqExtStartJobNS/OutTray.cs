@@ -1,0 +1,37 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// OutTrayクラス
+    /// </summary>
+    public class OutTray
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Value要素
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
+        }
+
+        /// <summary>
+        /// OutTrayクラスのコンストラクタです。
+        /// </summary>
+        public OutTray()
+        { }
+    }
+}

@@ -1,0 +1,67 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetScreenNS
+{
+    /// <summary>
+    /// DevResExtGetScreenクラス
+    /// </summary>
+    public class DevResExtGetScreen
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_Result;
+        private DefineItem m_Screen;
+        private DefineItem m_Message;
+        private DefineItem m_URL;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Result要素
+        /// </summary>
+        public DefineItem Result
+        {
+            get { return this.m_Result; }
+            set { this.m_Result = value; }
+        }
+
+        /// <summary>
+        /// Screen要素
+        /// </summary>
+        public DefineItem Screen
+        {
+            get { return this.m_Screen; }
+            set { this.m_Screen = value; }
+        }
+
+        /// <summary>
+        /// Message要素
+        /// </summary>
+        public DefineItem Message
+        {
+            get { return this.m_Message; }
+            set { this.m_Message = value; }
+        }
+
+        /// <summary>
+        /// URL要素
+        /// </summary>
+        public DefineItem URL
+        {
+            get { return this.m_URL; }
+            set { this.m_URL = value; }
+        }
+
+        /// <summary>
+        /// DevResExtGetScreenクラスのコンストラクタです。
+        /// </summary>
+        public DevResExtGetScreen()
+        { }
+    }
+}

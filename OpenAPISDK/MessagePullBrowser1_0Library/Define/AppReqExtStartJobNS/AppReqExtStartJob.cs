@@ -3,75 +3,58 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// AppReqExtStartJobクラス
+    /// AppReqExtStartJob definition (MessagePullBrowser 1.0)
     /// </summary>
     public class AppReqExtStartJob
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Session;
-        private DefineItem m_ApplicationRegistration;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS.User m_User;
-        private DefineItem m_StartJobType;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS.PrintSetting m_PrintSetting;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.SessionNS.Session m_Session;
+        ApplicationRegistration m_ApplicationRegistration;
+        User m_User;
+        DefineItem m_StartJobType;
+        PrintSetting m_PrintSetting;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public DefineItem Session
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Session; }
-            set { this.m_Session = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
-        public DefineItem ApplicationRegistration
+        public Define.Common.SessionNS.Session Session
         {
-            get { return this.m_ApplicationRegistration; }
-            set { this.m_ApplicationRegistration = value; }
+            get { return m_Session; }
+            set { m_Session = value; }
         }
 
-        /// <summary>
-        /// User要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS.User User
+        public ApplicationRegistration ApplicationRegistration
         {
-            get { return this.m_User; }
-            set { this.m_User = value; }
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
         }
 
-        /// <summary>
-        /// StartJobType要素
-        /// </summary>
+        public User User
+        {
+            get { return m_User; }
+            set { m_User = value; }
+        }
+
         public DefineItem StartJobType
         {
-            get { return this.m_StartJobType; }
-            set { this.m_StartJobType = value; }
+            get { return m_StartJobType; }
+            set { m_StartJobType = value; }
         }
 
-        /// <summary>
-        /// PrintSetting要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS.PrintSetting PrintSetting
+        public PrintSetting PrintSetting
         {
-            get { return this.m_PrintSetting; }
-            set { this.m_PrintSetting = value; }
+            get { return m_PrintSetting; }
+            set { m_PrintSetting = value; }
         }
-
-        /// <summary>
-        /// AppReqExtStartJobクラスのコンストラクタです。
-        /// </summary>
-        public AppReqExtStartJob()
-        { }
     }
 }

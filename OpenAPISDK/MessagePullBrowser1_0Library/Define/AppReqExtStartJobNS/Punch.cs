@@ -3,35 +3,23 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Punchクラス
+    /// Punch definition (MessagePullBrowser 1.0)
     /// </summary>
     public class Punch
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Value;
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
-            get { return this.m_Value; }
-            set { this.m_Value = value; }
+            get { return m_Value; }
+            set { m_Value = value; }
         }
-
-        /// <summary>
-        /// Punchクラスのコンストラクタです。
-        /// </summary>
-        public Punch()
-        { }
     }
 }

@@ -3,45 +3,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Userクラス
+    /// User definition (MessagePullBrowser 1.0)
     /// </summary>
     public class User
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_ID;
-        private DefineItem m_Name;
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+        DefineItem m_Name;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ID要素
-        /// </summary>
         public DefineItem ID
         {
-            get { return this.m_ID; }
-            set { this.m_ID = value; }
+            get { return m_ID; }
+            set { m_ID = value; }
         }
 
-        /// <summary>
-        /// Name要素
-        /// </summary>
         public DefineItem Name
         {
-            get { return this.m_Name; }
-            set { this.m_Name = value; }
+            get { return m_Name; }
+            set { m_Name = value; }
         }
-
-        /// <summary>
-        /// Userクラスのコンストラクタです。
-        /// </summary>
-        public User()
-        { }
     }
 }

@@ -3,55 +3,37 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// OptionalMessageDataクラス
+    /// OptionalMessageData definition (MessagePullBrowser 1.0)
     /// </summary>
     public class OptionalMessageData
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Value;
-        private DefineItem m_Icon;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.DevResExtGetDataNS.OptionalMessageList m_OptionalMessageList;
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        Define.Common.IconNS.Icon m_Icon;
+        OptionalMessageList m_OptionalMessageList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
-            get { return this.m_Value; }
-            set { this.m_Value = value; }
+            get { return m_Value; }
+            set { m_Value = value; }
         }
 
-        /// <summary>
-        /// Icon要素
-        /// </summary>
-        public DefineItem Icon
+        public Define.Common.IconNS.Icon Icon
         {
-            get { return this.m_Icon; }
-            set { this.m_Icon = value; }
+            get { return m_Icon; }
+            set { m_Icon = value; }
         }
 
-        /// <summary>
-        /// OptionalMessageList要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.DevResExtGetDataNS.OptionalMessageList OptionalMessageList
+        public OptionalMessageList OptionalMessageList
         {
-            get { return this.m_OptionalMessageList; }
-            set { this.m_OptionalMessageList = value; }
+            get { return m_OptionalMessageList; }
+            set { m_OptionalMessageList = value; }
         }
-
-        /// <summary>
-        /// OptionalMessageDataクラスのコンストラクタです。
-        /// </summary>
-        public OptionalMessageData()
-        { }
     }
 }

@@ -3,35 +3,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.DevResExtSetPrintLimitationNS
 {
     /// <summary>
-    /// DevResExtSetPrintLimitationクラス
+    /// DevResExtSetPrintLimitation definition (MessagePullBrowser 1.0)
     /// </summary>
     public class DevResExtSetPrintLimitation
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Result;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public DefineItem Result
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Result; }
-            set { this.m_Result = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// DevResExtSetPrintLimitationクラスのコンストラクタです。
-        /// </summary>
-        public DevResExtSetPrintLimitation()
-        { }
+        public Define.Common.ResultNS.Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
     }
 }

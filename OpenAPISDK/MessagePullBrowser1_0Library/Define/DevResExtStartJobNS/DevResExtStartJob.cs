@@ -3,55 +3,44 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.DevResExtStartJobNS
 {
     /// <summary>
-    /// DevResExtStartJobクラス
+    /// DevResExtStartJob definition (MessagePullBrowser 1.0)
     /// </summary>
     public class DevResExtStartJob
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Result;
-        private DefineItem m_Message;
-        private DefineItem m_PrintObjectSetting;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        Define.Common.MessageNS.Message m_Message;
+        DefineItem m_PrintObjectSetting;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public DefineItem Result
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Result; }
-            set { this.m_Result = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// Message要素
-        /// </summary>
-        public DefineItem Message
+        public Define.Common.ResultNS.Result Result
         {
-            get { return this.m_Message; }
-            set { this.m_Message = value; }
+            get { return m_Result; }
+            set { m_Result = value; }
         }
 
-        /// <summary>
-        /// PrintObjectSetting要素
-        /// </summary>
+        public Define.Common.MessageNS.Message Message
+        {
+            get { return m_Message; }
+            set { m_Message = value; }
+        }
+
         public DefineItem PrintObjectSetting
         {
-            get { return this.m_PrintObjectSetting; }
-            set { this.m_PrintObjectSetting = value; }
+            get { return m_PrintObjectSetting; }
+            set { m_PrintObjectSetting = value; }
         }
-
-        /// <summary>
-        /// DevResExtStartJobクラスのコンストラクタです。
-        /// </summary>
-        public DevResExtStartJob()
-        { }
     }
 }

@@ -3,165 +3,114 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// PrintSettingクラス
+    /// PrintSetting definition (MessagePullBrowser 1.1)
     /// </summary>
     public class PrintSetting
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Copies;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.MediaSource m_MediaSource;
-        private DefineItem m_Duplex;
-        private DefineItem m_Color;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.Bind m_Bind;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.Staple m_Staple;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.Punch m_Punch;
-        private DefineItem m_Assortment;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.OutputStyle m_OutputStyle;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.PageStamp m_PageStamp;
-        private DefineItem m_DateStamp;
-        private DefineItem m_Jimon;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.Paperfold m_Paperfold;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.OutTray m_OutTray;
+        DefineItem m_ThisItem;
+        Copies m_Copies;
+        MediaSource m_MediaSource;
+        Duplex m_Duplex;
+        Color m_Color;
+        Bind m_Bind;
+        Staple m_Staple;
+        Punch m_Punch;
+        Assortment m_Assortment;
+        OutputStyle m_OutputStyle;
+        PageStamp m_PageStamp;
+        DateStamp m_DateStamp;
+        Jimon m_Jimon;
+        Paperfold m_Paperfold;
+        OutTray m_OutTray;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Copies要素
-        /// </summary>
-        public DefineItem Copies
+        public Copies Copies
         {
-            get { return this.m_Copies; }
-            set { this.m_Copies = value; }
+            get { return m_Copies; }
+            set { m_Copies = value; }
         }
 
-        /// <summary>
-        /// MediaSource要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.MediaSource MediaSource
+        public MediaSource MediaSource
         {
-            get { return this.m_MediaSource; }
-            set { this.m_MediaSource = value; }
+            get { return m_MediaSource; }
+            set { m_MediaSource = value; }
         }
 
-        /// <summary>
-        /// Duplex要素
-        /// </summary>
-        public DefineItem Duplex
+        public Duplex Duplex
         {
-            get { return this.m_Duplex; }
-            set { this.m_Duplex = value; }
+            get { return m_Duplex; }
+            set { m_Duplex = value; }
         }
 
-        /// <summary>
-        /// Color要素
-        /// </summary>
-        public DefineItem Color
+        public Color Color
         {
-            get { return this.m_Color; }
-            set { this.m_Color = value; }
+            get { return m_Color; }
+            set { m_Color = value; }
         }
 
-        /// <summary>
-        /// Bind要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.Bind Bind
+        public Bind Bind
         {
-            get { return this.m_Bind; }
-            set { this.m_Bind = value; }
+            get { return m_Bind; }
+            set { m_Bind = value; }
         }
 
-        /// <summary>
-        /// Staple要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.Staple Staple
+        public Staple Staple
         {
-            get { return this.m_Staple; }
-            set { this.m_Staple = value; }
+            get { return m_Staple; }
+            set { m_Staple = value; }
         }
 
-        /// <summary>
-        /// Punch要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.Punch Punch
+        public Punch Punch
         {
-            get { return this.m_Punch; }
-            set { this.m_Punch = value; }
+            get { return m_Punch; }
+            set { m_Punch = value; }
         }
 
-        /// <summary>
-        /// Assortment要素
-        /// </summary>
-        public DefineItem Assortment
+        public Assortment Assortment
         {
-            get { return this.m_Assortment; }
-            set { this.m_Assortment = value; }
+            get { return m_Assortment; }
+            set { m_Assortment = value; }
         }
 
-        /// <summary>
-        /// OutputStyle要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.OutputStyle OutputStyle
+        public OutputStyle OutputStyle
         {
-            get { return this.m_OutputStyle; }
-            set { this.m_OutputStyle = value; }
+            get { return m_OutputStyle; }
+            set { m_OutputStyle = value; }
         }
 
-        /// <summary>
-        /// PageStamp要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.PageStamp PageStamp
+        public PageStamp PageStamp
         {
-            get { return this.m_PageStamp; }
-            set { this.m_PageStamp = value; }
+            get { return m_PageStamp; }
+            set { m_PageStamp = value; }
         }
 
-        /// <summary>
-        /// DateStamp要素
-        /// </summary>
-        public DefineItem DateStamp
+        public DateStamp DateStamp
         {
-            get { return this.m_DateStamp; }
-            set { this.m_DateStamp = value; }
+            get { return m_DateStamp; }
+            set { m_DateStamp = value; }
         }
 
-        /// <summary>
-        /// Jimon要素
-        /// </summary>
-        public DefineItem Jimon
+        public Jimon Jimon
         {
-            get { return this.m_Jimon; }
-            set { this.m_Jimon = value; }
+            get { return m_Jimon; }
+            set { m_Jimon = value; }
         }
 
-        /// <summary>
-        /// Paperfold要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.Paperfold Paperfold
+        public Paperfold Paperfold
         {
-            get { return this.m_Paperfold; }
-            set { this.m_Paperfold = value; }
+            get { return m_Paperfold; }
+            set { m_Paperfold = value; }
         }
 
-        /// <summary>
-        /// OutTray要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS.OutTray OutTray
+        public OutTray OutTray
         {
-            get { return this.m_OutTray; }
-            set { this.m_OutTray = value; }
+            get { return m_OutTray; }
+            set { m_OutTray = value; }
         }
-
-        /// <summary>
-        /// PrintSettingクラスのコンストラクタです。
-        /// </summary>
-        public PrintSetting()
-        { }
     }
 }

@@ -3,45 +3,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Paperfoldクラス
+    /// Paperfold definition (MessagePullBrowser 1.5)
     /// </summary>
     public class Paperfold
     {
-        private DefineItem m_ThisItem;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtStartJobNS.PaperfoldMode m_PaperfoldMode;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtStartJobNS.PaperfoldValue m_PaperfoldValue;
+        DefineItem m_ThisItem;
+        PaperfoldMode m_PaperfoldMode;
+        PaperfoldValue m_PaperfoldValue;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// PaperfoldMode要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtStartJobNS.PaperfoldMode PaperfoldMode
+        public PaperfoldMode PaperfoldMode
         {
-            get { return this.m_PaperfoldMode; }
-            set { this.m_PaperfoldMode = value; }
+            get { return m_PaperfoldMode; }
+            set { m_PaperfoldMode = value; }
         }
 
-        /// <summary>
-        /// PaperfoldValue要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtStartJobNS.PaperfoldValue PaperfoldValue
+        public PaperfoldValue PaperfoldValue
         {
-            get { return this.m_PaperfoldValue; }
-            set { this.m_PaperfoldValue = value; }
+            get { return m_PaperfoldValue; }
+            set { m_PaperfoldValue = value; }
         }
-
-        /// <summary>
-        /// Paperfoldクラスのコンストラクタです。
-        /// </summary>
-        public Paperfold()
-        { }
     }
 }

@@ -3,45 +3,37 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.AppReqExtCloseApplicationNS
 {
     /// <summary>
-    /// AppReqExtCloseApplicationクラス
+    /// AppReqExtCloseApplication definition (MessagePullBrowser 3.6)
     /// </summary>
     public class AppReqExtCloseApplication
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Session;
-        private DefineItem m_ApplicationRegistration;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.SessionNS.Session m_Session;
+        ApplicationRegistration m_ApplicationRegistration;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public DefineItem Session
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Session; }
-            set { this.m_Session = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
-        public DefineItem ApplicationRegistration
+        public Define.Common.SessionNS.Session Session
         {
-            get { return this.m_ApplicationRegistration; }
-            set { this.m_ApplicationRegistration = value; }
+            get { return m_Session; }
+            set { m_Session = value; }
         }
 
-        /// <summary>
-        /// AppReqExtCloseApplicationクラスのコンストラクタです。
-        /// </summary>
-        public AppReqExtCloseApplication()
-        { }
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
+        }
     }
 }

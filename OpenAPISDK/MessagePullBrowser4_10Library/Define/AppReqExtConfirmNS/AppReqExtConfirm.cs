@@ -3,55 +3,44 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtConfirmNS
 {
     /// <summary>
-    /// AppReqExtConfirmクラス
+    /// AppReqExtConfirm definition (MessagePullBrowser 4.10)
     /// </summary>
     public class AppReqExtConfirm
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Session;
-        private DefineItem m_ApplicationRegistration;
-        private DefineItem m_Item;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.SessionNS.Session m_Session;
+        ApplicationRegistration m_ApplicationRegistration;
+        DefineItem m_Item;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public DefineItem Session
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Session; }
-            set { this.m_Session = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
-        public DefineItem ApplicationRegistration
+        public Define.Common.SessionNS.Session Session
         {
-            get { return this.m_ApplicationRegistration; }
-            set { this.m_ApplicationRegistration = value; }
+            get { return m_Session; }
+            set { m_Session = value; }
         }
 
-        /// <summary>
-        /// Item要素
-        /// </summary>
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
+        }
+
         public DefineItem Item
         {
-            get { return this.m_Item; }
-            set { this.m_Item = value; }
+            get { return m_Item; }
+            set { m_Item = value; }
         }
-
-        /// <summary>
-        /// AppReqExtConfirmクラスのコンストラクタです。
-        /// </summary>
-        public AppReqExtConfirm()
-        { }
     }
 }

@@ -3,95 +3,72 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtAuthenticateNS
 {
     /// <summary>
-    /// DevResExtAuthenticateクラス
+    /// DevResExtAuthenticate definition (MessagePullBrowser 4.10)
     /// </summary>
     public class DevResExtAuthenticate
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Result;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtAuthenticateNS.User m_User;
-        private DefineItem m_Track;
-        private DefineItem m_Message;
-        private DefineItem m_UserInformation;
-        private DefineItem m_RequestInfo;
-        private DefineItem m_GUID;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        User m_User;
+        DefineItem m_Track;
+        DefineItem m_Message;
+        DefineItem m_UserInformation;
+        DefineItem m_RequestInfo;
+        DefineItem m_GUID;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public DefineItem Result
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Result; }
-            set { this.m_Result = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// User要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtAuthenticateNS.User User
+        public Define.Common.ResultNS.Result Result
         {
-            get { return this.m_User; }
-            set { this.m_User = value; }
+            get { return m_Result; }
+            set { m_Result = value; }
         }
 
-        /// <summary>
-        /// Track要素
-        /// </summary>
+        public User User
+        {
+            get { return m_User; }
+            set { m_User = value; }
+        }
+
         public DefineItem Track
         {
-            get { return this.m_Track; }
-            set { this.m_Track = value; }
+            get { return m_Track; }
+            set { m_Track = value; }
         }
 
-        /// <summary>
-        /// Message要素
-        /// </summary>
         public DefineItem Message
         {
-            get { return this.m_Message; }
-            set { this.m_Message = value; }
+            get { return m_Message; }
+            set { m_Message = value; }
         }
 
-        /// <summary>
-        /// UserInformation要素
-        /// </summary>
         public DefineItem UserInformation
         {
-            get { return this.m_UserInformation; }
-            set { this.m_UserInformation = value; }
+            get { return m_UserInformation; }
+            set { m_UserInformation = value; }
         }
 
-        /// <summary>
-        /// RequestInfo要素
-        /// </summary>
         public DefineItem RequestInfo
         {
-            get { return this.m_RequestInfo; }
-            set { this.m_RequestInfo = value; }
+            get { return m_RequestInfo; }
+            set { m_RequestInfo = value; }
         }
 
-        /// <summary>
-        /// GUID要素
-        /// </summary>
         public DefineItem GUID
         {
-            get { return this.m_GUID; }
-            set { this.m_GUID = value; }
+            get { return m_GUID; }
+            set { m_GUID = value; }
         }
-
-        /// <summary>
-        /// DevResExtAuthenticateクラスのコンストラクタです。
-        /// </summary>
-        public DevResExtAuthenticate()
-        { }
     }
 }

@@ -3,45 +3,37 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtCloseScreenNS
 {
     /// <summary>
-    /// DevResExtCloseScreenクラス
+    /// DevResExtCloseScreen definition (MessagePullBrowser 4.10)
     /// </summary>
     public class DevResExtCloseScreen
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Result;
-        private DefineItem m_DisplayError;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        DefineItem m_DisplayError;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public DefineItem Result
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Result; }
-            set { this.m_Result = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// DisplayError要素
-        /// </summary>
+        public Define.Common.ResultNS.Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+
         public DefineItem DisplayError
         {
-            get { return this.m_DisplayError; }
-            set { this.m_DisplayError = value; }
+            get { return m_DisplayError; }
+            set { m_DisplayError = value; }
         }
-
-        /// <summary>
-        /// DevResExtCloseScreenクラスのコンストラクタです。
-        /// </summary>
-        public DevResExtCloseScreen()
-        { }
     }
 }

@@ -3,45 +3,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// DisusedControlListクラス
+    /// DisusedControlList definition (MessagePullBrowser 4.10)
     /// </summary>
     public class DisusedControlList
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetDataNS.DisusedControl m_Control;
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DisusedControl m_Control;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
         public DefineItem ArraySize
         {
-            get { return this.m_ArraySize; }
-            set { this.m_ArraySize = value; }
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
         }
 
-        /// <summary>
-        /// Control要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetDataNS.DisusedControl Control
+        public DisusedControl Control
         {
-            get { return this.m_Control; }
-            set { this.m_Control = value; }
+            get { return m_Control; }
+            set { m_Control = value; }
         }
-
-        /// <summary>
-        /// DisusedControlListクラスのコンストラクタです。
-        /// </summary>
-        public DisusedControlList()
-        { }
     }
 }

@@ -3,35 +3,23 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// MustUsedControlクラス
+    /// MustUsedControl definition (MessagePullBrowser 4.10)
     /// </summary>
     public class MustUsedControl
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_ID;
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ID要素
-        /// </summary>
         public DefineItem ID
         {
-            get { return this.m_ID; }
-            set { this.m_ID = value; }
+            get { return m_ID; }
+            set { m_ID = value; }
         }
-
-        /// <summary>
-        /// MustUsedControlクラスのコンストラクタです。
-        /// </summary>
-        public MustUsedControl()
-        { }
     }
 }

@@ -3,65 +3,51 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetScreenNS
 {
     /// <summary>
-    /// DevResExtGetScreenクラス
+    /// DevResExtGetScreen definition (MessagePullBrowser 4.10)
     /// </summary>
     public class DevResExtGetScreen
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Result;
-        private DefineItem m_Screen;
-        private DefineItem m_Message;
-        private DefineItem m_URL;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        Define.Common.ScreenNS.Screen m_Screen;
+        DefineItem m_Message;
+        DefineItem m_URL;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public DefineItem Result
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Result; }
-            set { this.m_Result = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// Screen要素
-        /// </summary>
-        public DefineItem Screen
+        public Define.Common.ResultNS.Result Result
         {
-            get { return this.m_Screen; }
-            set { this.m_Screen = value; }
+            get { return m_Result; }
+            set { m_Result = value; }
         }
 
-        /// <summary>
-        /// Message要素
-        /// </summary>
+        public Define.Common.ScreenNS.Screen Screen
+        {
+            get { return m_Screen; }
+            set { m_Screen = value; }
+        }
+
         public DefineItem Message
         {
-            get { return this.m_Message; }
-            set { this.m_Message = value; }
+            get { return m_Message; }
+            set { m_Message = value; }
         }
 
-        /// <summary>
-        /// URL要素
-        /// </summary>
         public DefineItem URL
         {
-            get { return this.m_URL; }
-            set { this.m_URL = value; }
+            get { return m_URL; }
+            set { m_URL = value; }
         }
-
-        /// <summary>
-        /// DevResExtGetScreenクラスのコンストラクタです。
-        /// </summary>
-        public DevResExtGetScreen()
-        { }
     }
 }

@@ -3,45 +3,37 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtSetPrintLimitationNS
 {
     /// <summary>
-    /// DevResExtSetPrintLimitationクラス
+    /// DevResExtSetPrintLimitation definition (MessagePullBrowser 4.10)
     /// </summary>
     public class DevResExtSetPrintLimitation
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Result;
-        private DefineItem m_Message;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        DefineItem m_Message;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public DefineItem Result
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Result; }
-            set { this.m_Result = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// Message要素
-        /// </summary>
+        public Define.Common.ResultNS.Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+
         public DefineItem Message
         {
-            get { return this.m_Message; }
-            set { this.m_Message = value; }
+            get { return m_Message; }
+            set { m_Message = value; }
         }
-
-        /// <summary>
-        /// DevResExtSetPrintLimitationクラスのコンストラクタです。
-        /// </summary>
-        public DevResExtSetPrintLimitation()
-        { }
     }
 }

@@ -3,65 +3,51 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartStopPollingNS
 {
     /// <summary>
-    /// AppReqExtStartStopPollingクラス
+    /// AppReqExtStartStopPolling definition (MessagePullBrowser 4.12)
     /// </summary>
     public class AppReqExtStartStopPolling
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Session;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartStopPollingNS.ApplicationRegistration m_ApplicationRegistration;
-        private DefineItem m_StartStopUserDataScanSetting;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartStopPollingNS.UserDataScanInfo m_UserDataScanInfo;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        DefineItem m_Session;
+        ApplicationRegistration m_ApplicationRegistration;
+        DefineItem m_StartStopUserDataScanSetting;
+        UserDataScanInfo m_UserDataScanInfo;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Session要素
-        /// </summary>
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+
         public DefineItem Session
         {
-            get { return this.m_Session; }
-            set { this.m_Session = value; }
+            get { return m_Session; }
+            set { m_Session = value; }
         }
 
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartStopPollingNS.ApplicationRegistration ApplicationRegistration
+        public ApplicationRegistration ApplicationRegistration
         {
-            get { return this.m_ApplicationRegistration; }
-            set { this.m_ApplicationRegistration = value; }
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
         }
 
-        /// <summary>
-        /// StartStopUserDataScanSetting要素
-        /// </summary>
         public DefineItem StartStopUserDataScanSetting
         {
-            get { return this.m_StartStopUserDataScanSetting; }
-            set { this.m_StartStopUserDataScanSetting = value; }
+            get { return m_StartStopUserDataScanSetting; }
+            set { m_StartStopUserDataScanSetting = value; }
         }
 
-        /// <summary>
-        /// UserDataScanInfo要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartStopPollingNS.UserDataScanInfo UserDataScanInfo
+        public UserDataScanInfo UserDataScanInfo
         {
-            get { return this.m_UserDataScanInfo; }
-            set { this.m_UserDataScanInfo = value; }
+            get { return m_UserDataScanInfo; }
+            set { m_UserDataScanInfo = value; }
         }
-
-        /// <summary>
-        /// AppReqExtStartStopPollingクラスのコンストラクタです。
-        /// </summary>
-        public AppReqExtStartStopPolling()
-        { }
     }
 }

@@ -3,45 +3,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// Stateクラス
+    /// State definition (MessagePullBrowser 4.12)
     /// </summary>
     public class State
     {
-        private DefineItem m_ThisItem;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS.DisusedControlList m_DisusedControlList;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS.MustControlList m_MustControlList;
+        DefineItem m_ThisItem;
+        DisusedControlList m_DisusedControlList;
+        MustControlList m_MustControlList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// DisusedControlList要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS.DisusedControlList DisusedControlList
+        public DisusedControlList DisusedControlList
         {
-            get { return this.m_DisusedControlList; }
-            set { this.m_DisusedControlList = value; }
+            get { return m_DisusedControlList; }
+            set { m_DisusedControlList = value; }
         }
 
-        /// <summary>
-        /// MustControlList要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS.MustControlList MustControlList
+        public MustControlList MustControlList
         {
-            get { return this.m_MustControlList; }
-            set { this.m_MustControlList = value; }
+            get { return m_MustControlList; }
+            set { m_MustControlList = value; }
         }
-
-        /// <summary>
-        /// Stateクラスのコンストラクタです。
-        /// </summary>
-        public State()
-        { }
     }
 }

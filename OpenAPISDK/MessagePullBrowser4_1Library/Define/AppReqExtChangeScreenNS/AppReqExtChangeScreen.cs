@@ -3,85 +3,65 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.AppReqExtChangeScreenNS
 {
     /// <summary>
-    /// AppReqExtChangeScreenクラス
+    /// AppReqExtChangeScreen definition (MessagePullBrowser 4.1)
     /// </summary>
     public class AppReqExtChangeScreen
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_ApplicationRegistration;
-        private DefineItem m_Session;
-        private DefineItem m_Screen;
-        private DefineItem m_PrintSetting;
-        private DefineItem m_URL;
-        private DefineItem m_OptionalMessageInfo;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        ApplicationRegistration m_ApplicationRegistration;
+        Define.Common.SessionNS.Session m_Session;
+        Screen m_Screen;
+        Define.Common.PrintSettingNS.PrintSetting m_PrintSetting;
+        DefineItem m_URL;
+        OptionalMessageInfo m_OptionalMessageInfo;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
-        public DefineItem ApplicationRegistration
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_ApplicationRegistration; }
-            set { this.m_ApplicationRegistration = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public DefineItem Session
+        public ApplicationRegistration ApplicationRegistration
         {
-            get { return this.m_Session; }
-            set { this.m_Session = value; }
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
         }
 
-        /// <summary>
-        /// Screen要素
-        /// </summary>
-        public DefineItem Screen
+        public Define.Common.SessionNS.Session Session
         {
-            get { return this.m_Screen; }
-            set { this.m_Screen = value; }
+            get { return m_Session; }
+            set { m_Session = value; }
         }
 
-        /// <summary>
-        /// PrintSetting要素
-        /// </summary>
-        public DefineItem PrintSetting
+        public Screen Screen
         {
-            get { return this.m_PrintSetting; }
-            set { this.m_PrintSetting = value; }
+            get { return m_Screen; }
+            set { m_Screen = value; }
         }
 
-        /// <summary>
-        /// URL要素
-        /// </summary>
+        public Define.Common.PrintSettingNS.PrintSetting PrintSetting
+        {
+            get { return m_PrintSetting; }
+            set { m_PrintSetting = value; }
+        }
+
         public DefineItem URL
         {
-            get { return this.m_URL; }
-            set { this.m_URL = value; }
+            get { return m_URL; }
+            set { m_URL = value; }
         }
 
-        /// <summary>
-        /// OptionalMessageInfo要素
-        /// </summary>
-        public DefineItem OptionalMessageInfo
+        public OptionalMessageInfo OptionalMessageInfo
         {
-            get { return this.m_OptionalMessageInfo; }
-            set { this.m_OptionalMessageInfo = value; }
+            get { return m_OptionalMessageInfo; }
+            set { m_OptionalMessageInfo = value; }
         }
-
-        /// <summary>
-        /// AppReqExtChangeScreenクラスのコンストラクタです。
-        /// </summary>
-        public AppReqExtChangeScreen()
-        { }
     }
 }

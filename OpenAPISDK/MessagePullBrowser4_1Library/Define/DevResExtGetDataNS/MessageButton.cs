@@ -3,45 +3,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// MessageButtonクラス
+    /// MessageButton definition (MessagePullBrowser 4.1)
     /// </summary>
     public class MessageButton
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Name;
-        private DefineItem m_ID;
+        DefineItem m_ThisItem;
+        DefineItem m_Name;
+        DefineItem m_ID;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Name要素
-        /// </summary>
         public DefineItem Name
         {
-            get { return this.m_Name; }
-            set { this.m_Name = value; }
+            get { return m_Name; }
+            set { m_Name = value; }
         }
 
-        /// <summary>
-        /// ID要素
-        /// </summary>
         public DefineItem ID
         {
-            get { return this.m_ID; }
-            set { this.m_ID = value; }
+            get { return m_ID; }
+            set { m_ID = value; }
         }
-
-        /// <summary>
-        /// MessageButtonクラスのコンストラクタです。
-        /// </summary>
-        public MessageButton()
-        { }
     }
 }

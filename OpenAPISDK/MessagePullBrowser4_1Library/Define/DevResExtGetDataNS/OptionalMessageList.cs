@@ -3,45 +3,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// OptionalMessageListクラス
+    /// OptionalMessageList definition (MessagePullBrowser 4.1)
     /// </summary>
     public class OptionalMessageList
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_ArraySize;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.DevResExtGetDataNS.MessageButton m_MessageButton;
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        MessageButton m_MessageButton;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
         public DefineItem ArraySize
         {
-            get { return this.m_ArraySize; }
-            set { this.m_ArraySize = value; }
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
         }
 
-        /// <summary>
-        /// MessageButton要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.DevResExtGetDataNS.MessageButton MessageButton
+        public MessageButton MessageButton
         {
-            get { return this.m_MessageButton; }
-            set { this.m_MessageButton = value; }
+            get { return m_MessageButton; }
+            set { m_MessageButton = value; }
         }
-
-        /// <summary>
-        /// OptionalMessageListクラスのコンストラクタです。
-        /// </summary>
-        public OptionalMessageList()
-        { }
     }
 }

@@ -3,95 +3,65 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// PageStampクラス
+    /// PageStamp definition (MessagePullBrowser 4.5)
     /// </summary>
     public class PageStamp
     {
-        private DefineItem m_ThisItem;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PageStampOn m_PageStampOn;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PagePosition m_PagePosition;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PageStampCover m_PageStampCover;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.StartPageNo m_StartPageNo;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.StartChapterNo m_StartChapterNo;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PageType m_PageType;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PageColor m_PageColor;
+        DefineItem m_ThisItem;
+        PageStampOn m_PageStampOn;
+        PagePosition m_PagePosition;
+        PageStampCover m_PageStampCover;
+        StartPageNo m_StartPageNo;
+        StartChapterNo m_StartChapterNo;
+        PageType m_PageType;
+        PageColor m_PageColor;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// PageStampOn要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PageStampOn PageStampOn
+        public PageStampOn PageStampOn
         {
-            get { return this.m_PageStampOn; }
-            set { this.m_PageStampOn = value; }
+            get { return m_PageStampOn; }
+            set { m_PageStampOn = value; }
         }
 
-        /// <summary>
-        /// PagePosition要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PagePosition PagePosition
+        public PagePosition PagePosition
         {
-            get { return this.m_PagePosition; }
-            set { this.m_PagePosition = value; }
+            get { return m_PagePosition; }
+            set { m_PagePosition = value; }
         }
 
-        /// <summary>
-        /// PageStampCover要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PageStampCover PageStampCover
+        public PageStampCover PageStampCover
         {
-            get { return this.m_PageStampCover; }
-            set { this.m_PageStampCover = value; }
+            get { return m_PageStampCover; }
+            set { m_PageStampCover = value; }
         }
 
-        /// <summary>
-        /// StartPageNo要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.StartPageNo StartPageNo
+        public StartPageNo StartPageNo
         {
-            get { return this.m_StartPageNo; }
-            set { this.m_StartPageNo = value; }
+            get { return m_StartPageNo; }
+            set { m_StartPageNo = value; }
         }
 
-        /// <summary>
-        /// StartChapterNo要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.StartChapterNo StartChapterNo
+        public StartChapterNo StartChapterNo
         {
-            get { return this.m_StartChapterNo; }
-            set { this.m_StartChapterNo = value; }
+            get { return m_StartChapterNo; }
+            set { m_StartChapterNo = value; }
         }
 
-        /// <summary>
-        /// PageType要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PageType PageType
+        public PageType PageType
         {
-            get { return this.m_PageType; }
-            set { this.m_PageType = value; }
+            get { return m_PageType; }
+            set { m_PageType = value; }
         }
 
-        /// <summary>
-        /// PageColor要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS.PageColor PageColor
+        public PageColor PageColor
         {
-            get { return this.m_PageColor; }
-            set { this.m_PageColor = value; }
+            get { return m_PageColor; }
+            set { m_PageColor = value; }
         }
-
-        /// <summary>
-        /// PageStampクラスのコンストラクタです。
-        /// </summary>
-        public PageStamp()
-        { }
     }
 }

@@ -3,55 +3,44 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// DevResExtGetDataクラス
+    /// DevResExtGetData definition (MessagePullBrowser 4.5)
     /// </summary>
     public class DevResExtGetData
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Result;
-        private DefineItem m_Type;
-        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.DevResExtGetDataNS.OptionalMessageData m_OptionalMessageData;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        DefineItem m_Type;
+        OptionalMessageData m_OptionalMessageData;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public DefineItem Result
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Result; }
-            set { this.m_Result = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// Type要素
-        /// </summary>
+        public Define.Common.ResultNS.Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+
         public DefineItem Type
         {
-            get { return this.m_Type; }
-            set { this.m_Type = value; }
+            get { return m_Type; }
+            set { m_Type = value; }
         }
 
-        /// <summary>
-        /// OptionalMessageData要素
-        /// </summary>
-        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.DevResExtGetDataNS.OptionalMessageData OptionalMessageData
+        public OptionalMessageData OptionalMessageData
         {
-            get { return this.m_OptionalMessageData; }
-            set { this.m_OptionalMessageData = value; }
+            get { return m_OptionalMessageData; }
+            set { m_OptionalMessageData = value; }
         }
-
-        /// <summary>
-        /// DevResExtGetDataクラスのコンストラクタです。
-        /// </summary>
-        public DevResExtGetData()
-        { }
     }
 }

@@ -3,45 +3,37 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.DevResExtConnectNS
 {
     /// <summary>
-    /// DevResExtConnectクラス
+    /// DevResExtConnect definition (MessagePullBrowser 4.8)
     /// </summary>
     public class DevResExtConnect
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Result;
-        private DefineItem m_Session;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        Define.Common.SessionNS.Session m_Session;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public DefineItem Result
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Result; }
-            set { this.m_Result = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public DefineItem Session
+        public Define.Common.ResultNS.Result Result
         {
-            get { return this.m_Session; }
-            set { this.m_Session = value; }
+            get { return m_Result; }
+            set { m_Result = value; }
         }
 
-        /// <summary>
-        /// DevResExtConnectクラスのコンストラクタです。
-        /// </summary>
-        public DevResExtConnect()
-        { }
+        public Define.Common.SessionNS.Session Session
+        {
+            get { return m_Session; }
+            set { m_Session = value; }
+        }
     }
 }

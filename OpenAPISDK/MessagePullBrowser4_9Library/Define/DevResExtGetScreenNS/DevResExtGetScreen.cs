@@ -3,55 +3,44 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.DevResExtGetScreenNS
 {
     /// <summary>
-    /// DevResExtGetScreenクラス
+    /// DevResExtGetScreen definition (MessagePullBrowser 4.9)
     /// </summary>
     public class DevResExtGetScreen
     {
-        private DefineItem m_ThisItem;
-        private DefineItem m_Result;
-        private DefineItem m_Screen;
-        private DefineItem m_LoginwithAuthDevice;
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        Define.Common.ScreenNS.Screen m_Screen;
+        DefineItem m_LoginwithAuthDevice;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
         public DefineItem ThisItem
         {
-            get { return this.m_ThisItem; }
-            set { this.m_ThisItem = value; }
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public DefineItem Result
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return this.m_Result; }
-            set { this.m_Result = value; }
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// Screen要素
-        /// </summary>
-        public DefineItem Screen
+        public Define.Common.ResultNS.Result Result
         {
-            get { return this.m_Screen; }
-            set { this.m_Screen = value; }
+            get { return m_Result; }
+            set { m_Result = value; }
         }
 
-        /// <summary>
-        /// LoginwithAuthDevice要素
-        /// </summary>
+        public Define.Common.ScreenNS.Screen Screen
+        {
+            get { return m_Screen; }
+            set { m_Screen = value; }
+        }
+
         public DefineItem LoginwithAuthDevice
         {
-            get { return this.m_LoginwithAuthDevice; }
-            set { this.m_LoginwithAuthDevice = value; }
+            get { return m_LoginwithAuthDevice; }
+            set { m_LoginwithAuthDevice = value; }
         }
-
-        /// <summary>
-        /// DevResExtGetScreenクラスのコンストラクタです。
-        /// </summary>
-        public DevResExtGetScreen()
-        { }
     }
 }

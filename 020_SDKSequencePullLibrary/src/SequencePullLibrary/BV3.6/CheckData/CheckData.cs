@@ -20,7 +20,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.BV3_6.CheckData
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqChangeScreenNS;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqSetJobReceiptStateNS;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqStartPrintJobNS;
-    using B3LibraryConvert = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Convert;
     using MessPullB36LibraryTypes = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library;
     using SequencePullBV36LibraryTypes = DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_6.Convert;
     using SequencePullLibraryTypes = DRADEVIO.OpenAPISDK.SequencePullLibrary;

@@ -21,7 +21,6 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqCloseApplicationNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqSetJobReceiptStateNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ReqStartJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResCloseScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResConfirmStartJobNS;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Define;
 using DRADEVIO.OpenAPISDK.CommonLibrary.CheckData;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Convert.CopyValue;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define;
 using AppReqExtChangeScreenNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtChangeScreenNS;

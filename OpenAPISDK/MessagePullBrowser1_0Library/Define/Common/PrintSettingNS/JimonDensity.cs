@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonDensity definition (MessagePullBrowser 1.0)
+    /// </summary>
+    public class JimonDensity
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonDensitySelectionItem m_JimonDensitySelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonDensitySelectionItem JimonDensitySelectionItem
+        {
+            get { return m_JimonDensitySelectionItem; }
+            set { m_JimonDensitySelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonColor definition (MessagePullBrowser 1.1)
+    /// </summary>
+    public class JimonColor
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonColorSelectionItem m_JimonColorSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonColorSelectionItem JimonColorSelectionItem
+        {
+            get { return m_JimonColorSelectionItem; }
+            set { m_JimonColorSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonContrastModeList definition (MessagePullBrowser 1.1)
+    /// </summary>
+    public class JimonContrastModeList
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_JimonContrastMode;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public DefineItem JimonContrastMode
+        {
+            get { return m_JimonContrastMode; }
+            set { m_JimonContrastMode = value; }
+        }
+    }
+}

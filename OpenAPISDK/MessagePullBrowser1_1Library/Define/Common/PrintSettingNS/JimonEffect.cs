@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonEffect definition (MessagePullBrowser 1.1)
+    /// </summary>
+    public class JimonEffect
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonEffectSelectionItem m_JimonEffectSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonEffectSelectionItem JimonEffectSelectionItem
+        {
+            get { return m_JimonEffectSelectionItem; }
+            set { m_JimonEffectSelectionItem = value; }
+        }
+    }
+}

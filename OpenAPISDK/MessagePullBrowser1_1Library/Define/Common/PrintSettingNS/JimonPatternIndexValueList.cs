@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonPatternIndexValueList definition (MessagePullBrowser 1.1)
+    /// </summary>
+    public class JimonPatternIndexValueList
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_Value;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

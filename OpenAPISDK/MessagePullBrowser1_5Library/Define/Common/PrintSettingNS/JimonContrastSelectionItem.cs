@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonContrastSelectionItem definition (MessagePullBrowser 1.5)
+    /// </summary>
+    public class JimonContrastSelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonContrastModeList m_JimonContrastModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonContrastModeList JimonContrastModeList
+        {
+            get { return m_JimonContrastModeList; }
+            set { m_JimonContrastModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonNumberFormSelectionItem definition (MessagePullBrowser 1.5)
+    /// </summary>
+    public class JimonNumberFormSelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonNumberFormModeList m_JimonNumberFormModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonNumberFormModeList JimonNumberFormModeList
+        {
+            get { return m_JimonNumberFormModeList; }
+            set { m_JimonNumberFormModeList = value; }
+        }
+    }
+}

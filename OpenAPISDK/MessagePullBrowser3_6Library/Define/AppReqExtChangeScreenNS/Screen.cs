@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.AppReqExtChangeScreenNS
+{
+    /// <summary>
+    /// Screen definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class Screen
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+        DefineItem m_Type;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+
+        public DefineItem Type
+        {
+            get { return m_Type; }
+            set { m_Type = value; }
+        }
+    }
+}

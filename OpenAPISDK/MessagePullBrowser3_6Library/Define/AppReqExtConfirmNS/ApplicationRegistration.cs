@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.AppReqExtConfirmNS
+{
+    /// <summary>
+    /// ApplicationRegistration definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class ApplicationRegistration
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_No;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem No
+        {
+            get { return m_No; }
+            set { m_No = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// DateKind definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class DateKind
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// AssortmentSelectionItem definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class AssortmentSelectionItem
+    {
+        DefineItem m_ThisItem;
+        AssortmentModeList m_AssortmentModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public AssortmentModeList AssortmentModeList
+        {
+            get { return m_AssortmentModeList; }
+            set { m_AssortmentModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// DatePositionSelectionItem definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class DatePositionSelectionItem
+    {
+        DefineItem m_ThisItem;
+        DatePositionModeList m_DatePositionModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DatePositionModeList DatePositionModeList
+        {
+            get { return m_DatePositionModeList; }
+            set { m_DatePositionModeList = value; }
+        }
+    }
+}

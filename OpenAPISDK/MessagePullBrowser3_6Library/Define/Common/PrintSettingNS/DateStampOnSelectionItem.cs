@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// DateStampOnSelectionItem definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class DateStampOnSelectionItem
+    {
+        DefineItem m_ThisItem;
+        DateStampOnModeList m_DateStampOnModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DateStampOnModeList DateStampOnModeList
+        {
+            get { return m_DateStampOnModeList; }
+            set { m_DateStampOnModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonBackground definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class JimonBackground
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonBackgroundSelectionItem m_JimonBackgroundSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonBackgroundSelectionItem JimonBackgroundSelectionItem
+        {
+            get { return m_JimonBackgroundSelectionItem; }
+            set { m_JimonBackgroundSelectionItem = value; }
+        }
+    }
+}

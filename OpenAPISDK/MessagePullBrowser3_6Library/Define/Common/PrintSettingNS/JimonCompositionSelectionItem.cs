@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonCompositionSelectionItem definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class JimonCompositionSelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonCompositionModeList m_JimonCompositionModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonCompositionModeList JimonCompositionModeList
+        {
+            get { return m_JimonCompositionModeList; }
+            set { m_JimonCompositionModeList = value; }
+        }
+    }
+}

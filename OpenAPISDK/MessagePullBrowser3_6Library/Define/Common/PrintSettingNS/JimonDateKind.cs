@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonDateKind definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class JimonDateKind
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonDateKindSelectionItem m_JimonDateKindSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonDateKindSelectionItem JimonDateKindSelectionItem
+        {
+            get { return m_JimonDateKindSelectionItem; }
+            set { m_JimonDateKindSelectionItem = value; }
+        }
+    }
+}

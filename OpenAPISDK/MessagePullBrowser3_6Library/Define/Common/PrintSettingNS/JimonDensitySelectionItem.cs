@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonDensitySelectionItem definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class JimonDensitySelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonDensityModeList m_JimonDensityModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonDensityModeList JimonDensityModeList
+        {
+            get { return m_JimonDensityModeList; }
+            set { m_JimonDensityModeList = value; }
+        }
+    }
+}

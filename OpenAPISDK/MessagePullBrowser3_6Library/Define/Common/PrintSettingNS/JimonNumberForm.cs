@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonNumberForm definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class JimonNumberForm
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonNumberFormSelectionItem m_JimonNumberFormSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonNumberFormSelectionItem JimonNumberFormSelectionItem
+        {
+            get { return m_JimonNumberFormSelectionItem; }
+            set { m_JimonNumberFormSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonPatternSelectionItem definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class JimonPatternSelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonPatternModeList m_JimonPatternModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonPatternModeList JimonPatternModeList
+        {
+            get { return m_JimonPatternModeList; }
+            set { m_JimonPatternModeList = value; }
+        }
+    }
+}

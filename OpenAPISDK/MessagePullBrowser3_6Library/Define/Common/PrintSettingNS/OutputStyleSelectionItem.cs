@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// OutputStyleSelectionItem definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class OutputStyleSelectionItem
+    {
+        DefineItem m_ThisItem;
+        OutputStyleModeList m_OutputStyleModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public OutputStyleModeList OutputStyleModeList
+        {
+            get { return m_OutputStyleModeList; }
+            set { m_OutputStyleModeList = value; }
+        }
+    }
+}

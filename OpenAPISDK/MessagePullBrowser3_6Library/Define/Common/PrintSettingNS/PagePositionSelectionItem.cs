@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PagePositionSelectionItem definition (MessagePullBrowser 3.6)
+    /// </summary>
+    public class PagePositionSelectionItem
+    {
+        DefineItem m_ThisItem;
+        PagePositionModeList m_PagePositionModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public PagePositionModeList PagePositionModeList
+        {
+            get { return m_PagePositionModeList; }
+            set { m_PagePositionModeList = value; }
+        }
+    }
+}

@@ -37,22 +37,37 @@ namespace BackEnd.Tests
             return screen;
         }
 
+        private static IF.ReqStartPrintJobNS.ReqStartPrintJob PrintJob(string sessionID, string startJobType)
+        {
+            IF.ReqStartPrintJobNS.ReqStartPrintJob job = new IF.ReqStartPrintJobNS.ReqStartPrintJob();
+            job.Session = new IF.Common.SessionNS.Session();
+            job.Session.ID = sessionID;
+            job.StartJobType = startJobType;
+            return job;
+        }
+
         [Theory]
         [InlineData("1", "0")]
         [InlineData("1", "1")]
         [InlineData("1", "5")]
+        [InlineData("3", "5")]
         [InlineData("3", "6")]
+        [InlineData("4", "0")]
         [InlineData("4", "1")]
         [InlineData("4", "5")]
         [InlineData("4", "8")]
         [InlineData("4", "9")]
         [InlineData("4", "10")]
         [InlineData("4", "12")]
-        public void ResGetScreenBreakingTheWsdlLengthIsFoundValidOneIsNot(string major, string minor)
+        [InlineData("4", "13")]
+        public void MessagesBreakingTheWsdlLengthsAreFoundValidOnesAreNot(string major, string minor)
         {
             MainCheckManager manager = Build(major, minor);
             Assert.Null(manager.Validate(Screen("OK")));
             Assert.NotNull(manager.Validate(Screen("TOO LONG")));
+            Assert.Null(manager.Validate(PrintJob("0001", "Print")));
+            Assert.NotNull(manager.Validate(PrintJob("0001", "PrintAndHold")));
+            Assert.NotNull(manager.Validate(PrintJob("01", "Print")));
         }
     }
 }

@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResGetScreenNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_13.Convert
 {

@@ -3,13 +3,6 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtStartJobNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.ResStartJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Common;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.FinishingNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PageFinishingNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PunchNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.StapleNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.PunchPositionNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.Common.NoPunchNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_13.Convert
 {

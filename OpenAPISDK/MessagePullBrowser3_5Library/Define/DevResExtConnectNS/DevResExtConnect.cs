@@ -1,0 +1,39 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.Define.DevResExtConnectNS
+{
+    /// <summary>
+    /// DevResExtConnect definition (MessagePullBrowser 3.5)
+    /// </summary>
+    public class DevResExtConnect
+    {
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        Define.Common.SessionNS.Session m_Session;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+
+        public Define.Common.ResultNS.Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+
+        public Define.Common.SessionNS.Session Session
+        {
+            get { return m_Session; }
+            set { m_Session = value; }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtChangeScreenNS
+{
+    /// <summary>
+    /// AppReqExtChangeScreen definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class AppReqExtChangeScreen
+    {
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        ApplicationRegistration m_ApplicationRegistration;
+        Define.Common.SessionNS.Session m_Session;
+        Screen m_Screen;
+        Define.Common.PrintSettingNS.PrintSetting m_PrintSetting;
+        DefineItem m_URL;
+        OptionalMessageInfo m_OptionalMessageInfo;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
+        }
+
+        public Define.Common.SessionNS.Session Session
+        {
+            get { return m_Session; }
+            set { m_Session = value; }
+        }
+
+        public Screen Screen
+        {
+            get { return m_Screen; }
+            set { m_Screen = value; }
+        }
+
+        public Define.Common.PrintSettingNS.PrintSetting PrintSetting
+        {
+            get { return m_PrintSetting; }
+            set { m_PrintSetting = value; }
+        }
+
+        public DefineItem URL
+        {
+            get { return m_URL; }
+            set { m_URL = value; }
+        }
+
+        public OptionalMessageInfo OptionalMessageInfo
+        {
+            get { return m_OptionalMessageInfo; }
+            set { m_OptionalMessageInfo = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtChangeScreenNS
+{
+    /// <summary>
+    /// OptionalMessageInfo definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class OptionalMessageInfo
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Type;
+        DefineItem m_ID;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Type
+        {
+            get { return m_Type; }
+            set { m_Type = value; }
+        }
+
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+    }
+}

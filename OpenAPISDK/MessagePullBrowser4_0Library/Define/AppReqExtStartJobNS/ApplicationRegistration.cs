@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// ApplicationRegistration definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class ApplicationRegistration
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+        DefineItem m_No;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+
+        public DefineItem No
+        {
+            get { return m_No; }
+            set { m_No = value; }
+        }
+    }
+}

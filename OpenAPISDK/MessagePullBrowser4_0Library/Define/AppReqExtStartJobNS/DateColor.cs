@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// DateColor definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class DateColor
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

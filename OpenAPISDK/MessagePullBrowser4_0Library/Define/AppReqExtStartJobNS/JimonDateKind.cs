@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// JimonDateKind definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class JimonDateKind
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

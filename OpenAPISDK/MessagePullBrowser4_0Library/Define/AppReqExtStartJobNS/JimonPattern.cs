@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// JimonPattern definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class JimonPattern
+    {
+        DefineItem m_ThisItem;
+        JimonPatternValueList m_JimonPatternValueList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonPatternValueList JimonPatternValueList
+        {
+            get { return m_JimonPatternValueList; }
+            set { m_JimonPatternValueList = value; }
+        }
+    }
+}

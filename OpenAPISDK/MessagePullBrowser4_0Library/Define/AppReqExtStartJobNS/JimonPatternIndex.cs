@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// JimonPatternIndex definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class JimonPatternIndex
+    {
+        DefineItem m_ThisItem;
+        JimonPatternIndexValueList m_JimonPatternIndexValueList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonPatternIndexValueList JimonPatternIndexValueList
+        {
+            get { return m_JimonPatternIndexValueList; }
+            set { m_JimonPatternIndexValueList = value; }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.FunctionVersionNS
+{
+    /// <summary>
+    /// FunctionVersion definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class FunctionVersion
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ApplicationType;
+        DefineItem m_Major;
+        DefineItem m_Minor;
+        DefineItem m_Special;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ApplicationType
+        {
+            get { return m_ApplicationType; }
+            set { m_ApplicationType = value; }
+        }
+
+        public DefineItem Major
+        {
+            get { return m_Major; }
+            set { m_Major = value; }
+        }
+
+        public DefineItem Minor
+        {
+            get { return m_Minor; }
+            set { m_Minor = value; }
+        }
+
+        public DefineItem Special
+        {
+            get { return m_Special; }
+            set { m_Special = value; }
+        }
+    }
+}

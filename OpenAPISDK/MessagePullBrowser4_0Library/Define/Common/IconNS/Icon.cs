@@ -1,0 +1,53 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.IconNS
+{
+    /// <summary>
+    /// Icon definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class Icon
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_No;
+        DefineItem m_Width;
+        DefineItem m_Height;
+        DefineItem m_ColorTone;
+        DefineItem m_PaletteNo;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem No
+        {
+            get { return m_No; }
+            set { m_No = value; }
+        }
+
+        public DefineItem Width
+        {
+            get { return m_Width; }
+            set { m_Width = value; }
+        }
+
+        public DefineItem Height
+        {
+            get { return m_Height; }
+            set { m_Height = value; }
+        }
+
+        public DefineItem ColorTone
+        {
+            get { return m_ColorTone; }
+            set { m_ColorTone = value; }
+        }
+
+        public DefineItem PaletteNo
+        {
+            get { return m_PaletteNo; }
+            set { m_PaletteNo = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// DateOnlyFirstPageSelectionItem definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class DateOnlyFirstPageSelectionItem
+    {
+        DefineItem m_ThisItem;
+        DateOnlyFirstPageModeList m_DateOnlyFirstPageModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DateOnlyFirstPageModeList DateOnlyFirstPageModeList
+        {
+            get { return m_DateOnlyFirstPageModeList; }
+            set { m_DateOnlyFirstPageModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// DateStampOn definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class DateStampOn
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        DateStampOnSelectionItem m_DateStampOnSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public DateStampOnSelectionItem DateStampOnSelectionItem
+        {
+            get { return m_DateStampOnSelectionItem; }
+            set { m_DateStampOnSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonStyle definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class JimonStyle
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonStyleSelectionItem m_JimonStyleSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonStyleSelectionItem JimonStyleSelectionItem
+        {
+            get { return m_JimonStyleSelectionItem; }
+            set { m_JimonStyleSelectionItem = value; }
+        }
+    }
+}

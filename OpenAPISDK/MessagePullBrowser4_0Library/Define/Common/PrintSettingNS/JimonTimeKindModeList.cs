@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonTimeKindModeList definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class JimonTimeKindModeList
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_JimonTimeKindMode;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public DefineItem JimonTimeKindMode
+        {
+            get { return m_JimonTimeKindMode; }
+            set { m_JimonTimeKindMode = value; }
+        }
+    }
+}

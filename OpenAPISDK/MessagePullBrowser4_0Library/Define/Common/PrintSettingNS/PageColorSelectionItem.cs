@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PageColorSelectionItem definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class PageColorSelectionItem
+    {
+        DefineItem m_ThisItem;
+        PageColorModeList m_PageColorModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public PageColorModeList PageColorModeList
+        {
+            get { return m_PageColorModeList; }
+            set { m_PageColorModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PagePosition definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class PagePosition
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        PagePositionSelectionItem m_PagePositionSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public PagePositionSelectionItem PagePositionSelectionItem
+        {
+            get { return m_PagePositionSelectionItem; }
+            set { m_PagePositionSelectionItem = value; }
+        }
+    }
+}

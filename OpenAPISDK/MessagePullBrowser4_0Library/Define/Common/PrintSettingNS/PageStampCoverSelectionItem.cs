@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PageStampCoverSelectionItem definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class PageStampCoverSelectionItem
+    {
+        DefineItem m_ThisItem;
+        PageStampCoverModeList m_PageStampCoverModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public PageStampCoverModeList PageStampCoverModeList
+        {
+            get { return m_PageStampCoverModeList; }
+            set { m_PageStampCoverModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PageStampOn definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class PageStampOn
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        PageStampOnSelectionItem m_PageStampOnSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public PageStampOnSelectionItem PageStampOnSelectionItem
+        {
+            get { return m_PageStampOnSelectionItem; }
+            set { m_PageStampOnSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PageStampOnSelectionItem definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class PageStampOnSelectionItem
+    {
+        DefineItem m_ThisItem;
+        PageStampOnModeList m_PageStampOnModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public PageStampOnModeList PageStampOnModeList
+        {
+            get { return m_PageStampOnModeList; }
+            set { m_PageStampOnModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PageTypeModeList definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class PageTypeModeList
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_PageTypeMode;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public DefineItem PageTypeMode
+        {
+            get { return m_PageTypeMode; }
+            set { m_PageTypeMode = value; }
+        }
+    }
+}

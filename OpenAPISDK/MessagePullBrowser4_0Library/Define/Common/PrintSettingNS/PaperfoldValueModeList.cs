@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PaperfoldValueModeList definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class PaperfoldValueModeList
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_PaperfoldValueMode;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public DefineItem PaperfoldValueMode
+        {
+            get { return m_PaperfoldValueMode; }
+            set { m_PaperfoldValueMode = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PasswordCopyKey definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class PasswordCopyKey
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Password;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Password
+        {
+            get { return m_Password; }
+            set { m_Password = value; }
+        }
+    }
+}

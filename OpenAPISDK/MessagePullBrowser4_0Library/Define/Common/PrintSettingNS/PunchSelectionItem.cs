@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PunchSelectionItem definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class PunchSelectionItem
+    {
+        DefineItem m_ThisItem;
+        PunchModeList m_PunchModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public PunchModeList PunchModeList
+        {
+            get { return m_PunchModeList; }
+            set { m_PunchModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ResultNS
+{
+    /// <summary>
+    /// Result definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class Result
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ResultInfo;
+        ErrorInfo m_ErrorInfo;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ResultInfo
+        {
+            get { return m_ResultInfo; }
+            set { m_ResultInfo = value; }
+        }
+
+        public ErrorInfo ErrorInfo
+        {
+            get { return m_ErrorInfo; }
+            set { m_ErrorInfo = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.DevResExtAuthenticateNS
+{
+    /// <summary>
+    /// User definition (MessagePullBrowser 4.0)
+    /// </summary>
+    public class User
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+        DefineItem m_Name;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+
+        public DefineItem Name
+        {
+            get { return m_Name; }
+            set { m_Name = value; }
+        }
+    }
+}

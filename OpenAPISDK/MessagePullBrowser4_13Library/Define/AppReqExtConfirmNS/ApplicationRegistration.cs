@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtConfirmNS
+{
+    /// <summary>
+    /// ApplicationRegistration definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class ApplicationRegistration
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_No;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem No
+        {
+            get { return m_No; }
+            set { m_No = value; }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// AppReqExtStartJob definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class AppReqExtStartJob
+    {
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.SessionNS.Session m_Session;
+        ApplicationRegistration m_ApplicationRegistration;
+        User m_User;
+        DefineItem m_StartJobType;
+        PrintSetting m_PrintSetting;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+
+        public Define.Common.SessionNS.Session Session
+        {
+            get { return m_Session; }
+            set { m_Session = value; }
+        }
+
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
+        }
+
+        public User User
+        {
+            get { return m_User; }
+            set { m_User = value; }
+        }
+
+        public DefineItem StartJobType
+        {
+            get { return m_StartJobType; }
+            set { m_StartJobType = value; }
+        }
+
+        public PrintSetting PrintSetting
+        {
+            get { return m_PrintSetting; }
+            set { m_PrintSetting = value; }
+        }
+    }
+}

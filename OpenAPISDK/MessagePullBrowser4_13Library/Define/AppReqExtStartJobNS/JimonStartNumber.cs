@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// JimonStartNumber definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonStartNumber
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

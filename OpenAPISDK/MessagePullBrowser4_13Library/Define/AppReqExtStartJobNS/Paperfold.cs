@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// Paperfold definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class Paperfold
+    {
+        DefineItem m_ThisItem;
+        PaperfoldMode m_PaperfoldMode;
+        PaperfoldValue m_PaperfoldValue;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public PaperfoldMode PaperfoldMode
+        {
+            get { return m_PaperfoldMode; }
+            set { m_PaperfoldMode = value; }
+        }
+
+        public PaperfoldValue PaperfoldValue
+        {
+            get { return m_PaperfoldValue; }
+            set { m_PaperfoldValue = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// PasswordCopyKey definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class PasswordCopyKey
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Password;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Password
+        {
+            get { return m_Password; }
+            set { m_Password = value; }
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartStopPollingNS
+{
+    /// <summary>
+    /// AppReqExtStartStopPolling definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class AppReqExtStartStopPolling
+    {
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        DefineItem m_Session;
+        ApplicationRegistration m_ApplicationRegistration;
+        DefineItem m_StartStopUserDataScanSetting;
+        UserDataScanInfo m_UserDataScanInfo;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+
+        public DefineItem Session
+        {
+            get { return m_Session; }
+            set { m_Session = value; }
+        }
+
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
+        }
+
+        public DefineItem StartStopUserDataScanSetting
+        {
+            get { return m_StartStopUserDataScanSetting; }
+            set { m_StartStopUserDataScanSetting = value; }
+        }
+
+        public UserDataScanInfo UserDataScanInfo
+        {
+            get { return m_UserDataScanInfo; }
+            set { m_UserDataScanInfo = value; }
+        }
+    }
+}

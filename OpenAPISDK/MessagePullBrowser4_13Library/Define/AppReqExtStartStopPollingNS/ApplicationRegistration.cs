@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartStopPollingNS
+{
+    /// <summary>
+    /// ApplicationRegistration definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class ApplicationRegistration
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+        DefineItem m_No;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+
+        public DefineItem No
+        {
+            get { return m_No; }
+            set { m_No = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartStopPollingNS
+{
+    /// <summary>
+    /// UserDataScanInfo definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class UserDataScanInfo
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_TransitionUserDataScanUrl;
+        DefineItem m_TransitionUserDataLoginSuccessUrl;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem TransitionUserDataScanUrl
+        {
+            get { return m_TransitionUserDataScanUrl; }
+            set { m_TransitionUserDataScanUrl = value; }
+        }
+
+        public DefineItem TransitionUserDataLoginSuccessUrl
+        {
+            get { return m_TransitionUserDataLoginSuccessUrl; }
+            set { m_TransitionUserDataLoginSuccessUrl = value; }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// Assortment definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class Assortment
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        DefineItem m_Protect;
+        AssortmentSelectionItem m_AssortmentSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public DefineItem Protect
+        {
+            get { return m_Protect; }
+            set { m_Protect = value; }
+        }
+
+        public AssortmentSelectionItem AssortmentSelectionItem
+        {
+            get { return m_AssortmentSelectionItem; }
+            set { m_AssortmentSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// ColorSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class ColorSelectionItem
+    {
+        DefineItem m_ThisItem;
+        ColorModeList m_ColorModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public ColorModeList ColorModeList
+        {
+            get { return m_ColorModeList; }
+            set { m_ColorModeList = value; }
+        }
+    }
+}

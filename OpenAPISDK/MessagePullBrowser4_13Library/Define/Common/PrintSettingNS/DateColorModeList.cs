@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// DateColorModeList definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class DateColorModeList
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_DateColorMode;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public DefineItem DateColorMode
+        {
+            get { return m_DateColorMode; }
+            set { m_DateColorMode = value; }
+        }
+    }
+}

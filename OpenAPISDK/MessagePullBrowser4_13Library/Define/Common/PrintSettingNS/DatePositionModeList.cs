@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// DatePositionModeList definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class DatePositionModeList
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_DatePositionMode;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public DefineItem DatePositionMode
+        {
+            get { return m_DatePositionMode; }
+            set { m_DatePositionMode = value; }
+        }
+    }
+}

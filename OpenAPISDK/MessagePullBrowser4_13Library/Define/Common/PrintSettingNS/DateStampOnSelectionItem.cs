@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// DateStampOnSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class DateStampOnSelectionItem
+    {
+        DefineItem m_ThisItem;
+        DateStampOnModeList m_DateStampOnModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DateStampOnModeList DateStampOnModeList
+        {
+            get { return m_DateStampOnModeList; }
+            set { m_DateStampOnModeList = value; }
+        }
+    }
+}

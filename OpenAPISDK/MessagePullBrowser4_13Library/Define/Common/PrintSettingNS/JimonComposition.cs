@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonComposition definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonComposition
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonCompositionSelectionItem m_JimonCompositionSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonCompositionSelectionItem JimonCompositionSelectionItem
+        {
+            get { return m_JimonCompositionSelectionItem; }
+            set { m_JimonCompositionSelectionItem = value; }
+        }
+    }
+}

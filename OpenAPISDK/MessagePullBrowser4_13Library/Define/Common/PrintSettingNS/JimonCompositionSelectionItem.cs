@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonCompositionSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonCompositionSelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonCompositionModeList m_JimonCompositionModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonCompositionModeList JimonCompositionModeList
+        {
+            get { return m_JimonCompositionModeList; }
+            set { m_JimonCompositionModeList = value; }
+        }
+    }
+}

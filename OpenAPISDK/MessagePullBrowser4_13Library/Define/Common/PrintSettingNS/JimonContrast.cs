@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonContrast definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonContrast
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonContrastSelectionItem m_JimonContrastSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonContrastSelectionItem JimonContrastSelectionItem
+        {
+            get { return m_JimonContrastSelectionItem; }
+            set { m_JimonContrastSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonContrastSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonContrastSelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonContrastModeList m_JimonContrastModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonContrastModeList JimonContrastModeList
+        {
+            get { return m_JimonContrastModeList; }
+            set { m_JimonContrastModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonDensity definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonDensity
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonDensitySelectionItem m_JimonDensitySelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonDensitySelectionItem JimonDensitySelectionItem
+        {
+            get { return m_JimonDensitySelectionItem; }
+            set { m_JimonDensitySelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonDensitySelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonDensitySelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonDensityModeList m_JimonDensityModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonDensityModeList JimonDensityModeList
+        {
+            get { return m_JimonDensityModeList; }
+            set { m_JimonDensityModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonEffect definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonEffect
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonEffectSelectionItem m_JimonEffectSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonEffectSelectionItem JimonEffectSelectionItem
+        {
+            get { return m_JimonEffectSelectionItem; }
+            set { m_JimonEffectSelectionItem = value; }
+        }
+    }
+}

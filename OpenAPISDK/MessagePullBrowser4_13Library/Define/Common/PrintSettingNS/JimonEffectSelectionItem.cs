@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonEffectSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonEffectSelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonEffectModeList m_JimonEffectModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonEffectModeList JimonEffectModeList
+        {
+            get { return m_JimonEffectModeList; }
+            set { m_JimonEffectModeList = value; }
+        }
+    }
+}

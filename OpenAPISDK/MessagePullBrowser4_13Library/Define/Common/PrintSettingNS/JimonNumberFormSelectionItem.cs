@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonNumberFormSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonNumberFormSelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonNumberFormModeList m_JimonNumberFormModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonNumberFormModeList JimonNumberFormModeList
+        {
+            get { return m_JimonNumberFormModeList; }
+            set { m_JimonNumberFormModeList = value; }
+        }
+    }
+}

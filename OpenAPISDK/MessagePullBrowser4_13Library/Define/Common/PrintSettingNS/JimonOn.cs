@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonOn definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonOn
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonOnSelectionItem m_JimonOnSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public JimonOnSelectionItem JimonOnSelectionItem
+        {
+            get { return m_JimonOnSelectionItem; }
+            set { m_JimonOnSelectionItem = value; }
+        }
+    }
+}

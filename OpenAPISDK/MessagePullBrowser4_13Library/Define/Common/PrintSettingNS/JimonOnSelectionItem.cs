@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonOnSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonOnSelectionItem
+    {
+        DefineItem m_ThisItem;
+        JimonOnModeList m_JimonOnModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonOnModeList JimonOnModeList
+        {
+            get { return m_JimonOnModeList; }
+            set { m_JimonOnModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonPattern definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class JimonPattern
+    {
+        DefineItem m_ThisItem;
+        JimonPatternValueList m_JimonPatternValueList;
+        JimonPatternSelectionItem m_JimonPatternSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public JimonPatternValueList JimonPatternValueList
+        {
+            get { return m_JimonPatternValueList; }
+            set { m_JimonPatternValueList = value; }
+        }
+
+        public JimonPatternSelectionItem JimonPatternSelectionItem
+        {
+            get { return m_JimonPatternSelectionItem; }
+            set { m_JimonPatternSelectionItem = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// MediaSourceSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class MediaSourceSelectionItem
+    {
+        DefineItem m_ThisItem;
+        MediaSourceList m_MediaSourceList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public MediaSourceList MediaSourceList
+        {
+            get { return m_MediaSourceList; }
+            set { m_MediaSourceList = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// OutTraySelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class OutTraySelectionItem
+    {
+        DefineItem m_ThisItem;
+        OutTrayModeList m_OutTrayModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public OutTrayModeList OutTrayModeList
+        {
+            get { return m_OutTrayModeList; }
+            set { m_OutTrayModeList = value; }
+        }
+    }
+}

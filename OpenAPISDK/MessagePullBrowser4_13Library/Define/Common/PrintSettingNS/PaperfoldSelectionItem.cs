@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PaperfoldSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class PaperfoldSelectionItem
+    {
+        DefineItem m_ThisItem;
+        PaperfoldModeList m_PaperfoldModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public PaperfoldModeList PaperfoldModeList
+        {
+            get { return m_PaperfoldModeList; }
+            set { m_PaperfoldModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PasswordCopy definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class PasswordCopy
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        PasswordCopySelectionItem m_PasswordCopySelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public PasswordCopySelectionItem PasswordCopySelectionItem
+        {
+            get { return m_PasswordCopySelectionItem; }
+            set { m_PasswordCopySelectionItem = value; }
+        }
+    }
+}

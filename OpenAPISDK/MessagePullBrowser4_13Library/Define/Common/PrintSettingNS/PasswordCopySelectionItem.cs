@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// PasswordCopySelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class PasswordCopySelectionItem
+    {
+        DefineItem m_ThisItem;
+        PasswordCopyModeList m_PasswordCopyModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public PasswordCopyModeList PasswordCopyModeList
+        {
+            get { return m_PasswordCopyModeList; }
+            set { m_PasswordCopyModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// StapleSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class StapleSelectionItem
+    {
+        DefineItem m_ThisItem;
+        StapleModeList m_StapleModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public StapleModeList StapleModeList
+        {
+            get { return m_StapleModeList; }
+            set { m_StapleModeList = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// TimeKind definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class TimeKind
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        TimeKindSelectionItem m_TimeKindSelectionItem;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public TimeKindSelectionItem TimeKindSelectionItem
+        {
+            get { return m_TimeKindSelectionItem; }
+            set { m_TimeKindSelectionItem = value; }
+        }
+    }
+}

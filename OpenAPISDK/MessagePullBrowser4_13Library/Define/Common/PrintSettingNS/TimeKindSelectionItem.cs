@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
+{
+    /// <summary>
+    /// TimeKindSelectionItem definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class TimeKindSelectionItem
+    {
+        DefineItem m_ThisItem;
+        TimeKindModeList m_TimeKindModeList;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public TimeKindModeList TimeKindModeList
+        {
+            get { return m_TimeKindModeList; }
+            set { m_TimeKindModeList = value; }
+        }
+    }
+}

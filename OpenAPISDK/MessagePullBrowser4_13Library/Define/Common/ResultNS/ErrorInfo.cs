@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ResultNS
+{
+    /// <summary>
+    /// ErrorInfo definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class ErrorInfo
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Code;
+        DefineItem m_Description;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Code
+        {
+            get { return m_Code; }
+            set { m_Code = value; }
+        }
+
+        public DefineItem Description
+        {
+            get { return m_Description; }
+            set { m_Description = value; }
+        }
+    }
+}

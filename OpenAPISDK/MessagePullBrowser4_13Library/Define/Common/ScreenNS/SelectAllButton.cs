@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ScreenNS
+{
+    /// <summary>
+    /// SelectAllButton definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class SelectAllButton
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_Entry;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem Entry
+        {
+            get { return m_Entry; }
+            set { m_Entry = value; }
+        }
+    }
+}

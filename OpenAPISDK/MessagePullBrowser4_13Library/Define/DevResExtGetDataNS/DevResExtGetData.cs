@@ -1,0 +1,53 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS
+{
+    /// <summary>
+    /// DevResExtGetData definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class DevResExtGetData
+    {
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        DefineItem m_Type;
+        OptionalMessageData m_OptionalMessageData;
+        State m_State;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+
+        public Define.Common.ResultNS.Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+
+        public DefineItem Type
+        {
+            get { return m_Type; }
+            set { m_Type = value; }
+        }
+
+        public OptionalMessageData OptionalMessageData
+        {
+            get { return m_OptionalMessageData; }
+            set { m_OptionalMessageData = value; }
+        }
+
+        public State State
+        {
+            get { return m_State; }
+            set { m_State = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS
+{
+    /// <summary>
+    /// DisusedControl definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class DisusedControl
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS
+{
+    /// <summary>
+    /// MustControlList definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class MustControlList
+    {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        MustUsedControl m_Control;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        public MustUsedControl Control
+        {
+            get { return m_Control; }
+            set { m_Control = value; }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetScreenNS
+{
+    /// <summary>
+    /// DevResExtGetScreen definition (MessagePullBrowser 4.13)
+    /// </summary>
+    public class DevResExtGetScreen
+    {
+        DefineItem m_ThisItem;
+        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        Define.Common.ResultNS.Result m_Result;
+        Define.Common.ScreenNS.Screen m_Screen;
+        DefineItem m_LoginwithAuthDevice;
+
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+
+        public Define.Common.ResultNS.Result Result
+        {
+            get { return m_Result; }
+            set { m_Result = value; }
+        }
+
+        public Define.Common.ScreenNS.Screen Screen
+        {
+            get { return m_Screen; }
+            set { m_Screen = value; }
+        }
+
+        public DefineItem LoginwithAuthDevice
+        {
+            get { return m_LoginwithAuthDevice; }
+            set { m_LoginwithAuthDevice = value; }
+        }
+    }
+}

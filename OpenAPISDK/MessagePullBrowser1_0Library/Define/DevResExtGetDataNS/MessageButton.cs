@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.DevResExtGetDa
         DefineItem m_Name;
         DefineItem m_ID;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Name要素
+        /// </summary>
         public DefineItem Name
         {
             get { return m_Name; }
             set { m_Name = value; }
         }
 
+        /// <summary>
+        /// ID要素
+        /// </summary>
         public DefineItem ID
         {
             get { return m_ID; }

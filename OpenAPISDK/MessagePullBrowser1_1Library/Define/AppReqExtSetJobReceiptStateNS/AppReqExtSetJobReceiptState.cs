@@ -13,30 +13,45 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtSetJo
         ApplicationRegistration m_ApplicationRegistration;
         DefineItem m_StartKeyState;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// FunctionVersion要素
+        /// </summary>
         public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
 
+        /// <summary>
+        /// Session要素
+        /// </summary>
         public Define.Common.SessionNS.Session Session
         {
             get { return m_Session; }
             set { m_Session = value; }
         }
 
+        /// <summary>
+        /// ApplicationRegistration要素
+        /// </summary>
         public ApplicationRegistration ApplicationRegistration
         {
             get { return m_ApplicationRegistration; }
             set { m_ApplicationRegistration = value; }
         }
 
+        /// <summary>
+        /// StartKeyState要素
+        /// </summary>
         public DefineItem StartKeyState
         {
             get { return m_StartKeyState; }

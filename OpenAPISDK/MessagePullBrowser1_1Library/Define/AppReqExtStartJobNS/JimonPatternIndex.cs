@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStart
         DefineItem m_ThisItem;
         JimonPatternIndexValueList m_JimonPatternIndexValueList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonPatternIndexValueList要素
+        /// </summary>
         public JimonPatternIndexValueList JimonPatternIndexValueList
         {
             get { return m_JimonPatternIndexValueList; }

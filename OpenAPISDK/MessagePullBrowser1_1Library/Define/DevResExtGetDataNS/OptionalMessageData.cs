@@ -12,24 +12,36 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.DevResExtGetDa
         Define.Common.IconNS.Icon m_Icon;
         OptionalMessageList m_OptionalMessageList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// Icon要素
+        /// </summary>
         public Define.Common.IconNS.Icon Icon
         {
             get { return m_Icon; }
             set { m_Icon = value; }
         }
 
+        /// <summary>
+        /// OptionalMessageList要素
+        /// </summary>
         public OptionalMessageList OptionalMessageList
         {
             get { return m_OptionalMessageList; }

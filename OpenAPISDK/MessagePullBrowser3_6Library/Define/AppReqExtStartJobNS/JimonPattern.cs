@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.AppReqExtStart
         DefineItem m_ThisItem;
         JimonPatternValueList m_JimonPatternValueList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonPatternValueList要素
+        /// </summary>
         public JimonPatternValueList JimonPatternValueList
         {
             get { return m_JimonPatternValueList; }

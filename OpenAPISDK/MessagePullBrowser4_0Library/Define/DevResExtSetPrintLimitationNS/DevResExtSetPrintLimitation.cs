@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.DevResExtSetPr
         Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
         Define.Common.ResultNS.Result m_Result;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// FunctionVersion要素
+        /// </summary>
         public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
 
+        /// <summary>
+        /// Result要素
+        /// </summary>
         public Define.Common.ResultNS.Result Result
         {
             get { return m_Result; }

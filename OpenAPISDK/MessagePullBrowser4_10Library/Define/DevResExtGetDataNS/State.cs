@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetD
         DisusedControlList m_DisusedControlList;
         MustControlList m_MustControlList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// DisusedControlList要素
+        /// </summary>
         public DisusedControlList DisusedControlList
         {
             get { return m_DisusedControlList; }
             set { m_DisusedControlList = value; }
         }
 
+        /// <summary>
+        /// MustControlList要素
+        /// </summary>
         public MustControlList MustControlList
         {
             get { return m_MustControlList; }

@@ -14,36 +14,54 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetS
         DefineItem m_Message;
         DefineItem m_URL;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// FunctionVersion要素
+        /// </summary>
         public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
 
+        /// <summary>
+        /// Result要素
+        /// </summary>
         public Define.Common.ResultNS.Result Result
         {
             get { return m_Result; }
             set { m_Result = value; }
         }
 
+        /// <summary>
+        /// Screen要素
+        /// </summary>
         public Define.Common.ScreenNS.Screen Screen
         {
             get { return m_Screen; }
             set { m_Screen = value; }
         }
 
+        /// <summary>
+        /// Message要素
+        /// </summary>
         public DefineItem Message
         {
             get { return m_Message; }
             set { m_Message = value; }
         }
 
+        /// <summary>
+        /// URL要素
+        /// </summary>
         public DefineItem URL
         {
             get { return m_URL; }

@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtSetJ
         DefineItem m_ID;
         DefineItem m_No;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ID要素
+        /// </summary>
         public DefineItem ID
         {
             get { return m_ID; }
             set { m_ID = value; }
         }
 
+        /// <summary>
+        /// No要素
+        /// </summary>
         public DefineItem No
         {
             get { return m_No; }

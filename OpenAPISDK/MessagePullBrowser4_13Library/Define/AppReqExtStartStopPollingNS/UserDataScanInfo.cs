@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStar
         DefineItem m_TransitionUserDataScanUrl;
         DefineItem m_TransitionUserDataLoginSuccessUrl;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// TransitionUserDataScanUrl要素
+        /// </summary>
         public DefineItem TransitionUserDataScanUrl
         {
             get { return m_TransitionUserDataScanUrl; }
             set { m_TransitionUserDataScanUrl = value; }
         }
 
+        /// <summary>
+        /// TransitionUserDataLoginSuccessUrl要素
+        /// </summary>
         public DefineItem TransitionUserDataLoginSuccessUrl
         {
             get { return m_TransitionUserDataLoginSuccessUrl; }

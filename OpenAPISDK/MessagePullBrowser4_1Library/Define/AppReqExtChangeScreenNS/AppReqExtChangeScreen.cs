@@ -16,48 +16,72 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.AppReqExtChang
         DefineItem m_URL;
         OptionalMessageInfo m_OptionalMessageInfo;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// FunctionVersion要素
+        /// </summary>
         public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
 
+        /// <summary>
+        /// ApplicationRegistration要素
+        /// </summary>
         public ApplicationRegistration ApplicationRegistration
         {
             get { return m_ApplicationRegistration; }
             set { m_ApplicationRegistration = value; }
         }
 
+        /// <summary>
+        /// Session要素
+        /// </summary>
         public Define.Common.SessionNS.Session Session
         {
             get { return m_Session; }
             set { m_Session = value; }
         }
 
+        /// <summary>
+        /// Screen要素
+        /// </summary>
         public Screen Screen
         {
             get { return m_Screen; }
             set { m_Screen = value; }
         }
 
+        /// <summary>
+        /// PrintSetting要素
+        /// </summary>
         public Define.Common.PrintSettingNS.PrintSetting PrintSetting
         {
             get { return m_PrintSetting; }
             set { m_PrintSetting = value; }
         }
 
+        /// <summary>
+        /// URL要素
+        /// </summary>
         public DefineItem URL
         {
             get { return m_URL; }
             set { m_URL = value; }
         }
 
+        /// <summary>
+        /// OptionalMessageInfo要素
+        /// </summary>
         public OptionalMessageInfo OptionalMessageInfo
         {
             get { return m_OptionalMessageInfo; }

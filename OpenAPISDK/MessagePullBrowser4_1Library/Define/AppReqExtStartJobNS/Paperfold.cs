@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.AppReqExtStart
         PaperfoldMode m_PaperfoldMode;
         PaperfoldValue m_PaperfoldValue;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// PaperfoldMode要素
+        /// </summary>
         public PaperfoldMode PaperfoldMode
         {
             get { return m_PaperfoldMode; }
             set { m_PaperfoldMode = value; }
         }
 
+        /// <summary>
+        /// PaperfoldValue要素
+        /// </summary>
         public PaperfoldValue PaperfoldValue
         {
             get { return m_PaperfoldValue; }

@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.DevResExtGetDa
         DefineItem m_ArraySize;
         MessageButton m_MessageButton;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ArraySize要素
+        /// </summary>
         public DefineItem ArraySize
         {
             get { return m_ArraySize; }
             set { m_ArraySize = value; }
         }
 
+        /// <summary>
+        /// MessageButton要素
+        /// </summary>
         public MessageButton MessageButton
         {
             get { return m_MessageButton; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.AppReqExtConfi
         DefineItem m_ThisItem;
         DefineItem m_No;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// No要素
+        /// </summary>
         public DefineItem No
         {
             get { return m_No; }

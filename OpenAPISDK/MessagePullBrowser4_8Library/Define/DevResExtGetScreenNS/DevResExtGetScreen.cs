@@ -12,24 +12,36 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.DevResExtGetSc
         Define.Common.ResultNS.Result m_Result;
         Define.Common.ScreenNS.Screen m_Screen;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// FunctionVersion要素
+        /// </summary>
         public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
 
+        /// <summary>
+        /// Result要素
+        /// </summary>
         public Define.Common.ResultNS.Result Result
         {
             get { return m_Result; }
             set { m_Result = value; }
         }
 
+        /// <summary>
+        /// Screen要素
+        /// </summary>
         public Define.Common.ScreenNS.Screen Screen
         {
             get { return m_Screen; }

@@ -14,36 +14,54 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.CustomS
         DefineItem m_Name;
         Define.Common.IconNS.Icon m_Icon;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ID要素
+        /// </summary>
         public DefineItem ID
         {
             get { return m_ID; }
             set { m_ID = value; }
         }
 
+        /// <summary>
+        /// Type要素
+        /// </summary>
         public DefineItem Type
         {
             get { return m_Type; }
             set { m_Type = value; }
         }
 
+        /// <summary>
+        /// Interlock要素
+        /// </summary>
         public DefineItem Interlock
         {
             get { return m_Interlock; }
             set { m_Interlock = value; }
         }
 
+        /// <summary>
+        /// Name要素
+        /// </summary>
         public DefineItem Name
         {
             get { return m_Name; }
             set { m_Name = value; }
         }
 
+        /// <summary>
+        /// Icon要素
+        /// </summary>
         public Define.Common.IconNS.Icon Icon
         {
             get { return m_Icon; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         AssortmentModeList m_AssortmentModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// AssortmentModeList要素
+        /// </summary>
         public AssortmentModeList AssortmentModeList
         {
             get { return m_AssortmentModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         DateKindModeList m_DateKindModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// DateKindModeList要素
+        /// </summary>
         public DateKindModeList DateKindModeList
         {
             get { return m_DateKindModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         JimonDensityModeList m_JimonDensityModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonDensityModeList要素
+        /// </summary>
         public JimonDensityModeList JimonDensityModeList
         {
             get { return m_JimonDensityModeList; }

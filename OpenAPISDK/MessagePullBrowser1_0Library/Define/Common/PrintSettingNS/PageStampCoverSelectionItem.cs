@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         PageStampCoverModeList m_PageStampCoverModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// PageStampCoverModeList要素
+        /// </summary>
         public PageStampCoverModeList PageStampCoverModeList
         {
             get { return m_PageStampCoverModeList; }

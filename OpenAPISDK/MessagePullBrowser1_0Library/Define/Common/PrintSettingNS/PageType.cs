@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSe
         DefineItem m_Value;
         PageTypeSelectionItem m_PageTypeSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// PageTypeSelectionItem要素
+        /// </summary>
         public PageTypeSelectionItem PageTypeSelectionItem
         {
             get { return m_PageTypeSelectionItem; }

@@ -12,24 +12,36 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.LinkBut
         DefineItem m_Name;
         DefineItem m_Entry;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ID要素
+        /// </summary>
         public DefineItem ID
         {
             get { return m_ID; }
             set { m_ID = value; }
         }
 
+        /// <summary>
+        /// Name要素
+        /// </summary>
         public DefineItem Name
         {
             get { return m_Name; }
             set { m_Name = value; }
         }
 
+        /// <summary>
+        /// Entry要素
+        /// </summary>
         public DefineItem Entry
         {
             get { return m_Entry; }

@@ -12,24 +12,36 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSe
         DefineItem m_Protect;
         AssortmentSelectionItem m_AssortmentSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// Protect要素
+        /// </summary>
         public DefineItem Protect
         {
             get { return m_Protect; }
             set { m_Protect = value; }
         }
 
+        /// <summary>
+        /// AssortmentSelectionItem要素
+        /// </summary>
         public AssortmentSelectionItem AssortmentSelectionItem
         {
             get { return m_AssortmentSelectionItem; }

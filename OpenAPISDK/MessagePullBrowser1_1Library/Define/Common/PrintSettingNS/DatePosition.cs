@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSe
         DefineItem m_Value;
         DatePositionSelectionItem m_DatePositionSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// DatePositionSelectionItem要素
+        /// </summary>
         public DatePositionSelectionItem DatePositionSelectionItem
         {
             get { return m_DatePositionSelectionItem; }

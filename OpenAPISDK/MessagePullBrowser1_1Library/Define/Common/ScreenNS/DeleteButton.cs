@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.ScreenN
         DefineItem m_ThisItem;
         DefineItem m_Entry;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Entry要素
+        /// </summary>
         public DefineItem Entry
         {
             get { return m_Entry; }

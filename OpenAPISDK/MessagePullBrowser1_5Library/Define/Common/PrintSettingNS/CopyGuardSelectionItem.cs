@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         CopyGuardModeList m_CopyGuardModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// CopyGuardModeList要素
+        /// </summary>
         public CopyGuardModeList CopyGuardModeList
         {
             get { return m_CopyGuardModeList; }

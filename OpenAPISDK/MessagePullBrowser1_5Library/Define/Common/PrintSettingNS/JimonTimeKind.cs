@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSe
         DefineItem m_Value;
         JimonTimeKindSelectionItem m_JimonTimeKindSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// JimonTimeKindSelectionItem要素
+        /// </summary>
         public JimonTimeKindSelectionItem JimonTimeKindSelectionItem
         {
             get { return m_JimonTimeKindSelectionItem; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         MediaSourceList m_MediaSourceList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// MediaSourceList要素
+        /// </summary>
         public MediaSourceList MediaSourceList
         {
             get { return m_MediaSourceList; }

@@ -12,24 +12,36 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSe
         DefineItem m_Protect;
         OutTraySelectionItem m_OutTraySelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// Protect要素
+        /// </summary>
         public DefineItem Protect
         {
             get { return m_Protect; }
             set { m_Protect = value; }
         }
 
+        /// <summary>
+        /// OutTraySelectionItem要素
+        /// </summary>
         public OutTraySelectionItem OutTraySelectionItem
         {
             get { return m_OutTraySelectionItem; }

@@ -12,24 +12,36 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSe
         PaperfoldMode m_PaperfoldMode;
         PaperfoldValue m_PaperfoldValue;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Protect要素
+        /// </summary>
         public DefineItem Protect
         {
             get { return m_Protect; }
             set { m_Protect = value; }
         }
 
+        /// <summary>
+        /// PaperfoldMode要素
+        /// </summary>
         public PaperfoldMode PaperfoldMode
         {
             get { return m_PaperfoldMode; }
             set { m_PaperfoldMode = value; }
         }
 
+        /// <summary>
+        /// PaperfoldValue要素
+        /// </summary>
         public PaperfoldValue PaperfoldValue
         {
             get { return m_PaperfoldValue; }

@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSe
         DefineItem m_ArraySize;
         DefineItem m_PaperfoldValueMode;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ArraySize要素
+        /// </summary>
         public DefineItem ArraySize
         {
             get { return m_ArraySize; }
             set { m_ArraySize = value; }
         }
 
+        /// <summary>
+        /// PaperfoldValueMode要素
+        /// </summary>
         public DefineItem PaperfoldValueMode
         {
             get { return m_PaperfoldValueMode; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         DatePositionModeList m_DatePositionModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// DatePositionModeList要素
+        /// </summary>
         public DatePositionModeList DatePositionModeList
         {
             get { return m_DatePositionModeList; }

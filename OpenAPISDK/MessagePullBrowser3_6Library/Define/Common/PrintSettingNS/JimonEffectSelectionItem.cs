@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         JimonEffectModeList m_JimonEffectModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonEffectModeList要素
+        /// </summary>
         public JimonEffectModeList JimonEffectModeList
         {
             get { return m_JimonEffectModeList; }

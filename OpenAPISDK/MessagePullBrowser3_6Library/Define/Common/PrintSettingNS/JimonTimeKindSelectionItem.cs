@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         JimonTimeKindModeList m_JimonTimeKindModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonTimeKindModeList要素
+        /// </summary>
         public JimonTimeKindModeList JimonTimeKindModeList
         {
             get { return m_JimonTimeKindModeList; }

@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSe
         DefineItem m_ArraySize;
         DefineItem m_CopyGuardMode;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ArraySize要素
+        /// </summary>
         public DefineItem ArraySize
         {
             get { return m_ArraySize; }
             set { m_ArraySize = value; }
         }
 
+        /// <summary>
+        /// CopyGuardMode要素
+        /// </summary>
         public DefineItem CopyGuardMode
         {
             get { return m_CopyGuardMode; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         OutTrayModeList m_OutTrayModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// OutTrayModeList要素
+        /// </summary>
         public OutTrayModeList OutTrayModeList
         {
             get { return m_OutTrayModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         PageColorModeList m_PageColorModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// PageColorModeList要素
+        /// </summary>
         public PageColorModeList PageColorModeList
         {
             get { return m_PageColorModeList; }

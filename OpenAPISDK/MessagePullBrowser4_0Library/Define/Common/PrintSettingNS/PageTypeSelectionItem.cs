@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         PageTypeModeList m_PageTypeModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// PageTypeModeList要素
+        /// </summary>
         public PageTypeModeList PageTypeModeList
         {
             get { return m_PageTypeModeList; }

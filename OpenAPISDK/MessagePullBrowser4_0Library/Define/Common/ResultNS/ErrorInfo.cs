@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ResultN
         DefineItem m_Code;
         DefineItem m_Description;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Code要素
+        /// </summary>
         public DefineItem Code
         {
             get { return m_Code; }
             set { m_Code = value; }
         }
 
+        /// <summary>
+        /// Description要素
+        /// </summary>
         public DefineItem Description
         {
             get { return m_Description; }

@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ScreenN
         DefineItem m_ListType;
         Define.Common.LinkButtonNS.LinkButton m_DynamicLinkButton;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ListType要素
+        /// </summary>
         public DefineItem ListType
         {
             get { return m_ListType; }
             set { m_ListType = value; }
         }
 
+        /// <summary>
+        /// DynamicLinkButton要素
+        /// </summary>
         public Define.Common.LinkButtonNS.LinkButton DynamicLinkButton
         {
             get { return m_DynamicLinkButton; }

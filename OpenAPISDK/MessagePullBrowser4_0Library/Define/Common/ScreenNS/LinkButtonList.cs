@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ScreenN
         DefineItem m_ArraySize;
         Define.Common.LinkButtonNS.LinkButton m_LinkButton;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ArraySize要素
+        /// </summary>
         public DefineItem ArraySize
         {
             get { return m_ArraySize; }
             set { m_ArraySize = value; }
         }
 
+        /// <summary>
+        /// LinkButton要素
+        /// </summary>
         public Define.Common.LinkButtonNS.LinkButton LinkButton
         {
             get { return m_LinkButton; }

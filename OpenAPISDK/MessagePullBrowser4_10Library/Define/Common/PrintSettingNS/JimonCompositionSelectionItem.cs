@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         JimonCompositionModeList m_JimonCompositionModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonCompositionModeList要素
+        /// </summary>
         public JimonCompositionModeList JimonCompositionModeList
         {
             get { return m_JimonCompositionModeList; }

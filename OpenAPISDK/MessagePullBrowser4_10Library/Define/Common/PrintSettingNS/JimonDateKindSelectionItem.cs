@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         JimonDateKindModeList m_JimonDateKindModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonDateKindModeList要素
+        /// </summary>
         public JimonDateKindModeList JimonDateKindModeList
         {
             get { return m_JimonDateKindModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         JimonNumberFormModeList m_JimonNumberFormModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonNumberFormModeList要素
+        /// </summary>
         public JimonNumberFormModeList JimonNumberFormModeList
         {
             get { return m_JimonNumberFormModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         JimonOnModeList m_JimonOnModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonOnModeList要素
+        /// </summary>
         public JimonOnModeList JimonOnModeList
         {
             get { return m_JimonOnModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         PageStampOnModeList m_PageStampOnModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// PageStampOnModeList要素
+        /// </summary>
         public PageStampOnModeList PageStampOnModeList
         {
             get { return m_PageStampOnModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.Sessio
         DefineItem m_ThisItem;
         DefineItem m_ID;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ID要素
+        /// </summary>
         public DefineItem ID
         {
             get { return m_ID; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         JimonContrastModeList m_JimonContrastModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonContrastModeList要素
+        /// </summary>
         public JimonContrastModeList JimonContrastModeList
         {
             get { return m_JimonContrastModeList; }

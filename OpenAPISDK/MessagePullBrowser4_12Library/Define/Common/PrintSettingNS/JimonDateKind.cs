@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintS
         DefineItem m_Value;
         JimonDateKindSelectionItem m_JimonDateKindSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// JimonDateKindSelectionItem要素
+        /// </summary>
         public JimonDateKindSelectionItem JimonDateKindSelectionItem
         {
             get { return m_JimonDateKindSelectionItem; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         OutputStyleModeList m_OutputStyleModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// OutputStyleModeList要素
+        /// </summary>
         public OutputStyleModeList OutputStyleModeList
         {
             get { return m_OutputStyleModeList; }

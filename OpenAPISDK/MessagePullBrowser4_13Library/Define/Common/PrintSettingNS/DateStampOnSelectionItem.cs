@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         DateStampOnModeList m_DateStampOnModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// DateStampOnModeList要素
+        /// </summary>
         public DateStampOnModeList DateStampOnModeList
         {
             get { return m_DateStampOnModeList; }

@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintS
         DefineItem m_Value;
         JimonBackgroundSelectionItem m_JimonBackgroundSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// JimonBackgroundSelectionItem要素
+        /// </summary>
         public JimonBackgroundSelectionItem JimonBackgroundSelectionItem
         {
             get { return m_JimonBackgroundSelectionItem; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         JimonBackgroundModeList m_JimonBackgroundModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonBackgroundModeList要素
+        /// </summary>
         public JimonBackgroundModeList JimonBackgroundModeList
         {
             get { return m_JimonBackgroundModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         JimonColorModeList m_JimonColorModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonColorModeList要素
+        /// </summary>
         public JimonColorModeList JimonColorModeList
         {
             get { return m_JimonColorModeList; }

@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintS
         DefineItem m_Value;
         JimonOnSelectionItem m_JimonOnSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// JimonOnSelectionItem要素
+        /// </summary>
         public JimonOnSelectionItem JimonOnSelectionItem
         {
             get { return m_JimonOnSelectionItem; }

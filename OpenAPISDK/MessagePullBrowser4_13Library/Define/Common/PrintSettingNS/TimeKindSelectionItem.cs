@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintS
         DefineItem m_ThisItem;
         TimeKindModeList m_TimeKindModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// TimeKindModeList要素
+        /// </summary>
         public TimeKindModeList TimeKindModeList
         {
             get { return m_TimeKindModeList; }

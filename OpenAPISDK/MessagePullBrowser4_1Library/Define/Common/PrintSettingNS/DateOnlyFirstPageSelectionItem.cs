@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         DateOnlyFirstPageModeList m_DateOnlyFirstPageModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// DateOnlyFirstPageModeList要素
+        /// </summary>
         public DateOnlyFirstPageModeList DateOnlyFirstPageModeList
         {
             get { return m_DateOnlyFirstPageModeList; }

@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSe
         DefineItem m_Value;
         JimonEffectSelectionItem m_JimonEffectSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// JimonEffectSelectionItem要素
+        /// </summary>
         public JimonEffectSelectionItem JimonEffectSelectionItem
         {
             get { return m_JimonEffectSelectionItem; }

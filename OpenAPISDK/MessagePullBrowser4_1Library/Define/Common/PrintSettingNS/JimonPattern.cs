@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSe
         JimonPatternValueList m_JimonPatternValueList;
         JimonPatternSelectionItem m_JimonPatternSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonPatternValueList要素
+        /// </summary>
         public JimonPatternValueList JimonPatternValueList
         {
             get { return m_JimonPatternValueList; }
             set { m_JimonPatternValueList = value; }
         }
 
+        /// <summary>
+        /// JimonPatternSelectionItem要素
+        /// </summary>
         public JimonPatternSelectionItem JimonPatternSelectionItem
         {
             get { return m_JimonPatternSelectionItem; }

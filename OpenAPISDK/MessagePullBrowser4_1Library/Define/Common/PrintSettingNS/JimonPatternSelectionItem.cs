@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         JimonPatternModeList m_JimonPatternModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonPatternModeList要素
+        /// </summary>
         public JimonPatternModeList JimonPatternModeList
         {
             get { return m_JimonPatternModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         JimonStyleModeList m_JimonStyleModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// JimonStyleModeList要素
+        /// </summary>
         public JimonStyleModeList JimonStyleModeList
         {
             get { return m_JimonStyleModeList; }

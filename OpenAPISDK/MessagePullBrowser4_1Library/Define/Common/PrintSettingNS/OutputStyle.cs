@@ -12,24 +12,36 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSe
         DefineItem m_Protect;
         OutputStyleSelectionItem m_OutputStyleSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// Protect要素
+        /// </summary>
         public DefineItem Protect
         {
             get { return m_Protect; }
             set { m_Protect = value; }
         }
 
+        /// <summary>
+        /// OutputStyleSelectionItem要素
+        /// </summary>
         public OutputStyleSelectionItem OutputStyleSelectionItem
         {
             get { return m_OutputStyleSelectionItem; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         PagePositionModeList m_PagePositionModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// PagePositionModeList要素
+        /// </summary>
         public PagePositionModeList PagePositionModeList
         {
             get { return m_PagePositionModeList; }

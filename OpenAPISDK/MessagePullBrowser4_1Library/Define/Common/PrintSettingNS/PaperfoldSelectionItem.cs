@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         PaperfoldModeList m_PaperfoldModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// PaperfoldModeList要素
+        /// </summary>
         public PaperfoldModeList PaperfoldModeList
         {
             get { return m_PaperfoldModeList; }

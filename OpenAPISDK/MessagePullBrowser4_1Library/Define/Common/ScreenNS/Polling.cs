@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.ScreenN
         DefineItem m_ThisItem;
         DefineItem m_Interval;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Interval要素
+        /// </summary>
         public DefineItem Interval
         {
             get { return m_Interval; }

@@ -12,24 +12,36 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSe
         DefineItem m_Protect;
         ColorSelectionItem m_ColorSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// Protect要素
+        /// </summary>
         public DefineItem Protect
         {
             get { return m_Protect; }
             set { m_Protect = value; }
         }
 
+        /// <summary>
+        /// ColorSelectionItem要素
+        /// </summary>
         public ColorSelectionItem ColorSelectionItem
         {
             get { return m_ColorSelectionItem; }

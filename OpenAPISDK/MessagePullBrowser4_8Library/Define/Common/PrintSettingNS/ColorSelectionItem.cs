@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         ColorModeList m_ColorModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// ColorModeList要素
+        /// </summary>
         public ColorModeList ColorModeList
         {
             get { return m_ColorModeList; }

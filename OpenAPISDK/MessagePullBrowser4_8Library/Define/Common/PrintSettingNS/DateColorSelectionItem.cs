@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         DateColorModeList m_DateColorModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// DateColorModeList要素
+        /// </summary>
         public DateColorModeList DateColorModeList
         {
             get { return m_DateColorModeList; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         DuplexModeList m_DuplexModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// DuplexModeList要素
+        /// </summary>
         public DuplexModeList DuplexModeList
         {
             get { return m_DuplexModeList; }

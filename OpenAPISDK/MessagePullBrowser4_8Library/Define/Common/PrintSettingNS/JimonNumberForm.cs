@@ -11,18 +11,27 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSe
         DefineItem m_Value;
         JimonNumberFormSelectionItem m_JimonNumberFormSelectionItem;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// Value要素
+        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
+        /// <summary>
+        /// JimonNumberFormSelectionItem要素
+        /// </summary>
         public JimonNumberFormSelectionItem JimonNumberFormSelectionItem
         {
             get { return m_JimonNumberFormSelectionItem; }

@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         PasswordCopyModeList m_PasswordCopyModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// PasswordCopyModeList要素
+        /// </summary>
         public PasswordCopyModeList PasswordCopyModeList
         {
             get { return m_PasswordCopyModeList; }

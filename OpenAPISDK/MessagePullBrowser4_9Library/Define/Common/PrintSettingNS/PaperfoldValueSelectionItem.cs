@@ -10,12 +10,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.Common.PrintSe
         DefineItem m_ThisItem;
         PaperfoldValueModeList m_PaperfoldValueModeList;
 
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
+        /// <summary>
+        /// PaperfoldValueModeList要素
+        /// </summary>
         public PaperfoldValueModeList PaperfoldValueModeList
         {
             get { return m_PaperfoldValueModeList; }

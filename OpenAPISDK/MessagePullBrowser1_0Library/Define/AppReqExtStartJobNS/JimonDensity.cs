@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonDensity definition (MessagePullBrowser 1.0)
+    /// JimonDensity definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonDensity
+    public class JimonDensity : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonDensity
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// OutputStyle definition (MessagePullBrowser 1.0)
+    /// OutputStyle definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class OutputStyle
+    public class OutputStyle : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.OutputStyle
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
     }
 }

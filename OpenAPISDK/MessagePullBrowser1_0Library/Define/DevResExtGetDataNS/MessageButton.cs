@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// MessageButton definition (MessagePullBrowser 1.0)
+    /// MessageButton definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class MessageButton
+    public class MessageButton : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS.MessageButton
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Name;
-        DefineItem m_ID;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Name要素
-        /// </summary>
-        public DefineItem Name
-        {
-            get { return m_Name; }
-            set { m_Name = value; }
-        }
-
-        /// <summary>
-        /// ID要素
-        /// </summary>
-        public DefineItem ID
-        {
-            get { return m_ID; }
-            set { m_ID = value; }
-        }
     }
 }

@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonPatternValueList definition (MessagePullBrowser 1.5)
+    /// JimonPatternValueList definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonPatternValueList
+    public class JimonPatternValueList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonPatternValueList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_Value;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// StartPageNo definition (MessagePullBrowser 1.5)
+    /// StartPageNo definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class StartPageNo
+    public class StartPageNo : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.StartPageNo
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
     }
 }

@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.AppReqExtSetJobReceiptStateNS
 {
     /// <summary>
-    /// ApplicationRegistration definition (MessagePullBrowser 3.6)
+    /// ApplicationRegistration definition (MessagePullBrowser 3.6): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class ApplicationRegistration
+    public class ApplicationRegistration : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtSetJobReceiptStateNS.ApplicationRegistration
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ID;
-        DefineItem m_No;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ID要素
-        /// </summary>
-        public DefineItem ID
-        {
-            get { return m_ID; }
-            set { m_ID = value; }
-        }
-
-        /// <summary>
-        /// No要素
-        /// </summary>
-        public DefineItem No
-        {
-            get { return m_No; }
-            set { m_No = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Punch definition (MessagePullBrowser 3.6)
+    /// Punch definition (MessagePullBrowser 3.6): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class Punch
+    public class Punch : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.Punch
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
     }
 }

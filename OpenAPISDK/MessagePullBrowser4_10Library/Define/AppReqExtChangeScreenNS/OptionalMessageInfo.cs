@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtChangeScreenNS
 {
     /// <summary>
-    /// OptionalMessageInfo definition (MessagePullBrowser 4.10)
+    /// OptionalMessageInfo definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class OptionalMessageInfo
+    public class OptionalMessageInfo : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS.OptionalMessageInfo
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Type;
-        DefineItem m_ID;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Type要素
-        /// </summary>
-        public DefineItem Type
-        {
-            get { return m_Type; }
-            set { m_Type = value; }
-        }
-
-        /// <summary>
-        /// ID要素
-        /// </summary>
-        public DefineItem ID
-        {
-            get { return m_ID; }
-            set { m_ID = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// PaperfoldValue definition (MessagePullBrowser 4.10)
+    /// PaperfoldValue definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PaperfoldValue
+    public class PaperfoldValue : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.PaperfoldValue
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonPattern definition (MessagePullBrowser 4.8)
+    /// JimonPattern definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonPattern
+    public class JimonPattern : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonPattern
     {
-        DefineItem m_ThisItem;
-        JimonPatternValueList m_JimonPatternValueList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// JimonPatternValueList要素
-        /// </summary>
-        public JimonPatternValueList JimonPatternValueList
-        {
-            get { return m_JimonPatternValueList; }
-            set { m_JimonPatternValueList = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// PasswordCopyKey definition (MessagePullBrowser 4.9)
+    /// PasswordCopyKey definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PasswordCopyKey
+    public class PasswordCopyKey : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.PasswordCopyKey
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Password;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Password要素
-        /// </summary>
-        public DefineItem Password
-        {
-            get { return m_Password; }
-            set { m_Password = value; }
-        }
     }
 }

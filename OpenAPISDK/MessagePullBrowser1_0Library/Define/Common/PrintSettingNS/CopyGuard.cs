@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// CopyGuard definition (MessagePullBrowser 1.0)
+    /// CopyGuard definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class CopyGuard
+    public class CopyGuard : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.CopyGuard
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        CopyGuardSelectionItem m_CopyGuardSelectionItem;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
-
-        /// <summary>
-        /// CopyGuardSelectionItem要素
-        /// </summary>
-        public CopyGuardSelectionItem CopyGuardSelectionItem
-        {
-            get { return m_CopyGuardSelectionItem; }
-            set { m_CopyGuardSelectionItem = value; }
-        }
     }
 }

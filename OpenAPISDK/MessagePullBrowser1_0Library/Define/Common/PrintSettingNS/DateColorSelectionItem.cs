@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateColorSelectionItem definition (MessagePullBrowser 1.0)
+    /// DateColorSelectionItem definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DateColorSelectionItem
+    public class DateColorSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DateColorSelectionItem
     {
-        DefineItem m_ThisItem;
-        DateColorModeList m_DateColorModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// DateColorModeList要素
-        /// </summary>
-        public DateColorModeList DateColorModeList
-        {
-            get { return m_DateColorModeList; }
-            set { m_DateColorModeList = value; }
-        }
     }
 }

@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateKindModeList definition (MessagePullBrowser 1.0)
+    /// DateKindModeList definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DateKindModeList
+    public class DateKindModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DateKindModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_DateKindMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// DateKindMode要素
-        /// </summary>
-        public DefineItem DateKindMode
-        {
-            get { return m_DateKindMode; }
-            set { m_DateKindMode = value; }
-        }
     }
 }

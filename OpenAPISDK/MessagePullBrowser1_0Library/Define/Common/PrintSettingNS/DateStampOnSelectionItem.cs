@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateStampOnSelectionItem definition (MessagePullBrowser 1.0)
+    /// DateStampOnSelectionItem definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DateStampOnSelectionItem
+    public class DateStampOnSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DateStampOnSelectionItem
     {
-        DefineItem m_ThisItem;
-        DateStampOnModeList m_DateStampOnModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// DateStampOnModeList要素
-        /// </summary>
-        public DateStampOnModeList DateStampOnModeList
-        {
-            get { return m_DateStampOnModeList; }
-            set { m_DateStampOnModeList = value; }
-        }
     }
 }

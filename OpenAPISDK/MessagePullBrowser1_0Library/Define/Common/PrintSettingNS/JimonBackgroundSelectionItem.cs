@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonBackgroundSelectionItem definition (MessagePullBrowser 1.0)
+    /// JimonBackgroundSelectionItem definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonBackgroundSelectionItem
+    public class JimonBackgroundSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonBackgroundSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonBackgroundModeList m_JimonBackgroundModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// JimonBackgroundModeList要素
-        /// </summary>
-        public JimonBackgroundModeList JimonBackgroundModeList
-        {
-            get { return m_JimonBackgroundModeList; }
-            set { m_JimonBackgroundModeList = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonOnSelectionItem definition (MessagePullBrowser 1.0)
+    /// JimonOnSelectionItem definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonOnSelectionItem
+    public class JimonOnSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonOnSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonOnModeList m_JimonOnModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// JimonOnModeList要素
-        /// </summary>
-        public JimonOnModeList JimonOnModeList
-        {
-            get { return m_JimonOnModeList; }
-            set { m_JimonOnModeList = value; }
-        }
     }
 }

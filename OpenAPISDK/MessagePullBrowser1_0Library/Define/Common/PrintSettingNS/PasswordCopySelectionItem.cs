@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PasswordCopySelectionItem definition (MessagePullBrowser 1.0)
+    /// PasswordCopySelectionItem definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PasswordCopySelectionItem
+    public class PasswordCopySelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PasswordCopySelectionItem
     {
-        DefineItem m_ThisItem;
-        PasswordCopyModeList m_PasswordCopyModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// PasswordCopyModeList要素
-        /// </summary>
-        public PasswordCopyModeList PasswordCopyModeList
-        {
-            get { return m_PasswordCopyModeList; }
-            set { m_PasswordCopyModeList = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// StapleSelectionItem definition (MessagePullBrowser 1.0)
+    /// StapleSelectionItem definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class StapleSelectionItem
+    public class StapleSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.StapleSelectionItem
     {
-        DefineItem m_ThisItem;
-        StapleModeList m_StapleModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// StapleModeList要素
-        /// </summary>
-        public StapleModeList StapleModeList
-        {
-            get { return m_StapleModeList; }
-            set { m_StapleModeList = value; }
-        }
     }
 }

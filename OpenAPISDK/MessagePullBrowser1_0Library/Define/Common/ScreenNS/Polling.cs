@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.ScreenNS
 {
     /// <summary>
-    /// Polling definition (MessagePullBrowser 1.0)
+    /// Polling definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class Polling
+    public class Polling : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ScreenNS.Polling
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Interval;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Interval要素
-        /// </summary>
-        public DefineItem Interval
-        {
-            get { return m_Interval; }
-            set { m_Interval = value; }
-        }
     }
 }

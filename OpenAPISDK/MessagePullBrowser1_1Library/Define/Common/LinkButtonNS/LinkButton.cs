@@ -1,51 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.LinkButtonNS
 {
     /// <summary>
-    /// LinkButton definition (MessagePullBrowser 1.1)
+    /// LinkButton definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class LinkButton
+    public class LinkButton : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.LinkButtonNS.LinkButton
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ID;
-        DefineItem m_Name;
-        DefineItem m_Entry;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ID要素
-        /// </summary>
-        public DefineItem ID
-        {
-            get { return m_ID; }
-            set { m_ID = value; }
-        }
-
-        /// <summary>
-        /// Name要素
-        /// </summary>
-        public DefineItem Name
-        {
-            get { return m_Name; }
-            set { m_Name = value; }
-        }
-
-        /// <summary>
-        /// Entry要素
-        /// </summary>
-        public DefineItem Entry
-        {
-            get { return m_Entry; }
-            set { m_Entry = value; }
-        }
     }
 }

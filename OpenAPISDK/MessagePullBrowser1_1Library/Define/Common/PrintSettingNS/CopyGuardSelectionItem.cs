@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// CopyGuardSelectionItem definition (MessagePullBrowser 1.1)
+    /// CopyGuardSelectionItem definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class CopyGuardSelectionItem
+    public class CopyGuardSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.CopyGuardSelectionItem
     {
-        DefineItem m_ThisItem;
-        CopyGuardModeList m_CopyGuardModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// CopyGuardModeList要素
-        /// </summary>
-        public CopyGuardModeList CopyGuardModeList
-        {
-            get { return m_CopyGuardModeList; }
-            set { m_CopyGuardModeList = value; }
-        }
     }
 }

@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DuplexModeList definition (MessagePullBrowser 1.1)
+    /// DuplexModeList definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DuplexModeList
+    public class DuplexModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DuplexModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_DuplexMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// DuplexMode要素
-        /// </summary>
-        public DefineItem DuplexMode
-        {
-            get { return m_DuplexMode; }
-            set { m_DuplexMode = value; }
-        }
     }
 }

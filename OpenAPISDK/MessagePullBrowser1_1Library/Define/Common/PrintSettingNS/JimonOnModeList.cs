@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonOnModeList definition (MessagePullBrowser 1.1)
+    /// JimonOnModeList definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonOnModeList
+    public class JimonOnModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonOnModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonOnMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// JimonOnMode要素
-        /// </summary>
-        public DefineItem JimonOnMode
-        {
-            get { return m_JimonOnMode; }
-            set { m_JimonOnMode = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonStyleSelectionItem definition (MessagePullBrowser 1.1)
+    /// JimonStyleSelectionItem definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonStyleSelectionItem
+    public class JimonStyleSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonStyleSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonStyleModeList m_JimonStyleModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// JimonStyleModeList要素
-        /// </summary>
-        public JimonStyleModeList JimonStyleModeList
-        {
-            get { return m_JimonStyleModeList; }
-            set { m_JimonStyleModeList = value; }
-        }
     }
 }

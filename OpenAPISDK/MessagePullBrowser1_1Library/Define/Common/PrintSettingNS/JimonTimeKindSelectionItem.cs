@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonTimeKindSelectionItem definition (MessagePullBrowser 1.1)
+    /// JimonTimeKindSelectionItem definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonTimeKindSelectionItem
+    public class JimonTimeKindSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonTimeKindSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonTimeKindModeList m_JimonTimeKindModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// JimonTimeKindModeList要素
-        /// </summary>
-        public JimonTimeKindModeList JimonTimeKindModeList
-        {
-            get { return m_JimonTimeKindModeList; }
-            set { m_JimonTimeKindModeList = value; }
-        }
     }
 }

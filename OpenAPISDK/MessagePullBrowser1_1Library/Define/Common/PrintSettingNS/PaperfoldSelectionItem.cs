@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PaperfoldSelectionItem definition (MessagePullBrowser 1.1)
+    /// PaperfoldSelectionItem definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PaperfoldSelectionItem
+    public class PaperfoldSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PaperfoldSelectionItem
     {
-        DefineItem m_ThisItem;
-        PaperfoldModeList m_PaperfoldModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// PaperfoldModeList要素
-        /// </summary>
-        public PaperfoldModeList PaperfoldModeList
-        {
-            get { return m_PaperfoldModeList; }
-            set { m_PaperfoldModeList = value; }
-        }
     }
 }

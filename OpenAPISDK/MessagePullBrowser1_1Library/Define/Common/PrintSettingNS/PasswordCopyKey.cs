@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PasswordCopyKey definition (MessagePullBrowser 1.1)
+    /// PasswordCopyKey definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PasswordCopyKey
+    public class PasswordCopyKey : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PasswordCopyKey
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Password;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Password要素
-        /// </summary>
-        public DefineItem Password
-        {
-            get { return m_Password; }
-            set { m_Password = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PunchSelectionItem definition (MessagePullBrowser 1.1)
+    /// PunchSelectionItem definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PunchSelectionItem
+    public class PunchSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PunchSelectionItem
     {
-        DefineItem m_ThisItem;
-        PunchModeList m_PunchModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// PunchModeList要素
-        /// </summary>
-        public PunchModeList PunchModeList
-        {
-            get { return m_PunchModeList; }
-            set { m_PunchModeList = value; }
-        }
     }
 }

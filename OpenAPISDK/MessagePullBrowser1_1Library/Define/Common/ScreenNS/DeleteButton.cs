@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.ScreenNS
 {
     /// <summary>
-    /// DeleteButton definition (MessagePullBrowser 1.1)
+    /// DeleteButton definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DeleteButton
+    public class DeleteButton : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ScreenNS.DeleteButton
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Entry;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Entry要素
-        /// </summary>
-        public DefineItem Entry
-        {
-            get { return m_Entry; }
-            set { m_Entry = value; }
-        }
     }
 }

@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// ColorModeList definition (MessagePullBrowser 1.5)
+    /// ColorModeList definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class ColorModeList
+    public class ColorModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.ColorModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_ColorMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// ColorMode要素
-        /// </summary>
-        public DefineItem ColorMode
-        {
-            get { return m_ColorMode; }
-            set { m_ColorMode = value; }
-        }
     }
 }

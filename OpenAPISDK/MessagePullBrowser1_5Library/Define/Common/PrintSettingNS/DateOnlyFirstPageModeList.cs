@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateOnlyFirstPageModeList definition (MessagePullBrowser 1.5)
+    /// DateOnlyFirstPageModeList definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DateOnlyFirstPageModeList
+    public class DateOnlyFirstPageModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DateOnlyFirstPageModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_DateOnlyFirstPageMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// DateOnlyFirstPageMode要素
-        /// </summary>
-        public DefineItem DateOnlyFirstPageMode
-        {
-            get { return m_DateOnlyFirstPageMode; }
-            set { m_DateOnlyFirstPageMode = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DatePositionSelectionItem definition (MessagePullBrowser 1.5)
+    /// DatePositionSelectionItem definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DatePositionSelectionItem
+    public class DatePositionSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DatePositionSelectionItem
     {
-        DefineItem m_ThisItem;
-        DatePositionModeList m_DatePositionModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// DatePositionModeList要素
-        /// </summary>
-        public DatePositionModeList DatePositionModeList
-        {
-            get { return m_DatePositionModeList; }
-            set { m_DatePositionModeList = value; }
-        }
     }
 }

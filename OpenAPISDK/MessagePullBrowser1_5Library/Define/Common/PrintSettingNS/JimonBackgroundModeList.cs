@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonBackgroundModeList definition (MessagePullBrowser 1.5)
+    /// JimonBackgroundModeList definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonBackgroundModeList
+    public class JimonBackgroundModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonBackgroundModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonBackgroundMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// JimonBackgroundMode要素
-        /// </summary>
-        public DefineItem JimonBackgroundMode
-        {
-            get { return m_JimonBackgroundMode; }
-            set { m_JimonBackgroundMode = value; }
-        }
     }
 }

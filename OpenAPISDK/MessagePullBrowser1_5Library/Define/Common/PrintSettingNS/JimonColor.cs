@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonColor definition (MessagePullBrowser 1.5)
+    /// JimonColor definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonColor
+    public class JimonColor : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonColor
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonColorSelectionItem m_JimonColorSelectionItem;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
-
-        /// <summary>
-        /// JimonColorSelectionItem要素
-        /// </summary>
-        public JimonColorSelectionItem JimonColorSelectionItem
-        {
-            get { return m_JimonColorSelectionItem; }
-            set { m_JimonColorSelectionItem = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDateKindSelectionItem definition (MessagePullBrowser 1.5)
+    /// JimonDateKindSelectionItem definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonDateKindSelectionItem
+    public class JimonDateKindSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonDateKindSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonDateKindModeList m_JimonDateKindModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// JimonDateKindModeList要素
-        /// </summary>
-        public JimonDateKindModeList JimonDateKindModeList
-        {
-            get { return m_JimonDateKindModeList; }
-            set { m_JimonDateKindModeList = value; }
-        }
     }
 }

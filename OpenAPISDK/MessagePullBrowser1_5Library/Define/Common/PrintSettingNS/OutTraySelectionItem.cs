@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// OutTraySelectionItem definition (MessagePullBrowser 1.5)
+    /// OutTraySelectionItem definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class OutTraySelectionItem
+    public class OutTraySelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.OutTraySelectionItem
     {
-        DefineItem m_ThisItem;
-        OutTrayModeList m_OutTrayModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// OutTrayModeList要素
-        /// </summary>
-        public OutTrayModeList OutTrayModeList
-        {
-            get { return m_OutTrayModeList; }
-            set { m_OutTrayModeList = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.ScreenNS
 {
     /// <summary>
-    /// FileLinkButton definition (MessagePullBrowser 1.5)
+    /// FileLinkButton definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class FileLinkButton
+    public class FileLinkButton : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ScreenNS.FileLinkButton
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Entry;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Entry要素
-        /// </summary>
-        public DefineItem Entry
-        {
-            get { return m_Entry; }
-            set { m_Entry = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.SessionNS
 {
     /// <summary>
-    /// Session definition (MessagePullBrowser 1.5)
+    /// Session definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class Session
+    public class Session : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS.Session
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ID;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ID要素
-        /// </summary>
-        public DefineItem ID
-        {
-            get { return m_ID; }
-            set { m_ID = value; }
-        }
     }
 }

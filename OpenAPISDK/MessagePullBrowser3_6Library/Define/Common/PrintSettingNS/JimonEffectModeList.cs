@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonEffectModeList definition (MessagePullBrowser 3.6)
+    /// JimonEffectModeList definition (MessagePullBrowser 3.6): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonEffectModeList
+    public class JimonEffectModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonEffectModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonEffectMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// JimonEffectMode要素
-        /// </summary>
-        public DefineItem JimonEffectMode
-        {
-            get { return m_JimonEffectMode; }
-            set { m_JimonEffectMode = value; }
-        }
     }
 }

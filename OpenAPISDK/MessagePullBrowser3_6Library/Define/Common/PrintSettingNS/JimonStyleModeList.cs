@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonStyleModeList definition (MessagePullBrowser 3.6)
+    /// JimonStyleModeList definition (MessagePullBrowser 3.6): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonStyleModeList
+    public class JimonStyleModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonStyleModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonStyleMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// JimonStyleMode要素
-        /// </summary>
-        public DefineItem JimonStyleMode
-        {
-            get { return m_JimonStyleMode; }
-            set { m_JimonStyleMode = value; }
-        }
     }
 }

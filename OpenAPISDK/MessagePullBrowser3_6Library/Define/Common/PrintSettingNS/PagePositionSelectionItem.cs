@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PagePositionSelectionItem definition (MessagePullBrowser 3.6)
+    /// PagePositionSelectionItem definition (MessagePullBrowser 3.6): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PagePositionSelectionItem
+    public class PagePositionSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PagePositionSelectionItem
     {
-        DefineItem m_ThisItem;
-        PagePositionModeList m_PagePositionModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// PagePositionModeList要素
-        /// </summary>
-        public PagePositionModeList PagePositionModeList
-        {
-            get { return m_PagePositionModeList; }
-            set { m_PagePositionModeList = value; }
-        }
     }
 }

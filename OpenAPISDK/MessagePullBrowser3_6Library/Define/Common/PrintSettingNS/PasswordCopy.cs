@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PasswordCopy definition (MessagePullBrowser 3.6)
+    /// PasswordCopy definition (MessagePullBrowser 3.6): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PasswordCopy
+    public class PasswordCopy : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PasswordCopy
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        PasswordCopySelectionItem m_PasswordCopySelectionItem;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
-
-        /// <summary>
-        /// PasswordCopySelectionItem要素
-        /// </summary>
-        public PasswordCopySelectionItem PasswordCopySelectionItem
-        {
-            get { return m_PasswordCopySelectionItem; }
-            set { m_PasswordCopySelectionItem = value; }
-        }
     }
 }

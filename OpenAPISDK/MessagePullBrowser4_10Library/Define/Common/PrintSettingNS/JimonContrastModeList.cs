@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonContrastModeList definition (MessagePullBrowser 4.10)
+    /// JimonContrastModeList definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonContrastModeList
+    public class JimonContrastModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonContrastModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonContrastMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// JimonContrastMode要素
-        /// </summary>
-        public DefineItem JimonContrastMode
-        {
-            get { return m_JimonContrastMode; }
-            set { m_JimonContrastMode = value; }
-        }
     }
 }

@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDateKindModeList definition (MessagePullBrowser 4.10)
+    /// JimonDateKindModeList definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonDateKindModeList
+    public class JimonDateKindModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonDateKindModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonDateKindMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// JimonDateKindMode要素
-        /// </summary>
-        public DefineItem JimonDateKindMode
-        {
-            get { return m_JimonDateKindMode; }
-            set { m_JimonDateKindMode = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonNumberFormSelectionItem definition (MessagePullBrowser 4.10)
+    /// JimonNumberFormSelectionItem definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonNumberFormSelectionItem
+    public class JimonNumberFormSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonNumberFormSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonNumberFormModeList m_JimonNumberFormModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// JimonNumberFormModeList要素
-        /// </summary>
-        public JimonNumberFormModeList JimonNumberFormModeList
-        {
-            get { return m_JimonNumberFormModeList; }
-            set { m_JimonNumberFormModeList = value; }
-        }
     }
 }

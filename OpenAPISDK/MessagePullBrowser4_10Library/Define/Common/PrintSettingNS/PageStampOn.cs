@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageStampOn definition (MessagePullBrowser 4.10)
+    /// PageStampOn definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PageStampOn
+    public class PageStampOn : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PageStampOn
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        PageStampOnSelectionItem m_PageStampOnSelectionItem;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
-
-        /// <summary>
-        /// PageStampOnSelectionItem要素
-        /// </summary>
-        public PageStampOnSelectionItem PageStampOnSelectionItem
-        {
-            get { return m_PageStampOnSelectionItem; }
-            set { m_PageStampOnSelectionItem = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// ColorSelectionItem definition (MessagePullBrowser 4.1)
+    /// ColorSelectionItem definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class ColorSelectionItem
+    public class ColorSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.ColorSelectionItem
     {
-        DefineItem m_ThisItem;
-        ColorModeList m_ColorModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ColorModeList要素
-        /// </summary>
-        public ColorModeList ColorModeList
-        {
-            get { return m_ColorModeList; }
-            set { m_ColorModeList = value; }
-        }
     }
 }

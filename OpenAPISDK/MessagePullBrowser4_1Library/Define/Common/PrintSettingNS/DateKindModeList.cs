@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateKindModeList definition (MessagePullBrowser 4.1)
+    /// DateKindModeList definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DateKindModeList
+    public class DateKindModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DateKindModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_DateKindMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// DateKindMode要素
-        /// </summary>
-        public DefineItem DateKindMode
-        {
-            get { return m_DateKindMode; }
-            set { m_DateKindMode = value; }
-        }
     }
 }

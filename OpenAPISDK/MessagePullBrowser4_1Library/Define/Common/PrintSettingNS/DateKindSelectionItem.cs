@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateKindSelectionItem definition (MessagePullBrowser 4.1)
+    /// DateKindSelectionItem definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DateKindSelectionItem
+    public class DateKindSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DateKindSelectionItem
     {
-        DefineItem m_ThisItem;
-        DateKindModeList m_DateKindModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// DateKindModeList要素
-        /// </summary>
-        public DateKindModeList DateKindModeList
-        {
-            get { return m_DateKindModeList; }
-            set { m_DateKindModeList = value; }
-        }
     }
 }

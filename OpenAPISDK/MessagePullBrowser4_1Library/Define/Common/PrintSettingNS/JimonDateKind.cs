@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDateKind definition (MessagePullBrowser 4.1)
+    /// JimonDateKind definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonDateKind
+    public class JimonDateKind : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonDateKind
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonDateKindSelectionItem m_JimonDateKindSelectionItem;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
-
-        /// <summary>
-        /// JimonDateKindSelectionItem要素
-        /// </summary>
-        public JimonDateKindSelectionItem JimonDateKindSelectionItem
-        {
-            get { return m_JimonDateKindSelectionItem; }
-            set { m_JimonDateKindSelectionItem = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// MediaSourceSelectionItem definition (MessagePullBrowser 4.1)
+    /// MediaSourceSelectionItem definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class MediaSourceSelectionItem
+    public class MediaSourceSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.MediaSourceSelectionItem
     {
-        DefineItem m_ThisItem;
-        MediaSourceList m_MediaSourceList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// MediaSourceList要素
-        /// </summary>
-        public MediaSourceList MediaSourceList
-        {
-            get { return m_MediaSourceList; }
-            set { m_MediaSourceList = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageColorSelectionItem definition (MessagePullBrowser 4.1)
+    /// PageColorSelectionItem definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PageColorSelectionItem
+    public class PageColorSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PageColorSelectionItem
     {
-        DefineItem m_ThisItem;
-        PageColorModeList m_PageColorModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// PageColorModeList要素
-        /// </summary>
-        public PageColorModeList PageColorModeList
-        {
-            get { return m_PageColorModeList; }
-            set { m_PageColorModeList = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonPatternSelectionItem definition (MessagePullBrowser 4.5)
+    /// JimonPatternSelectionItem definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonPatternSelectionItem
+    public class JimonPatternSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonPatternSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonPatternModeList m_JimonPatternModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// JimonPatternModeList要素
-        /// </summary>
-        public JimonPatternModeList JimonPatternModeList
-        {
-            get { return m_JimonPatternModeList; }
-            set { m_JimonPatternModeList = value; }
-        }
     }
 }

@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonTimeKind definition (MessagePullBrowser 4.5)
+    /// JimonTimeKind definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonTimeKind
+    public class JimonTimeKind : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonTimeKind
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonTimeKindSelectionItem m_JimonTimeKindSelectionItem;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
-
-        /// <summary>
-        /// JimonTimeKindSelectionItem要素
-        /// </summary>
-        public JimonTimeKindSelectionItem JimonTimeKindSelectionItem
-        {
-            get { return m_JimonTimeKindSelectionItem; }
-            set { m_JimonTimeKindSelectionItem = value; }
-        }
     }
 }

@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageColor definition (MessagePullBrowser 4.5)
+    /// PageColor definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PageColor
+    public class PageColor : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PageColor
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        PageColorSelectionItem m_PageColorSelectionItem;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
-
-        /// <summary>
-        /// PageColorSelectionItem要素
-        /// </summary>
-        public PageColorSelectionItem PageColorSelectionItem
-        {
-            get { return m_PageColorSelectionItem; }
-            set { m_PageColorSelectionItem = value; }
-        }
     }
 }

@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// TimeKindModeList definition (MessagePullBrowser 4.5)
+    /// TimeKindModeList definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class TimeKindModeList
+    public class TimeKindModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.TimeKindModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_TimeKindMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// TimeKindMode要素
-        /// </summary>
-        public DefineItem TimeKindMode
-        {
-            get { return m_TimeKindMode; }
-            set { m_TimeKindMode = value; }
-        }
     }
 }

@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonCompositionSelectionItem definition (MessagePullBrowser 4.8)
+    /// JimonCompositionSelectionItem definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonCompositionSelectionItem
+    public class JimonCompositionSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonCompositionSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonCompositionModeList m_JimonCompositionModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// JimonCompositionModeList要素
-        /// </summary>
-        public JimonCompositionModeList JimonCompositionModeList
-        {
-            get { return m_JimonCompositionModeList; }
-            set { m_JimonCompositionModeList = value; }
-        }
     }
 }

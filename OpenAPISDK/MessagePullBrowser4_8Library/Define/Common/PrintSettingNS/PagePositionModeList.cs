@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PagePositionModeList definition (MessagePullBrowser 4.8)
+    /// PagePositionModeList definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PagePositionModeList
+    public class PagePositionModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PagePositionModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_PagePositionMode;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
-
-        /// <summary>
-        /// PagePositionMode要素
-        /// </summary>
-        public DefineItem PagePositionMode
-        {
-            get { return m_PagePositionMode; }
-            set { m_PagePositionMode = value; }
-        }
     }
 }

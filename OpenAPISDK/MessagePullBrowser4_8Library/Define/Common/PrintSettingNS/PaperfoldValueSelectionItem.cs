@@ -1,31 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PaperfoldValueSelectionItem definition (MessagePullBrowser 4.8)
+    /// PaperfoldValueSelectionItem definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class PaperfoldValueSelectionItem
+    public class PaperfoldValueSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PaperfoldValueSelectionItem
     {
-        DefineItem m_ThisItem;
-        PaperfoldValueModeList m_PaperfoldValueModeList;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// PaperfoldValueModeList要素
-        /// </summary>
-        public PaperfoldValueModeList PaperfoldValueModeList
-        {
-            get { return m_PaperfoldValueModeList; }
-            set { m_PaperfoldValueModeList = value; }
-        }
     }
 }

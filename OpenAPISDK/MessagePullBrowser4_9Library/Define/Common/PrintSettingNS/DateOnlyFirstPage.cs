@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateOnlyFirstPage definition (MessagePullBrowser 4.9)
+    /// DateOnlyFirstPage definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DateOnlyFirstPage
+    public class DateOnlyFirstPage : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DateOnlyFirstPage
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DateOnlyFirstPageSelectionItem m_DateOnlyFirstPageSelectionItem;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
-
-        /// <summary>
-        /// DateOnlyFirstPageSelectionItem要素
-        /// </summary>
-        public DateOnlyFirstPageSelectionItem DateOnlyFirstPageSelectionItem
-        {
-            get { return m_DateOnlyFirstPageSelectionItem; }
-            set { m_DateOnlyFirstPageSelectionItem = value; }
-        }
     }
 }

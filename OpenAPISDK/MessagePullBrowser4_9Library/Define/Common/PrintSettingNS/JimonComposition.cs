@@ -1,41 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonComposition definition (MessagePullBrowser 4.9)
+    /// JimonComposition definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class JimonComposition
+    public class JimonComposition : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonComposition
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonCompositionSelectionItem m_JimonCompositionSelectionItem;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
-
-        /// <summary>
-        /// JimonCompositionSelectionItem要素
-        /// </summary>
-        public JimonCompositionSelectionItem JimonCompositionSelectionItem
-        {
-            get { return m_JimonCompositionSelectionItem; }
-            set { m_JimonCompositionSelectionItem = value; }
-        }
     }
 }

@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull3_5Library.Define.AppReqExtConfirmNS
+{
+    /// <summary>
+    /// AppReqExtConfirm定義 (MessagePull 3.5): the same message as in 4.12, so its classes are 4.12's.
+    /// </summary>
+    public class AppReqExtConfirm : DRADEVIO.OpenAPISDK.MessagePull4_12Library.Define.AppReqExtConfirmNS.AppReqExtConfirm
+    {
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public AppReqExtConfirm()
+        {
+        }
+    }
+}

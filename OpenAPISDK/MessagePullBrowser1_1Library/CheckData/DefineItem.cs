@@ -4,7 +4,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.CheckData
     /// DefineItemクラス
     /// </summary>
     /// <remarks></remarks>
-    public class DefineItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem
+    public class DefineItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData.DefineItem
     {
         /// <summary>
         /// DefineItemクラスのデフォルトコンストラクタです。

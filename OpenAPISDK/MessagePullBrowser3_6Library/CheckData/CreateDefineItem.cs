@@ -96,8 +96,8 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.CheckData
         {
             try
             {
-                //MessagePullBrowser4_13Libraryの型は、自ライブラリの同じ名前の派生クラスに読み替えます。
-                name = name.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library", "DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library");
+                //MessagePullBrowser4_12Libraryの型は、自ライブラリの同じ名前の派生クラスに読み替えます。
+                name = name.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library", "DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library");
                 //MessagePullBrowser3_6Libraryの名前空間を含んでいる場合
                 if (0 <= name.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library"))
                 {

@@ -96,8 +96,6 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData
         {
             try
             {
-                //MessagePullBrowser4_13Libraryの型は、自ライブラリの同じ名前の派生クラスに読み替えます。
-                name = name.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library");
                 //MessagePullBrowser4_12Libraryの名前空間を含んでいる場合
                 if (0 <= name.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
                 {

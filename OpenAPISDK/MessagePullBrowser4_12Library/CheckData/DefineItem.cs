@@ -4,7 +4,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData
     /// DefineItemクラス
     /// </summary>
     /// <remarks></remarks>
-    public class DefineItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem
+    public class DefineItem : DRADEVIO.OpenAPISDK.CommonLibrary.CheckData.DefineItem
     {
         /// <summary>
         /// DefineItemクラスのデフォルトコンストラクタです。

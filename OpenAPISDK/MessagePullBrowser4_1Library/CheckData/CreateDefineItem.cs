@@ -96,8 +96,8 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.CheckData
         {
             try
             {
-                //MessagePullBrowser4_13Libraryの型は、自ライブラリの同じ名前の派生クラスに読み替えます。
-                name = name.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library");
+                //MessagePullBrowser4_12Libraryの型は、自ライブラリの同じ名前の派生クラスに読み替えます。
+                name = name.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library");
                 //MessagePullBrowser4_1Libraryの名前空間を含んでいる場合
                 if (0 <= name.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library"))
                 {

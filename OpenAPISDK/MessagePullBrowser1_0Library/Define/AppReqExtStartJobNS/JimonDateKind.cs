@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonDateKind definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
+    /// JimonDateKind definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonDateKind : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonDateKind
+    public class JimonDateKind : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonDateKind
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// DateOnlyFirstPage definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
+    /// DateOnlyFirstPage definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class DateOnlyFirstPage : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.DateOnlyFirstPage
+    public class DateOnlyFirstPage : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.DateOnlyFirstPage
     {
     }
 }

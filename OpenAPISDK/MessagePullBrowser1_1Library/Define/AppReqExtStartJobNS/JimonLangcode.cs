@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonLangcode definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
+    /// JimonLangcode definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonLangcode : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonLangcode
+    public class JimonLangcode : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonLangcode
     {
     }
 }

@@ -3,9 +3,9 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// DevResExtGetData definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13 and the ones below
+    /// DevResExtGetData definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.12 and the ones below
     /// </summary>
-    public class DevResExtGetData : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS.DevResExtGetData
+    public class DevResExtGetData : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS.DevResExtGetData
     {
         Define.Common.MessageNS.Message m_Message;
 

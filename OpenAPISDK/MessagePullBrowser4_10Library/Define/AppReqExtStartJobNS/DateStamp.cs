@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// DateStamp definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
+    /// DateStamp definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class DateStamp : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.DateStamp
+    public class DateStamp : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.DateStamp
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonColor definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
+    /// JimonColor definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonColor : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonColor
+    public class JimonColor : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonColor
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonComposition definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
+    /// JimonComposition definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonComposition : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonComposition
+    public class JimonComposition : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonComposition
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// OutTray definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
+    /// OutTray definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class OutTray : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.OutTray
+    public class OutTray : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.OutTray
     {
     }
 }

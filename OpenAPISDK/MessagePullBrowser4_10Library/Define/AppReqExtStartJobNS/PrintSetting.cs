@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// PrintSetting definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
+    /// PrintSetting definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class PrintSetting : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.PrintSetting
+    public class PrintSetting : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.PrintSetting
     {
     }
 }

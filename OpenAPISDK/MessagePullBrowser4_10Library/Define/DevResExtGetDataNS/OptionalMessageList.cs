@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// OptionalMessageList definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
+    /// OptionalMessageList definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class OptionalMessageList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS.OptionalMessageList
+    public class OptionalMessageList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS.OptionalMessageList
     {
     }
 }

@@ -3,9 +3,9 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtSetPrintLimitationNS
 {
     /// <summary>
-    /// DevResExtSetPrintLimitation definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13 and the ones below
+    /// DevResExtSetPrintLimitation definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12 and the ones below
     /// </summary>
-    public class DevResExtSetPrintLimitation : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtSetPrintLimitationNS.DevResExtSetPrintLimitation
+    public class DevResExtSetPrintLimitation : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtSetPrintLimitationNS.DevResExtSetPrintLimitation
     {
         DefineItem m_Message;
 

@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtChangeScreenNS
 {
     /// <summary>
-    /// OptionalMessageInfo definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// OptionalMessageInfo definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class OptionalMessageInfo : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS.OptionalMessageInfo
+    public class OptionalMessageInfo
     {
+        DefineItem m_ThisItem;
+        DefineItem m_Type;
+        DefineItem m_ID;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Type要素
+        /// </summary>
+        public DefineItem Type
+        {
+            get { return m_Type; }
+            set { m_Type = value; }
+        }
+
+        /// <summary>
+        /// ID要素
+        /// </summary>
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
     }
 }

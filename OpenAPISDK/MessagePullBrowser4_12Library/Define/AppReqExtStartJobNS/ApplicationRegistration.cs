@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// ApplicationRegistration definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// ApplicationRegistration definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class ApplicationRegistration : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.ApplicationRegistration
+    public class ApplicationRegistration
     {
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+        DefineItem m_No;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// ID要素
+        /// </summary>
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+
+        /// <summary>
+        /// No要素
+        /// </summary>
+        public DefineItem No
+        {
+            get { return m_No; }
+            set { m_No = value; }
+        }
     }
 }

@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonBackground definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// JimonBackground definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class JimonBackground : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonBackground
+    public class JimonBackground
     {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Value要素
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
     }
 }

@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonPattern definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// JimonPattern definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class JimonPattern : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonPattern
+    public class JimonPattern
     {
+        DefineItem m_ThisItem;
+        JimonPatternValueList m_JimonPatternValueList;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// JimonPatternValueList要素
+        /// </summary>
+        public JimonPatternValueList JimonPatternValueList
+        {
+            get { return m_JimonPatternValueList; }
+            set { m_JimonPatternValueList = value; }
+        }
     }
 }

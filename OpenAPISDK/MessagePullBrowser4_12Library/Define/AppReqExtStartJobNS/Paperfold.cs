@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Paperfold definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// Paperfold definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class Paperfold : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.Paperfold
+    public class Paperfold
     {
+        DefineItem m_ThisItem;
+        PaperfoldMode m_PaperfoldMode;
+        PaperfoldValue m_PaperfoldValue;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// PaperfoldMode要素
+        /// </summary>
+        public PaperfoldMode PaperfoldMode
+        {
+            get { return m_PaperfoldMode; }
+            set { m_PaperfoldMode = value; }
+        }
+
+        /// <summary>
+        /// PaperfoldValue要素
+        /// </summary>
+        public PaperfoldValue PaperfoldValue
+        {
+            get { return m_PaperfoldValue; }
+            set { m_PaperfoldValue = value; }
+        }
     }
 }

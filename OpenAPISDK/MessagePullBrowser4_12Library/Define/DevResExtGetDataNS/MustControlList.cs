@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// MustControlList definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// MustControlList definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class MustControlList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS.MustControlList
+    public class MustControlList
     {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        MustUsedControl m_Control;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// ArraySize要素
+        /// </summary>
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        /// <summary>
+        /// Control要素
+        /// </summary>
+        public MustUsedControl Control
+        {
+            get { return m_Control; }
+            set { m_Control = value; }
+        }
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonPatternValueList definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
+    /// JimonPatternValueList definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonPatternValueList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonPatternValueList
+    public class JimonPatternValueList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonPatternValueList
     {
     }
 }

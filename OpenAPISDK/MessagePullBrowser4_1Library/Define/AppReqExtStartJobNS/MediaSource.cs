@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// MediaSource definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
+    /// MediaSource definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class MediaSource : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.MediaSource
+    public class MediaSource : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.MediaSource
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.DevResExtStartJobNS
 {
     /// <summary>
-    /// DevResExtStartJob definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
+    /// DevResExtStartJob definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class DevResExtStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtStartJobNS.DevResExtStartJob
+    public class DevResExtStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtStartJobNS.DevResExtStartJob
     {
     }
 }

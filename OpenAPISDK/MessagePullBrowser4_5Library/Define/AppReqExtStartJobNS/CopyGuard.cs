@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// CopyGuard definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
+    /// CopyGuard definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class CopyGuard : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.CopyGuard
+    public class CopyGuard : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.CopyGuard
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonContrast definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
+    /// JimonContrast definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonContrast : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonContrast
+    public class JimonContrast : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonContrast
     {
     }
 }

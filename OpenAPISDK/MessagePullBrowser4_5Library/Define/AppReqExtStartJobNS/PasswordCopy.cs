@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// PasswordCopy definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
+    /// PasswordCopy definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class PasswordCopy : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.PasswordCopy
+    public class PasswordCopy : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.PasswordCopy
     {
     }
 }

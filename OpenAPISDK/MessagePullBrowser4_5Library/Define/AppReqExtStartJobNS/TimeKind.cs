@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// TimeKind definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
+    /// TimeKind definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class TimeKind : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.TimeKind
+    public class TimeKind : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.TimeKind
     {
     }
 }

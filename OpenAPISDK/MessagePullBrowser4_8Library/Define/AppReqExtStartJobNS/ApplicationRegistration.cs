@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// ApplicationRegistration definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// ApplicationRegistration definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class ApplicationRegistration : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.ApplicationRegistration
+    public class ApplicationRegistration : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.ApplicationRegistration
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Color definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// Color definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class Color : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.Color
+    public class Color : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.Color
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Copies definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// Copies definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class Copies : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.Copies
+    public class Copies : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.Copies
     {
     }
 }

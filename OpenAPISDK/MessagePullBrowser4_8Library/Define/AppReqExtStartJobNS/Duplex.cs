@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Duplex definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// Duplex definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class Duplex : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.Duplex
+    public class Duplex : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.Duplex
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonNumberForm definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// JimonNumberForm definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonNumberForm : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonNumberForm
+    public class JimonNumberForm : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonNumberForm
     {
     }
 }

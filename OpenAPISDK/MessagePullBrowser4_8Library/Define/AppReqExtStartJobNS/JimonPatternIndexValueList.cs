@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonPatternIndexValueList definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// JimonPatternIndexValueList definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonPatternIndexValueList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonPatternIndexValueList
+    public class JimonPatternIndexValueList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonPatternIndexValueList
     {
     }
 }

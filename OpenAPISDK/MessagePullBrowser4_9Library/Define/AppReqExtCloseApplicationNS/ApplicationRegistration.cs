@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtCloseApplicationNS
 {
     /// <summary>
-    /// ApplicationRegistration definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
+    /// ApplicationRegistration definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class ApplicationRegistration : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtCloseApplicationNS.ApplicationRegistration
+    public class ApplicationRegistration : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtCloseApplicationNS.ApplicationRegistration
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonEffect definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
+    /// JimonEffect definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonEffect : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonEffect
+    public class JimonEffect : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonEffect
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonPatternIndex definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
+    /// JimonPatternIndex definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonPatternIndex : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonPatternIndex
+    public class JimonPatternIndex : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonPatternIndex
     {
     }
 }

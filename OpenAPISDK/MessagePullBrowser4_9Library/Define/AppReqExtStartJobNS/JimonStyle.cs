@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonStyle definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
+    /// JimonStyle definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonStyle : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.JimonStyle
+    public class JimonStyle : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonStyle
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtStartStopPollingNS
 {
     /// <summary>
-    /// UserDataScanInfo definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
+    /// UserDataScanInfo definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class UserDataScanInfo : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartStopPollingNS.UserDataScanInfo
+    public class UserDataScanInfo : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartStopPollingNS.UserDataScanInfo
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDateKindSelectionItem definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
+    /// JimonDateKindSelectionItem definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonDateKindSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonDateKindSelectionItem
+    public class JimonDateKindSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonDateKindSelectionItem
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonEffectModeList definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
+    /// JimonEffectModeList definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonEffectModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonEffectModeList
+    public class JimonEffectModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonEffectModeList
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonPatternIndex definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
+    /// JimonPatternIndex definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonPatternIndex : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonPatternIndex
+    public class JimonPatternIndex : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonPatternIndex
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// Color definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
+    /// Color definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class Color : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.Color
+    public class Color : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.Color
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonComposition definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
+    /// JimonComposition definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonComposition : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonComposition
+    public class JimonComposition : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonComposition
     {
     }
 }

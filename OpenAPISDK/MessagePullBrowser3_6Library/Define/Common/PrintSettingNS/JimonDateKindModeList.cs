@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDateKindModeList definition (MessagePullBrowser 3.6): the elements of MessagePullBrowser 4.13
+    /// JimonDateKindModeList definition (MessagePullBrowser 3.6): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonDateKindModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonDateKindModeList
+    public class JimonDateKindModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonDateKindModeList
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonLangcode definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
+    /// JimonLangcode definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonLangcode : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonLangcode
+    public class JimonLangcode : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonLangcode
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.ScreenNS
 {
     /// <summary>
-    /// DeleteButton definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
+    /// DeleteButton definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class DeleteButton : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ScreenNS.DeleteButton
+    public class DeleteButton : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.ScreenNS.DeleteButton
     {
     }
 }

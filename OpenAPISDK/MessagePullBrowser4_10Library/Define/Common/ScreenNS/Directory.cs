@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.ScreenNS
 {
     /// <summary>
-    /// Directory definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
+    /// Directory definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class Directory : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ScreenNS.Directory
+    public class Directory : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.ScreenNS.Directory
     {
     }
 }

@@ -1,9 +1,51 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.LinkButtonNS
 {
     /// <summary>
-    /// LinkButton definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// LinkButton definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class LinkButton : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.LinkButtonNS.LinkButton
+    public class LinkButton
     {
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+        DefineItem m_Name;
+        DefineItem m_Entry;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// ID要素
+        /// </summary>
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+
+        /// <summary>
+        /// Name要素
+        /// </summary>
+        public DefineItem Name
+        {
+            get { return m_Name; }
+            set { m_Name = value; }
+        }
+
+        /// <summary>
+        /// Entry要素
+        /// </summary>
+        public DefineItem Entry
+        {
+            get { return m_Entry; }
+            set { m_Entry = value; }
+        }
     }
 }

@@ -1,9 +1,51 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// Assortment definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// Assortment definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class Assortment : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.Assortment
+    public class Assortment
     {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        DefineItem m_Protect;
+        AssortmentSelectionItem m_AssortmentSelectionItem;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Value要素
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Protect要素
+        /// </summary>
+        public DefineItem Protect
+        {
+            get { return m_Protect; }
+            set { m_Protect = value; }
+        }
+
+        /// <summary>
+        /// AssortmentSelectionItem要素
+        /// </summary>
+        public AssortmentSelectionItem AssortmentSelectionItem
+        {
+            get { return m_AssortmentSelectionItem; }
+            set { m_AssortmentSelectionItem = value; }
+        }
     }
 }

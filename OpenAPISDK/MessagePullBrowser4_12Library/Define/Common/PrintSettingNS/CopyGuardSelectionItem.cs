@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// CopyGuardSelectionItem definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// CopyGuardSelectionItem definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class CopyGuardSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.CopyGuardSelectionItem
+    public class CopyGuardSelectionItem
     {
+        DefineItem m_ThisItem;
+        CopyGuardModeList m_CopyGuardModeList;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// CopyGuardModeList要素
+        /// </summary>
+        public CopyGuardModeList CopyGuardModeList
+        {
+            get { return m_CopyGuardModeList; }
+            set { m_CopyGuardModeList = value; }
+        }
     }
 }

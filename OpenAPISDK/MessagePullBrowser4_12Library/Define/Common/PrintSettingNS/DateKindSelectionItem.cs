@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateKindSelectionItem definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// DateKindSelectionItem definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class DateKindSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DateKindSelectionItem
+    public class DateKindSelectionItem
     {
+        DefineItem m_ThisItem;
+        DateKindModeList m_DateKindModeList;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// DateKindModeList要素
+        /// </summary>
+        public DateKindModeList DateKindModeList
+        {
+            get { return m_DateKindModeList; }
+            set { m_DateKindModeList = value; }
+        }
     }
 }

@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonColor definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// JimonColor definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class JimonColor : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonColor
+    public class JimonColor
     {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonColorSelectionItem m_JimonColorSelectionItem;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Value要素
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// JimonColorSelectionItem要素
+        /// </summary>
+        public JimonColorSelectionItem JimonColorSelectionItem
+        {
+            get { return m_JimonColorSelectionItem; }
+            set { m_JimonColorSelectionItem = value; }
+        }
     }
 }

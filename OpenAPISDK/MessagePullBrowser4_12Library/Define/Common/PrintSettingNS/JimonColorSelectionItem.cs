@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonColorSelectionItem definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// JimonColorSelectionItem definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class JimonColorSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonColorSelectionItem
+    public class JimonColorSelectionItem
     {
+        DefineItem m_ThisItem;
+        JimonColorModeList m_JimonColorModeList;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// JimonColorModeList要素
+        /// </summary>
+        public JimonColorModeList JimonColorModeList
+        {
+            get { return m_JimonColorModeList; }
+            set { m_JimonColorModeList = value; }
+        }
     }
 }

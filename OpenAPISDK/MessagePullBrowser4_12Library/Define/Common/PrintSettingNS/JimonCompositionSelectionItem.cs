@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonCompositionSelectionItem definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// JimonCompositionSelectionItem definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class JimonCompositionSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonCompositionSelectionItem
+    public class JimonCompositionSelectionItem
     {
+        DefineItem m_ThisItem;
+        JimonCompositionModeList m_JimonCompositionModeList;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// JimonCompositionModeList要素
+        /// </summary>
+        public JimonCompositionModeList JimonCompositionModeList
+        {
+            get { return m_JimonCompositionModeList; }
+            set { m_JimonCompositionModeList = value; }
+        }
     }
 }

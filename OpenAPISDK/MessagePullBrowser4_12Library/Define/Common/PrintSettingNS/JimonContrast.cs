@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonContrast definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// JimonContrast definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class JimonContrast : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonContrast
+    public class JimonContrast
     {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        JimonContrastSelectionItem m_JimonContrastSelectionItem;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Value要素
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// JimonContrastSelectionItem要素
+        /// </summary>
+        public JimonContrastSelectionItem JimonContrastSelectionItem
+        {
+            get { return m_JimonContrastSelectionItem; }
+            set { m_JimonContrastSelectionItem = value; }
+        }
     }
 }

@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDateKindModeList definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// JimonDateKindModeList definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class JimonDateKindModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonDateKindModeList
+    public class JimonDateKindModeList
     {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_JimonDateKindMode;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// ArraySize要素
+        /// </summary>
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        /// <summary>
+        /// JimonDateKindMode要素
+        /// </summary>
+        public DefineItem JimonDateKindMode
+        {
+            get { return m_JimonDateKindMode; }
+            set { m_JimonDateKindMode = value; }
+        }
     }
 }

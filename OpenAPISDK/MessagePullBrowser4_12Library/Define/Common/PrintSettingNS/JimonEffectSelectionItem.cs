@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonEffectSelectionItem definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// JimonEffectSelectionItem definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class JimonEffectSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonEffectSelectionItem
+    public class JimonEffectSelectionItem
     {
+        DefineItem m_ThisItem;
+        JimonEffectModeList m_JimonEffectModeList;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// JimonEffectModeList要素
+        /// </summary>
+        public JimonEffectModeList JimonEffectModeList
+        {
+            get { return m_JimonEffectModeList; }
+            set { m_JimonEffectModeList = value; }
+        }
     }
 }

@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonPatternModeList definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// JimonPatternModeList definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class JimonPatternModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonPatternModeList
+    public class JimonPatternModeList
     {
+        DefineItem m_ThisItem;
+        DefineItem m_ArraySize;
+        DefineItem m_JimonPatternMode;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// ArraySize要素
+        /// </summary>
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+
+        /// <summary>
+        /// JimonPatternMode要素
+        /// </summary>
+        public DefineItem JimonPatternMode
+        {
+            get { return m_JimonPatternMode; }
+            set { m_JimonPatternMode = value; }
+        }
     }
 }

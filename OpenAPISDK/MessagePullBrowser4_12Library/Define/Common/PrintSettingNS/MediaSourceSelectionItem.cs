@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// MediaSourceSelectionItem definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// MediaSourceSelectionItem definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class MediaSourceSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.MediaSourceSelectionItem
+    public class MediaSourceSelectionItem
     {
+        DefineItem m_ThisItem;
+        MediaSourceList m_MediaSourceList;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// MediaSourceList要素
+        /// </summary>
+        public MediaSourceList MediaSourceList
+        {
+            get { return m_MediaSourceList; }
+            set { m_MediaSourceList = value; }
+        }
     }
 }

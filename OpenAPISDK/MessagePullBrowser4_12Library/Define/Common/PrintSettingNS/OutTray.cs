@@ -1,9 +1,51 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// OutTray definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// OutTray definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class OutTray : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.OutTray
+    public class OutTray
     {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        DefineItem m_Protect;
+        OutTraySelectionItem m_OutTraySelectionItem;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Value要素
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// Protect要素
+        /// </summary>
+        public DefineItem Protect
+        {
+            get { return m_Protect; }
+            set { m_Protect = value; }
+        }
+
+        /// <summary>
+        /// OutTraySelectionItem要素
+        /// </summary>
+        public OutTraySelectionItem OutTraySelectionItem
+        {
+            get { return m_OutTraySelectionItem; }
+            set { m_OutTraySelectionItem = value; }
+        }
     }
 }

@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageType definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// PageType definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class PageType : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PageType
+    public class PageType
     {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        PageTypeSelectionItem m_PageTypeSelectionItem;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Value要素
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// PageTypeSelectionItem要素
+        /// </summary>
+        public PageTypeSelectionItem PageTypeSelectionItem
+        {
+            get { return m_PageTypeSelectionItem; }
+            set { m_PageTypeSelectionItem = value; }
+        }
     }
 }

@@ -1,9 +1,41 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PaperfoldMode definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// PaperfoldMode definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class PaperfoldMode : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PaperfoldMode
+    public class PaperfoldMode
     {
+        DefineItem m_ThisItem;
+        DefineItem m_Value;
+        PaperfoldSelectionItem m_PaperfoldSelectionItem;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Value要素
+        /// </summary>
+        public DefineItem Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// PaperfoldSelectionItem要素
+        /// </summary>
+        public PaperfoldSelectionItem PaperfoldSelectionItem
+        {
+            get { return m_PaperfoldSelectionItem; }
+            set { m_PaperfoldSelectionItem = value; }
+        }
     }
 }

@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PaperfoldValueSelectionItem definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// PaperfoldValueSelectionItem definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class PaperfoldValueSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PaperfoldValueSelectionItem
+    public class PaperfoldValueSelectionItem
     {
+        DefineItem m_ThisItem;
+        PaperfoldValueModeList m_PaperfoldValueModeList;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// PaperfoldValueModeList要素
+        /// </summary>
+        public PaperfoldValueModeList PaperfoldValueModeList
+        {
+            get { return m_PaperfoldValueModeList; }
+            set { m_PaperfoldValueModeList = value; }
+        }
     }
 }

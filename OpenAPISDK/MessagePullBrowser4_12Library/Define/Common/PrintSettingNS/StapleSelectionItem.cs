@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// StapleSelectionItem definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// StapleSelectionItem definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class StapleSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.StapleSelectionItem
+    public class StapleSelectionItem
     {
+        DefineItem m_ThisItem;
+        StapleModeList m_StapleModeList;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// StapleModeList要素
+        /// </summary>
+        public StapleModeList StapleModeList
+        {
+            get { return m_StapleModeList; }
+            set { m_StapleModeList = value; }
+        }
     }
 }

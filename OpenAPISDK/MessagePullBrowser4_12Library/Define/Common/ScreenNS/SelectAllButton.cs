@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.ScreenNS
 {
     /// <summary>
-    /// SelectAllButton definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// SelectAllButton definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class SelectAllButton : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ScreenNS.SelectAllButton
+    public class SelectAllButton
     {
+        DefineItem m_ThisItem;
+        DefineItem m_Entry;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// Entry要素
+        /// </summary>
+        public DefineItem Entry
+        {
+            get { return m_Entry; }
+            set { m_Entry = value; }
+        }
     }
 }

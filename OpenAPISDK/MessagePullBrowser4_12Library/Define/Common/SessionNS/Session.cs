@@ -1,9 +1,31 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.SessionNS
 {
     /// <summary>
-    /// Session definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
+    /// Session definition (MessagePullBrowser 4.12)
     /// </summary>
-    public class Session : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS.Session
+    public class Session
     {
+        DefineItem m_ThisItem;
+        DefineItem m_ID;
+
+        /// <summary>
+        /// ThisItem要素
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+
+        /// <summary>
+        /// ID要素
+        /// </summary>
+        public DefineItem ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DuplexModeList definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
+    /// DuplexModeList definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class DuplexModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DuplexModeList
+    public class DuplexModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.DuplexModeList
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonCompositionSelectionItem definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
+    /// JimonCompositionSelectionItem definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonCompositionSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonCompositionSelectionItem
+    public class JimonCompositionSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonCompositionSelectionItem
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonNumberForm definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.13
+    /// JimonNumberForm definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonNumberForm : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonNumberForm
+    public class JimonNumberForm : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonNumberForm
     {
     }
 }

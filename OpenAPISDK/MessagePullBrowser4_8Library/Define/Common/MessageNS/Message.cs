@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.MessageNS
 {
     /// <summary>
-    /// Message definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// Message definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class Message : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.MessageNS.Message
+    public class Message : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.MessageNS.Message
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// CopyGuardSelectionItem definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// CopyGuardSelectionItem definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class CopyGuardSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.CopyGuardSelectionItem
+    public class CopyGuardSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.CopyGuardSelectionItem
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonColorSelectionItem definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// JimonColorSelectionItem definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class JimonColorSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.JimonColorSelectionItem
+    public class JimonColorSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonColorSelectionItem
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.SessionNS
 {
     /// <summary>
-    /// Session definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.13
+    /// Session definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class Session : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS.Session
+    public class Session : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.SessionNS.Session
     {
     }
 }

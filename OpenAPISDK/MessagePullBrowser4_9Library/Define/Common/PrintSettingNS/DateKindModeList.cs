@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateKindModeList definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
+    /// DateKindModeList definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class DateKindModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.DateKindModeList
+    public class DateKindModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.DateKindModeList
     {
     }
 }

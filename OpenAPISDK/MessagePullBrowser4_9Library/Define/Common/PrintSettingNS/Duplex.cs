@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// Duplex definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
+    /// Duplex definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class Duplex : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.Duplex
+    public class Duplex : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.Duplex
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PasswordCopySelectionItem definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
+    /// PasswordCopySelectionItem definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
     /// </summary>
-    public class PasswordCopySelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PasswordCopySelectionItem
+    public class PasswordCopySelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.PasswordCopySelectionItem
     {
     }
 }

@@ -26,7 +26,14 @@ namespace BackEnd.Tests
             version.Major = major;
             version.Minor = minor;
             version.Special = "";
-            return new MainCheckManager(folder, "SPB-0", version);
+            try
+            {
+                return new MainCheckManager(folder, "SPB-0", version);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
 
         private static IF.ResGetScreenNS.ResGetScreen Screen(string resultInfo)

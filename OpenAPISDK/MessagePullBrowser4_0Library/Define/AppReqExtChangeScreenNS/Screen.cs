@@ -1,41 +1,48 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtChangeScreenNS
 {
     /// <summary>
-    /// Screen definition (MessagePullBrowser 4.0)
+    /// Screenクラス
     /// </summary>
+    /// <remarks>
+    /// Screenクラスのメンバは</remarks>
     public class Screen
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ID;
-        DefineItem m_Type;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ID;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_Type;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// ID要素
+        /// 埋め込み型機能を識別するIDを取得または設定します。
         /// </summary>
-        public DefineItem ID
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ID
         {
-            get { return m_ID; }
-            set { m_ID = value; }
+            set { this.m_ID = value; }
+            get { return this.m_ID; }
         }
-
         /// <summary>
-        /// Type要素
+        /// 埋め込み先に呼び出される埋め込み型機能の種別を取得または設定します。
         /// </summary>
-        public DefineItem Type
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem Type
         {
-            get { return m_Type; }
-            set { m_Type = value; }
+            set { this.m_Type = value; }
+            get { return this.m_Type; }
         }
     }
 }

@@ -1,41 +1,48 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtCloseApplicationNS
 {
     /// <summary>
-    /// ApplicationRegistration definition (MessagePullBrowser 4.0)
+    /// ApplicationRegistrationクラス
     /// </summary>
+    /// <remarks>
+    /// ApplicationRegistrationクラスのメンバは</remarks>
     public class ApplicationRegistration
     {
-        DefineItem m_ThisItem;
-        DefineItem m_No;
-        DefineItem m_ID;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_No;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ID;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// No要素
+        /// アプリケーション登録番号を取得または設定します。
         /// </summary>
-        public DefineItem No
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem No
         {
-            get { return m_No; }
-            set { m_No = value; }
+            set { this.m_No = value; }
+            get { return this.m_No; }
         }
-
         /// <summary>
-        /// ID要素
+        /// MFP管理用アプリケーション番号を取得または設定します。
         /// </summary>
-        public DefineItem ID
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ID
         {
-            get { return m_ID; }
-            set { m_ID = value; }
+            set { this.m_ID = value; }
+            get { return this.m_ID; }
         }
     }
 }

@@ -1,61 +1,70 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtConfirmNS
 {
     /// <summary>
-    /// AppReqExtConfirm definition (MessagePullBrowser 4.0)
+    /// AppReqExtConfirmクラス
     /// </summary>
+    /// <remarks>
+    /// AppReqExtConfirmクラスのメンバは</remarks>
     public class AppReqExtConfirm
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.SessionNS.Session m_Session;
-        ApplicationRegistration m_ApplicationRegistration;
-        DefineItem m_Item;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.SessionNS.Session m_Session;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtConfirmNS.ApplicationRegistration m_ApplicationRegistration;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_Item;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// FunctionVersion要素
+        /// 機能Versionを取得または設定します。
         /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        /// <value>FunctionVersion型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>FunctionVersion型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
+            set { this.m_FunctionVersion = value; }
+            get { return this.m_FunctionVersion; }
         }
-
         /// <summary>
-        /// Session要素
+        /// セッションIDを取得または設定します。
         /// </summary>
-        public Define.Common.SessionNS.Session Session
+        /// <value>Session型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>Session型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.SessionNS.Session Session
         {
-            get { return m_Session; }
-            set { m_Session = value; }
+            set { this.m_Session = value; }
+            get { return this.m_Session; }
         }
-
         /// <summary>
-        /// ApplicationRegistration要素
+        /// アプリケーション情報を取得または設定します。
         /// </summary>
-        public ApplicationRegistration ApplicationRegistration
+        /// <value>ApplicationRegistration型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>ApplicationRegistration型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtConfirmNS.ApplicationRegistration ApplicationRegistration
         {
-            get { return m_ApplicationRegistration; }
-            set { m_ApplicationRegistration = value; }
+            set { this.m_ApplicationRegistration = value; }
+            get { return this.m_ApplicationRegistration; }
         }
-
         /// <summary>
-        /// Item要素
+        /// 操作対象のアイテム情報を取得または設定します。
         /// </summary>
-        public DefineItem Item
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem Item
         {
-            get { return m_Item; }
-            set { m_Item = value; }
+            set { this.m_Item = value; }
+            get { return this.m_Item; }
         }
     }
 }

@@ -1,37 +1,31 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// ApplicationRegistration definition (MessagePullBrowser 4.0)
+    ///  External Process Service Consignor Code.
     /// </summary>
     public class ApplicationRegistration
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ID;
-        DefineItem m_No;
+        private DefineItem m_ThisItem;
+        private DefineItem m_ID;
+        private DefineItem m_No;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //    get, set
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ID要素
-        /// </summary>
         public DefineItem ID
         {
             get { return m_ID; }
             set { m_ID = value; }
         }
 
-        /// <summary>
-        /// No要素
-        /// </summary>
         public DefineItem No
         {
             get { return m_No; }

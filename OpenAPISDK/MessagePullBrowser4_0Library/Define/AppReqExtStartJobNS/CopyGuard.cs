@@ -1,31 +1,37 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// CopyGuard definition (MessagePullBrowser 4.0)
+    /// CopyGuardクラス
     /// </summary>
+    /// <remarks>
+    /// CopyGuardクラスのメンバは</remarks>
     public class CopyGuard
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_Value;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// Value要素
+        /// 複写機隠し文字の出力モードを取得または設定します。
         /// </summary>
-        public DefineItem Value
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            set { this.m_Value = value; }
+            get { return this.m_Value; }
         }
     }
 }

@@ -1,27 +1,24 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonComposition definition (MessagePullBrowser 4.0)
+    ///  Composition ratio.
     /// </summary>
     public class JimonComposition
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //    get, set
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }

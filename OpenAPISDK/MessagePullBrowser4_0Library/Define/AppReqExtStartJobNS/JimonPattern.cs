@@ -1,27 +1,24 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonPattern definition (MessagePullBrowser 4.0)
+    ///  Information on Jimon print pattern.
     /// </summary>
     public class JimonPattern
     {
-        DefineItem m_ThisItem;
-        JimonPatternValueList m_JimonPatternValueList;
+        private DefineItem m_ThisItem;
+        private JimonPatternValueList m_JimonPatternValueList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //    get, set
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// JimonPatternValueList要素
-        /// </summary>
         public JimonPatternValueList JimonPatternValueList
         {
             get { return m_JimonPatternValueList; }

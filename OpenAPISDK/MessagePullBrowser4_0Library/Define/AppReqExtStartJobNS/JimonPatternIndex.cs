@@ -1,27 +1,24 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonPatternIndex definition (MessagePullBrowser 4.0)
+    ///  Index information to be applied to Jimon print pattern.
     /// </summary>
     public class JimonPatternIndex
     {
-        DefineItem m_ThisItem;
-        JimonPatternIndexValueList m_JimonPatternIndexValueList;
+        private DefineItem m_ThisItem;
+        private JimonPatternIndexValueList m_JimonPatternIndexValueList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //    get, set
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// JimonPatternIndexValueList要素
-        /// </summary>
         public JimonPatternIndexValueList JimonPatternIndexValueList
         {
             get { return m_JimonPatternIndexValueList; }

@@ -1,37 +1,31 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonPatternValueList definition (MessagePullBrowser 4.0)
+    ///  Jimon print pattern list.
     /// </summary>
     public class JimonPatternValueList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_Value;
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private DefineItem m_Value;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //    get, set
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
         public DefineItem ArraySize
         {
             get { return m_ArraySize; }
             set { m_ArraySize = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }

@@ -1,31 +1,61 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// JimonTimeKind definition (MessagePullBrowser 4.0)
+    /// JimonTimeKindクラス
     /// </summary>
+    /// <remarks>
+    /// JimonTimeKindクラスは、JimonTimeKindのXSDタイプをC#のクラスで定義しています
+    /// </remarks>
     public class JimonTimeKind
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
         /// <summary>
-        /// ThisItem要素
+        /// publicコンストラクタ
         /// </summary>
+        /// <remarks>
+        /// JimonTimeKindクラスのインスタンスを初期化します。
+        /// </remarks>
+        public JimonTimeKind()
+        {
+        }
+        /// <summary>
+        /// 空の文字列を返却する際のチェック実行するかを管理するメンバ変数にアクセスを提供します
+        /// </summary>
+        /// <remarks>
+        /// 空の文字列を返却する際のチェック実行するかを管理するメンバ変数にアクセスを提供します
+        /// </remarks>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// Value要素
+        /// Value要素にアクセスを提供します。
         /// </summary>
+        /// <remarks>
+        /// 概要：<br />
+        /// Value要素のGetter、Setterを提供します。
+        /// </remarks>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
         }
     }
 }

@@ -1,41 +1,80 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Paperfold definition (MessagePullBrowser 4.0)
+    /// Paperfoldクラス
     /// </summary>
+    /// <remarks>
+    /// Paperfoldクラスは、PaperfoldのXSDタイプをC#のクラスで定義しています
+    /// </remarks>
     public class Paperfold
     {
-        DefineItem m_ThisItem;
-        PaperfoldMode m_PaperfoldMode;
-        PaperfoldValue m_PaperfoldValue;
-
+        private DefineItem m_ThisItem;
+        private PaperfoldMode m_PaperfoldMode;
+        private PaperfoldValue m_PaperfoldValue;
         /// <summary>
-        /// ThisItem要素
+        /// publicコンストラクタ
         /// </summary>
+        /// <remarks>
+        /// Paperfoldクラスのインスタンスを初期化します。
+        /// </remarks>
+        public Paperfold()
+        {
+        }
+        /// <summary>
+        /// 空の文字列を返却する際のチェック実行するかを管理するメンバ変数にアクセスを提供します
+        /// </summary>
+        /// <remarks>
+        /// 空の文字列を返却する際のチェック実行するかを管理するメンバ変数にアクセスを提供します
+        /// </remarks>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PaperfoldMode要素
+        /// PaperfoldMode要素にアクセスを提供します。
         /// </summary>
+        /// <remarks>
+        /// 概要：<br />
+        /// PaperfoldMode要素のGetter、Setterを提供します。
+        /// </remarks>
         public PaperfoldMode PaperfoldMode
         {
-            get { return m_PaperfoldMode; }
-            set { m_PaperfoldMode = value; }
+            get
+            {
+                return m_PaperfoldMode;
+            }
+            set
+            {
+                m_PaperfoldMode = value;
+            }
         }
-
         /// <summary>
-        /// PaperfoldValue要素
+        /// PaperfoldValue要素にアクセスを提供します。
         /// </summary>
+        /// <remarks>
+        /// 概要：<br />
+        /// PaperfoldValue要素のGetter、Setterを提供します。
+        /// </remarks>
         public PaperfoldValue PaperfoldValue
         {
-            get { return m_PaperfoldValue; }
-            set { m_PaperfoldValue = value; }
+            get
+            {
+                return m_PaperfoldValue;
+            }
+            set
+            {
+                m_PaperfoldValue = value;
+            }
         }
     }
 }

@@ -1,31 +1,37 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// PasswordCopyKey definition (MessagePullBrowser 4.0)
+    /// PasswordCopyKeyクラス
     /// </summary>
+    /// <remarks>
+    /// PasswordCopyKeyクラスのメンバは</remarks>
     public class PasswordCopyKey
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Password;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_Password;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// Password要素
+        /// パスワードを取得または設定します。
         /// </summary>
-        public DefineItem Password
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem Password
         {
-            get { return m_Password; }
-            set { m_Password = value; }
+            set { this.m_Password = value; }
+            get { return this.m_Password; }
         }
     }
 }

@@ -1,81 +1,66 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.DevResExtAuthenticateNS
 {
     /// <summary>
-    /// DevResExtAuthenticate definition (MessagePullBrowser 4.0)
+    /// Authenticate定義
     /// </summary>
     public class DevResExtAuthenticate
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        User m_User;
-        DefineItem m_Track;
-        DefineItem m_Message;
-        DefineItem m_UserInformation;
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
+        private User m_User;
+        private DefineItem m_RequestInfo;
 
         /// <summary>
-        /// ThisItem要素
+        /// The thisItem
         /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
         /// <summary>
-        /// FunctionVersion要素
+        /// The function version
         /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
-
         /// <summary>
-        /// Result要素
+        /// The result
         /// </summary>
-        public Define.Common.ResultNS.Result Result
+        public Result Result
         {
             get { return m_Result; }
             set { m_Result = value; }
         }
-
         /// <summary>
-        /// User要素
+        /// The user
         /// </summary>
         public User User
         {
             get { return m_User; }
             set { m_User = value; }
         }
-
         /// <summary>
-        /// Track要素
+        /// リクエスト情報
         /// </summary>
-        public DefineItem Track
+        public DefineItem RequestInfo
         {
-            get { return m_Track; }
-            set { m_Track = value; }
+            get { return m_RequestInfo; }
+            set { m_RequestInfo = value; }
         }
 
         /// <summary>
-        /// Message要素
+        /// GUID
         /// </summary>
-        public DefineItem Message
-        {
-            get { return m_Message; }
-            set { m_Message = value; }
-        }
+        public DefineItem GUID { get => m_GUID; set => m_GUID = value; }
 
-        /// <summary>
-        /// UserInformation要素
-        /// </summary>
-        public DefineItem UserInformation
-        {
-            get { return m_UserInformation; }
-            set { m_UserInformation = value; }
-        }
+        private DefineItem m_GUID;
     }
 }

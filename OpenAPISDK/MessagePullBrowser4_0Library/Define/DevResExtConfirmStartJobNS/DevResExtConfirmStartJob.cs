@@ -1,46 +1,44 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.DevResExtConfirmStartJobNS
 {
     /// <summary>
-    /// DevResExtConfirmStartJob definition (MessagePullBrowser 4.0)
+    /// ConfirmStartJob定義
     /// </summary>
     public class DevResExtConfirmStartJob
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        DefineItem m_DisplayError;
-
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
+        private DefineItem m_DisplayError;
         /// <summary>
-        /// ThisItem要素
+        /// The thisItem
         /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
         /// <summary>
-        /// FunctionVersion要素
+        /// The function version
         /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
-
         /// <summary>
-        /// Result要素
+        /// The result
         /// </summary>
-        public Define.Common.ResultNS.Result Result
+        public Result Result
         {
             get { return m_Result; }
             set { m_Result = value; }
         }
-
         /// <summary>
-        /// DisplayError要素
+        /// The display error
         /// </summary>
         public DefineItem DisplayError
         {

@@ -1,46 +1,50 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.DirectoryNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.MessageNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.IconNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.BitmapInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// OptionalMessageData definition (MessagePullBrowser 4.0)
+    /// メッセージリンクデータ定義
     /// </summary>
     public class OptionalMessageData
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        Define.Common.IconNS.Icon m_Icon;
-        OptionalMessageList m_OptionalMessageList;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private Icon m_Icon;
+        private OptionalMessageList m_OptionalMessageList;
 
         /// <summary>
-        /// ThisItem要素
+        /// The thisItem
         /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
         /// <summary>
-        /// Value要素
+        /// The value
         /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
-
         /// <summary>
-        /// Icon要素
+        /// The icon
         /// </summary>
-        public Define.Common.IconNS.Icon Icon
+        public Icon Icon
         {
             get { return m_Icon; }
             set { m_Icon = value; }
         }
-
         /// <summary>
-        /// OptionalMessageList要素
+        /// The optional message list
         /// </summary>
         public OptionalMessageList OptionalMessageList
         {

@@ -1,38 +1,37 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.DevResExtSetPrintLimitationNS
 {
     /// <summary>
-    /// DevResExtSetPrintLimitation definition (MessagePullBrowser 4.0)
+    /// SetPrintLimitation定義
     /// </summary>
     public class DevResExtSetPrintLimitation
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
         /// <summary>
-        /// ThisItem要素
+        /// The thisItem
         /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
         /// <summary>
-        /// FunctionVersion要素
+        /// The function version
         /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
-
         /// <summary>
-        /// Result要素
+        /// The result
         /// </summary>
-        public Define.Common.ResultNS.Result Result
+        public Result Result
         {
             get { return m_Result; }
             set { m_Result = value; }

@@ -1,61 +1,51 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.MessageNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.DevResExtStartJobNS
 {
     /// <summary>
-    /// DevResExtStartJob definition (MessagePullBrowser 4.0)
+    /// StartJob定義
     /// </summary>
     public class DevResExtStartJob
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        Define.Common.MessageNS.Message m_Message;
-        DefineItem m_PrintObjectSetting;
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
+        private Common.MessageNS.Message m_Message;
 
         /// <summary>
-        /// ThisItem要素
+        /// The thisItem
         /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
         /// <summary>
-        /// FunctionVersion要素
+        /// The function version
         /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
-
         /// <summary>
-        /// Result要素
+        /// The result
         /// </summary>
-        public Define.Common.ResultNS.Result Result
+        public Result Result
         {
             get { return m_Result; }
             set { m_Result = value; }
         }
-
         /// <summary>
-        /// Message要素
+        /// The message
         /// </summary>
-        public Define.Common.MessageNS.Message Message
+        public Common.MessageNS.Message Message
         {
             get { return m_Message; }
             set { m_Message = value; }
-        }
-
-        /// <summary>
-        /// PrintObjectSetting要素
-        /// </summary>
-        public DefineItem PrintObjectSetting
-        {
-            get { return m_PrintObjectSetting; }
-            set { m_PrintObjectSetting = value; }
         }
     }
 }

@@ -1,91 +1,103 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS
 {
     /// <summary>
-    /// AppReqExtChangeScreen definition (MessagePullBrowser 4.13)
+    /// AppReqExtChangeScreenクラス
     /// </summary>
+    /// <remarks>
+    /// AppReqExtChangeScreenクラスのメンバは</remarks>
     public class AppReqExtChangeScreen
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        ApplicationRegistration m_ApplicationRegistration;
-        Define.Common.SessionNS.Session m_Session;
-        Screen m_Screen;
-        Define.Common.PrintSettingNS.PrintSetting m_PrintSetting;
-        DefineItem m_URL;
-        OptionalMessageInfo m_OptionalMessageInfo;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS.ApplicationRegistration m_ApplicationRegistration;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS.Session m_Session;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS.Screen m_Screen;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PrintSetting m_PrintSetting;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_URL;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS.OptionalMessageInfo m_OptionalMessageInfo;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// FunctionVersion要素
+        /// 機能Versionを取得または設定します。
         /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        /// <value>FunctionVersion型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>FunctionVersion型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
+            set { this.m_FunctionVersion = value; }
+            get { return this.m_FunctionVersion; }
         }
-
         /// <summary>
-        /// ApplicationRegistration要素
+        /// アプリケーション情報を取得または設定します。
         /// </summary>
-        public ApplicationRegistration ApplicationRegistration
+        /// <value>ApplicationRegistration型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>ApplicationRegistration型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS.ApplicationRegistration ApplicationRegistration
         {
-            get { return m_ApplicationRegistration; }
-            set { m_ApplicationRegistration = value; }
+            set { this.m_ApplicationRegistration = value; }
+            get { return this.m_ApplicationRegistration; }
         }
-
         /// <summary>
-        /// Session要素
+        /// セッションIDを取得または設定します。
         /// </summary>
-        public Define.Common.SessionNS.Session Session
+        /// <value>Session型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>Session型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS.Session Session
         {
-            get { return m_Session; }
-            set { m_Session = value; }
+            set { this.m_Session = value; }
+            get { return this.m_Session; }
         }
-
         /// <summary>
-        /// Screen要素
+        /// 画面情報を取得または設定します。
         /// </summary>
-        public Screen Screen
+        /// <value>Screen型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>Screen型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS.Screen Screen
         {
-            get { return m_Screen; }
-            set { m_Screen = value; }
+            set { this.m_Screen = value; }
+            get { return this.m_Screen; }
         }
-
         /// <summary>
-        /// PrintSetting要素
+        /// PrintSettingを取得または設定します。
         /// </summary>
-        public Define.Common.PrintSettingNS.PrintSetting PrintSetting
+        /// <value>PrintSetting型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>PrintSetting型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PrintSetting PrintSetting
         {
-            get { return m_PrintSetting; }
-            set { m_PrintSetting = value; }
+            set { this.m_PrintSetting = value; }
+            get { return this.m_PrintSetting; }
         }
-
         /// <summary>
-        /// URL要素
+        /// 操作時に起因するWebアプリ画面（埋め込み型機能による画面）を取得または設定します。
         /// </summary>
-        public DefineItem URL
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem URL
         {
-            get { return m_URL; }
-            set { m_URL = value; }
+            set { this.m_URL = value; }
+            get { return this.m_URL; }
         }
-
         /// <summary>
-        /// OptionalMessageInfo要素
+        /// OptionalMessageInfoを取得または設定します。
         /// </summary>
-        public OptionalMessageInfo OptionalMessageInfo
+        /// <value>OptionalMessageInfo型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>OptionalMessageInfo型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS.OptionalMessageInfo OptionalMessageInfo
         {
-            get { return m_OptionalMessageInfo; }
-            set { m_OptionalMessageInfo = value; }
+            set { this.m_OptionalMessageInfo = value; }
+            get { return this.m_OptionalMessageInfo; }
         }
     }
 }

@@ -1,41 +1,48 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS
 {
     /// <summary>
-    /// OptionalMessageInfo definition (MessagePullBrowser 4.13)
+    /// OptionalMessageInfoクラス
     /// </summary>
+    /// <remarks>
+    /// OptionalMessageInfoクラスのメンバは</remarks>
     public class OptionalMessageInfo
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Type;
-        DefineItem m_ID;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_Type;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ID;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// Type要素
+        /// オプションの埋め込み位置を取得または設定します。
         /// </summary>
-        public DefineItem Type
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem Type
         {
-            get { return m_Type; }
-            set { m_Type = value; }
+            set { this.m_Type = value; }
+            get { return this.m_Type; }
         }
-
         /// <summary>
-        /// ID要素
+        /// 移行先となる埋め込み型機能の識別IDを取得または設定します。
         /// </summary>
-        public DefineItem ID
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ID
         {
-            get { return m_ID; }
-            set { m_ID = value; }
+            set { this.m_ID = value; }
+            get { return this.m_ID; }
         }
     }
 }

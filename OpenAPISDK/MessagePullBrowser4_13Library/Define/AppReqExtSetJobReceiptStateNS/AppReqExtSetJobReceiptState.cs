@@ -1,57 +1,48 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtSetJobReceiptStateNS
 {
     /// <summary>
-    /// AppReqExtSetJobReceiptState definition (MessagePullBrowser 4.13)
+    ///  Reset print receipt notification status and return to standby screen.
     /// </summary>
     public class AppReqExtSetJobReceiptState
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.SessionNS.Session m_Session;
-        ApplicationRegistration m_ApplicationRegistration;
-        DefineItem m_StartKeyState;
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Session m_Session;
+        private ApplicationRegistration m_ApplicationRegistration;
+        private DefineItem m_StartKeyState;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //    get, set
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// FunctionVersion要素
-        /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public Define.Common.SessionNS.Session Session
+        public Session Session
         {
             get { return m_Session; }
             set { m_Session = value; }
         }
 
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
         public ApplicationRegistration ApplicationRegistration
         {
             get { return m_ApplicationRegistration; }
             set { m_ApplicationRegistration = value; }
         }
 
-        /// <summary>
-        /// StartKeyState要素
-        /// </summary>
         public DefineItem StartKeyState
         {
             get { return m_StartKeyState; }

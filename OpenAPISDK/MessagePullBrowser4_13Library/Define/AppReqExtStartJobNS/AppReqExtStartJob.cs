@@ -1,77 +1,62 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// AppReqExtStartJob definition (MessagePullBrowser 4.13)
+    ///  Invokes the print process as an external process service provider.
     /// </summary>
     public class AppReqExtStartJob
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.SessionNS.Session m_Session;
-        ApplicationRegistration m_ApplicationRegistration;
-        User m_User;
-        DefineItem m_StartJobType;
-        PrintSetting m_PrintSetting;
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Session m_Session;
+        private ApplicationRegistration m_ApplicationRegistration;
+        private User m_User;
+        private DefineItem m_StartJobType;
+        private PrintSetting m_PrintSetting;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //    get, set
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// FunctionVersion要素
-        /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
 
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public Define.Common.SessionNS.Session Session
+        public Session Session
         {
             get { return m_Session; }
             set { m_Session = value; }
         }
 
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
         public ApplicationRegistration ApplicationRegistration
         {
             get { return m_ApplicationRegistration; }
             set { m_ApplicationRegistration = value; }
         }
 
-        /// <summary>
-        /// User要素
-        /// </summary>
         public User User
         {
             get { return m_User; }
             set { m_User = value; }
         }
 
-        /// <summary>
-        /// StartJobType要素
-        /// </summary>
         public DefineItem StartJobType
         {
             get { return m_StartJobType; }
             set { m_StartJobType = value; }
         }
 
-        /// <summary>
-        /// PrintSetting要素
-        /// </summary>
         public PrintSetting PrintSetting
         {
             get { return m_PrintSetting; }

@@ -1,27 +1,24 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// Color definition (MessagePullBrowser 4.13)
+    ///  Type of print.
     /// </summary>
     public class Color
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //    get, set
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }

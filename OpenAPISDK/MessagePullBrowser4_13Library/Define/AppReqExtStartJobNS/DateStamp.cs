@@ -1,77 +1,59 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// DateStamp definition (MessagePullBrowser 4.13)
+    ///  The print date / time.
     /// </summary>
     public class DateStamp
     {
-        DefineItem m_ThisItem;
-        DateStampOn m_DateStampOn;
-        DateKind m_DateKind;
-        TimeKind m_TimeKind;
-        DatePosition m_DatePosition;
-        DateOnlyFirstPage m_DateOnlyFirstPage;
-        DateColor m_DateColor;
+        private DefineItem m_ThisItem;
+        private DateStampOn m_DateStampOn;
+        private DateKind m_DateKind;
+        private TimeKind m_TimeKind;
+        private DatePosition m_DatePosition;
+        private DateOnlyFirstPage m_DateOnlyFirstPage;
+        private DateColor m_DateColor;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //    get, set
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// DateStampOn要素
-        /// </summary>
         public DateStampOn DateStampOn
         {
             get { return m_DateStampOn; }
             set { m_DateStampOn = value; }
         }
 
-        /// <summary>
-        /// DateKind要素
-        /// </summary>
         public DateKind DateKind
         {
             get { return m_DateKind; }
             set { m_DateKind = value; }
         }
 
-        /// <summary>
-        /// TimeKind要素
-        /// </summary>
         public TimeKind TimeKind
         {
             get { return m_TimeKind; }
             set { m_TimeKind = value; }
         }
 
-        /// <summary>
-        /// DatePosition要素
-        /// </summary>
         public DatePosition DatePosition
         {
             get { return m_DatePosition; }
             set { m_DatePosition = value; }
         }
 
-        /// <summary>
-        /// DateOnlyFirstPage要素
-        /// </summary>
         public DateOnlyFirstPage DateOnlyFirstPage
         {
             get { return m_DateOnlyFirstPage; }
             set { m_DateOnlyFirstPage = value; }
         }
 
-        /// <summary>
-        /// DateColor要素
-        /// </summary>
         public DateColor DateColor
         {
             get { return m_DateColor; }

@@ -1,71 +1,112 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartStopPollingNS
 {
     /// <summary>
-    /// AppReqExtStartStopPolling definition (MessagePullBrowser 4.13)
+    /// AppReqExtStartStopPolling.
     /// </summary>
     public class AppReqExtStartStopPolling
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        DefineItem m_Session;
-        ApplicationRegistration m_ApplicationRegistration;
-        DefineItem m_StartStopUserDataScanSetting;
-        UserDataScanInfo m_UserDataScanInfo;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS.Session m_Session;
+        private ApplicationRegistration m_ApplicationRegistration;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_StartStopUserDataScanSetting;
+        private UserDataScanInfo m_UserDataScanInfo;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
+        ///<summary>
+        ///コンストラクタ
+        ///</summary>
+        public AppReqExtStartStopPolling()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
         /// <summary>
-        /// FunctionVersion要素
+        /// 自チェック対象項目
         /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ThisItem
         {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
 
         /// <summary>
-        /// Session要素
+        /// FunctionVersion.
         /// </summary>
-        public DefineItem Session
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
-            get { return m_Session; }
-            set { m_Session = value; }
+            get
+            {
+                return m_FunctionVersion;
+            }
+            set
+            {
+                m_FunctionVersion = value;
+            }
         }
 
         /// <summary>
-        /// ApplicationRegistration要素
+        /// Session.
+        /// </summary>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS.Session Session
+        {
+            get
+            {
+                return m_Session;
+            }
+            set
+            {
+                m_Session = value;
+            }
+        }
+
+        /// <summary>
+        /// ApplicationRegistration.
         /// </summary>
         public ApplicationRegistration ApplicationRegistration
         {
-            get { return m_ApplicationRegistration; }
-            set { m_ApplicationRegistration = value; }
+            get
+            {
+                return m_ApplicationRegistration;
+            }
+            set
+            {
+                m_ApplicationRegistration = value;
+            }
         }
 
         /// <summary>
-        /// StartStopUserDataScanSetting要素
+        /// StartStopUserDataScanSetting.
         /// </summary>
-        public DefineItem StartStopUserDataScanSetting
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem StartStopUserDataScanSetting
         {
-            get { return m_StartStopUserDataScanSetting; }
-            set { m_StartStopUserDataScanSetting = value; }
+            get
+            {
+                return m_StartStopUserDataScanSetting;
+            }
+            set
+            {
+                m_StartStopUserDataScanSetting = value;
+            }
         }
 
         /// <summary>
-        /// UserDataScanInfo要素
+        /// UserDataScanInfo.
         /// </summary>
         public UserDataScanInfo UserDataScanInfo
         {
-            get { return m_UserDataScanInfo; }
-            set { m_UserDataScanInfo = value; }
+            get
+            {
+                return m_UserDataScanInfo;
+            }
+            set
+            {
+                m_UserDataScanInfo = value;
+            }
         }
     }
 }

@@ -1,41 +1,64 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartStopPollingNS
 {
     /// <summary>
-    /// ApplicationRegistration definition (MessagePullBrowser 4.13)
+    /// ApplicationRegistration.
     /// </summary>
     public class ApplicationRegistration
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ID;
-        DefineItem m_No;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ID;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_No;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
+        ///<summary>
+        ///コンストラクタ
+        ///</summary>
+        public ApplicationRegistration()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
         /// <summary>
-        /// ID要素
+        /// 自チェック対象項目
         /// </summary>
-        public DefineItem ID
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ID; }
-            set { m_ID = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
 
         /// <summary>
-        /// No要素
+        /// ID.
         /// </summary>
-        public DefineItem No
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ID
         {
-            get { return m_No; }
-            set { m_No = value; }
+            get
+            {
+                return m_ID;
+            }
+            set
+            {
+                m_ID = value;
+            }
+        }
+
+        /// <summary>
+        /// No.
+        /// </summary>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem No
+        {
+            get
+            {
+                return m_No;
+            }
+            set
+            {
+                m_No = value;
+            }
         }
     }
 }

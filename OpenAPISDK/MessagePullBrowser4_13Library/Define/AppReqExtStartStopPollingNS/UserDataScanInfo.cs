@@ -1,41 +1,64 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartStopPollingNS
 {
     /// <summary>
-    /// UserDataScanInfo definition (MessagePullBrowser 4.13)
+    /// UserDataScanInfo.
     /// </summary>
     public class UserDataScanInfo
     {
-        DefineItem m_ThisItem;
-        DefineItem m_TransitionUserDataScanUrl;
-        DefineItem m_TransitionUserDataLoginSuccessUrl;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_TransitionUserDataScanUrl;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_TransitionUserDataLoginSuccessUrl;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
+        ///<summary>
+        ///コンストラクタ
+        ///</summary>
+        public UserDataScanInfo()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
         /// <summary>
-        /// TransitionUserDataScanUrl要素
+        /// 自チェック対象項目
         /// </summary>
-        public DefineItem TransitionUserDataScanUrl
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ThisItem
         {
-            get { return m_TransitionUserDataScanUrl; }
-            set { m_TransitionUserDataScanUrl = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
 
         /// <summary>
-        /// TransitionUserDataLoginSuccessUrl要素
+        ///     TransitionUserDataScanUrl
         /// </summary>
-        public DefineItem TransitionUserDataLoginSuccessUrl
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem TransitionUserDataScanUrl
         {
-            get { return m_TransitionUserDataLoginSuccessUrl; }
-            set { m_TransitionUserDataLoginSuccessUrl = value; }
+            get
+            {
+                return m_TransitionUserDataScanUrl;
+            }
+            set
+            {
+                m_TransitionUserDataScanUrl = value;
+            }
+        }
+
+        /// <summary>
+        ///     TransitionUserDataLoginSuccessUrl
+        /// </summary>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem TransitionUserDataLoginSuccessUrl
+        {
+            get
+            {
+                return m_TransitionUserDataLoginSuccessUrl;
+            }
+            set
+            {
+                m_TransitionUserDataLoginSuccessUrl = value;
+            }
         }
     }
 }

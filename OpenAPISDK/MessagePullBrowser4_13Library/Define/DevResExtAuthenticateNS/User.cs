@@ -1,36 +1,36 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtAuthenticateNS
 {
     /// <summary>
-    /// User definition (MessagePullBrowser 4.13)
+    /// ユーザ情報クラス
     /// </summary>
     public class User
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ID;
-        DefineItem m_Name;
+        private DefineItem m_ThisItem;
+        private DefineItem m_ID;
+        private DefineItem m_Name;
 
         /// <summary>
-        /// ThisItem要素
+        /// The thisItem
         /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
         /// <summary>
-        /// ID要素
+        /// The user id
         /// </summary>
         public DefineItem ID
         {
             get { return m_ID; }
             set { m_ID = value; }
         }
-
         /// <summary>
-        /// Name要素
+        /// The user login name
         /// </summary>
         public DefineItem Name
         {

@@ -1,48 +1,48 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtConnectNS
 {
     /// <summary>
-    /// DevResExtConnect definition (MessagePullBrowser 4.13)
+    /// Connect定義
     /// </summary>
     public class DevResExtConnect
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        Define.Common.SessionNS.Session m_Session;
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
+        private Session m_Session;
 
         /// <summary>
-        /// ThisItem要素
+        /// The thisItem
         /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
         /// <summary>
-        /// FunctionVersion要素
+        /// The function version
         /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
-
         /// <summary>
-        /// Result要素
+        /// The result
         /// </summary>
-        public Define.Common.ResultNS.Result Result
+        public Result Result
         {
             get { return m_Result; }
             set { m_Result = value; }
         }
-
         /// <summary>
-        /// Session要素
+        /// セッション情報
         /// </summary>
-        public Define.Common.SessionNS.Session Session
+        public Session Session
         {
             get { return m_Session; }
             set { m_Session = value; }

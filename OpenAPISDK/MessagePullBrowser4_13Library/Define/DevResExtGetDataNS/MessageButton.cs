@@ -1,36 +1,41 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.DirectoryNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.MessageNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.IconNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.BitmapInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// MessageButton definition (MessagePullBrowser 4.13)
+    /// MessageButton定義
     /// </summary>
     public class MessageButton
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Name;
-        DefineItem m_ID;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Name;
+        private DefineItem m_ID;
 
         /// <summary>
-        /// ThisItem要素
+        /// The thisItem
         /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
         /// <summary>
-        /// Name要素
+        /// The name
         /// </summary>
         public DefineItem Name
         {
             get { return m_Name; }
             set { m_Name = value; }
         }
-
         /// <summary>
-        /// ID要素
+        /// The id
         /// </summary>
         public DefineItem ID
         {

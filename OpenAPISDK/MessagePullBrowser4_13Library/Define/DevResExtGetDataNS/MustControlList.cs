@@ -2,40 +2,58 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS
 {
-    /// <summary>
-    /// MustControlList definition (MessagePullBrowser 4.13)
+    /// <summary> 
+    /// Class name: MustControlList
     /// </summary>
     public class MustControlList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        MustUsedControl m_Control;
-
+        public MustControlList()
+        {
+        }
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private MustUsedControl m_Control;
         /// <summary>
-        /// ThisItem要素
+        /// Variable name: ThisItem
         /// </summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set
+            {
+                m_ThisItem = value;
+            }
+            get
+            {
+                return m_ThisItem;
+            }
         }
-
         /// <summary>
-        /// ArraySize要素
+        ///  Variable name: ArraySize
         /// </summary>
         public DefineItem ArraySize
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            set
+            {
+                m_ArraySize = value;
+            }
+            get
+            {
+                return m_ArraySize;
+            }
         }
-
         /// <summary>
-        /// Control要素
+        ///  Variable name: Control
         /// </summary>
         public MustUsedControl Control
         {
-            get { return m_Control; }
-            set { m_Control = value; }
+            set
+            {
+                m_Control = value;
+            }
+            get
+            {
+                return m_Control;
+            }
         }
     }
 }

@@ -2,30 +2,43 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS
 {
-    /// <summary>
-    /// MustUsedControl definition (MessagePullBrowser 4.13)
+    /// <summary> 
+    /// Class name: MustUsedControl
     /// </summary>
     public class MustUsedControl
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ID;
-
+        public MustUsedControl()
+        {
+        }
+        private DefineItem m_ThisItem;
+        private DefineItem m_ID;
         /// <summary>
-        /// ThisItem要素
+        /// Variable name: ThisItem
         /// </summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set
+            {
+                m_ThisItem = value;
+            }
+            get
+            {
+                return m_ThisItem;
+            }
         }
-
         /// <summary>
-        /// ID要素
+        /// Variable name: ID
         /// </summary>
         public DefineItem ID
         {
-            get { return m_ID; }
-            set { m_ID = value; }
+            set
+            {
+                m_ID = value;
+            }
+            get
+            {
+                return m_ID;
+            }
         }
     }
 }

@@ -2,40 +2,59 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS
 {
-    /// <summary>
-    /// State definition (MessagePullBrowser 4.13)
+    /// <summary> 
+    /// Class name: State
     /// </summary>
     public class State
     {
-        DefineItem m_ThisItem;
-        DisusedControlList m_DisusedControlList;
-        MustControlList m_MustControlList;
-
+        public State()
+        {
+        }
+        private DefineItem m_ThisItem;
+        private DisusedControlList m_DisusedControlList;
+        private MustControlList m_MustControlList;
         /// <summary>
-        /// ThisItem要素
+        /// Variable name: ThisItem
         /// </summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set
+            {
+                m_ThisItem = value;
+            }
+            get
+            {
+                return m_ThisItem;
+            }
         }
-
         /// <summary>
-        /// DisusedControlList要素
+        /// Variable name: DisusedControlList
         /// </summary>
         public DisusedControlList DisusedControlList
         {
-            get { return m_DisusedControlList; }
-            set { m_DisusedControlList = value; }
+            set
+            {
+                m_DisusedControlList = value;
+            }
+            get
+            {
+                return m_DisusedControlList;
+            }
         }
-
         /// <summary>
-        /// MustControlList要素
+        /// Variable name: MustControlList
         /// </summary>
         public MustControlList MustControlList
         {
-            get { return m_MustControlList; }
-            set { m_MustControlList = value; }
+            set
+            {
+                m_MustControlList = value;
+            }
+            get
+            {
+                return m_MustControlList;
+            }
         }
+
     }
 }

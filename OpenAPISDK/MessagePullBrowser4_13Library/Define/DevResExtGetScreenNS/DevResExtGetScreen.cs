@@ -1,56 +1,74 @@
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ScreenNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetScreenNS
 {
     /// <summary>
-    /// DevResExtGetScreen definition (MessagePullBrowser 4.13)
+    /// GetScreen定義
     /// </summary>
     public class DevResExtGetScreen
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        Define.Common.ScreenNS.Screen m_Screen;
-        DefineItem m_LoginwithAuthDevice;
+        private DefineItem m_ThisItem;
+        private FunctionVersion m_FunctionVersion;
+        private Result m_Result;
+        private Screen m_Screen;
+        private PreCheck m_PreCheck;
+        private DefineItem m_LoginFromAuthDevice;
+        private DefineItem m_LoginwithAuthDevice;
+
 
         /// <summary>
-        /// ThisItem要素
+        /// The thisItem
         /// </summary>
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
         /// <summary>
-        /// FunctionVersion要素
+        /// The function version
         /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public FunctionVersion FunctionVersion
         {
             get { return m_FunctionVersion; }
             set { m_FunctionVersion = value; }
         }
-
         /// <summary>
-        /// Result要素
+        /// The result
         /// </summary>
-        public Define.Common.ResultNS.Result Result
+        public Result Result
         {
             get { return m_Result; }
             set { m_Result = value; }
         }
-
         /// <summary>
-        /// Screen要素
+        /// The screen
         /// </summary>
-        public Define.Common.ScreenNS.Screen Screen
+        public Screen Screen
         {
             get { return m_Screen; }
             set { m_Screen = value; }
         }
-
         /// <summary>
-        /// LoginwithAuthDevice要素
+        /// The pre check
+        /// </summary>
+        public PreCheck PreCheck
+        {
+            get { return m_PreCheck; }
+            set { m_PreCheck = value; }
+        }
+        /// <summary>
+        /// The login from authentication device
+        /// </summary>
+        public DefineItem LoginFromAuthDevice
+        {
+            get { return m_LoginFromAuthDevice; }
+            set { m_LoginFromAuthDevice = value; }
+        }
+        /// <summary>
+        /// The login with authentication device
         /// </summary>
         public DefineItem LoginwithAuthDevice
         {

@@ -1,71 +1,79 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.IconNS
 {
     /// <summary>
-    /// Icon definition (MessagePullBrowser 4.0)
+    /// Icon
     /// </summary>
     public class Icon
     {
-        DefineItem m_ThisItem;
-        DefineItem m_No;
-        DefineItem m_Width;
-        DefineItem m_Height;
-        DefineItem m_ColorTone;
-        DefineItem m_PaletteNo;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem = null;
+        /// <summary>
+        /// No
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_No = null;
+        /// <summary>
+        /// Width
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_Width = null;
+        /// <summary>
+        /// Height
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_Height = null;
+        /// <summary>
+        /// ColorTone
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ColorTone = null;
+        /// <summary>
+        /// PaletteNo
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_PaletteNo = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// ThisItem property
         /// </summary>
-        public DefineItem ThisItem
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set{m_ThisItem=value;}
+            get{return m_ThisItem;}
         }
-
         /// <summary>
-        /// No要素
+        /// No property
         /// </summary>
-        public DefineItem No
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem No
         {
-            get { return m_No; }
-            set { m_No = value; }
+            set{m_No=value;}
+            get{return m_No;}
         }
-
         /// <summary>
-        /// Width要素
+        /// Width property
         /// </summary>
-        public DefineItem Width
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem Width
         {
-            get { return m_Width; }
-            set { m_Width = value; }
+            set{m_Width=value;}
+            get{return m_Width;}
         }
-
         /// <summary>
-        /// Height要素
+        /// Height property
         /// </summary>
-        public DefineItem Height
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem Height
         {
-            get { return m_Height; }
-            set { m_Height = value; }
+            set{m_Height=value;}
+            get{return m_Height;}
         }
-
         /// <summary>
-        /// ColorTone要素
+        /// ColorTone property
         /// </summary>
-        public DefineItem ColorTone
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ColorTone
         {
-            get { return m_ColorTone; }
-            set { m_ColorTone = value; }
+            set{m_ColorTone=value;}
+            get{return m_ColorTone;}
         }
-
         /// <summary>
-        /// PaletteNo要素
+        /// PaletteNo property
         /// </summary>
-        public DefineItem PaletteNo
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem PaletteNo
         {
-            get { return m_PaletteNo; }
-            set { m_PaletteNo = value; }
+            set{m_PaletteNo=value;}
+            get{return m_PaletteNo;}
         }
     }
 }

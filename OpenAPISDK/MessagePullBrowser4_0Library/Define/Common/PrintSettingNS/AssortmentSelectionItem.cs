@@ -3,29 +3,42 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// AssortmentSelectionItem definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class AssortmentSelectionItem
     {
-        DefineItem m_ThisItem;
-        AssortmentModeList m_AssortmentModeList;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// AssortmentSelectionItem
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// AssortmentModeList
+        /// </summary>
+        AssortmentModeList m_AssortmentModeList = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public AssortmentSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// AssortmentModeList要素
+        /// AssortmentSelectionItem
         /// </summary>
-        public AssortmentModeList AssortmentModeList
-        {
-            get { return m_AssortmentModeList; }
-            set { m_AssortmentModeList = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// AssortmentModeList
+        /// </summary>
+        public AssortmentModeList AssortmentModeList { get { return m_AssortmentModeList; } set { m_AssortmentModeList = value; } }
+
     }
 }

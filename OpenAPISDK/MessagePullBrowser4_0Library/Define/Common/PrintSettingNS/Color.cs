@@ -3,49 +3,66 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// Color definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class Color
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DefineItem m_Protect;
-        ColorSelectionItem m_ColorSelectionItem;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// Color
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// color保護
+        /// </summary>
+        DefineItem m_Protect = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        ColorSelectionItem m_ColorSelectionItem = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public Color()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Value要素
+        /// Color
         /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Protect要素
+        /// 選択値
         /// </summary>
-        public DefineItem Protect
-        {
-            get { return m_Protect; }
-            set { m_Protect = value; }
-        }
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ColorSelectionItem要素
+        /// color保護
         /// </summary>
-        public ColorSelectionItem ColorSelectionItem
-        {
-            get { return m_ColorSelectionItem; }
-            set { m_ColorSelectionItem = value; }
-        }
+        public DefineItem Protect { get { return m_Protect; } set { m_Protect = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        public ColorSelectionItem ColorSelectionItem { get { return m_ColorSelectionItem; } set { m_ColorSelectionItem = value; } }
+
     }
 }

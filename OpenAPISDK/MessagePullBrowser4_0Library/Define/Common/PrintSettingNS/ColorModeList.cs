@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// ColorModeList definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class ColorModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_ColorMode;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// ColorModeList
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 配列数
+        /// </summary>
+        DefineItem m_ArraySize = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// colorMode(値配列)
+        /// </summary>
+        DefineItem m_ColorMode = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public ColorModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ArraySize要素
+        /// ColorModeList
         /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ColorMode要素
+        /// 配列数
         /// </summary>
-        public DefineItem ColorMode
-        {
-            get { return m_ColorMode; }
-            set { m_ColorMode = value; }
-        }
+        public DefineItem ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// colorMode(値配列)
+        /// </summary>
+        public DefineItem ColorMode { get { return m_ColorMode; } set { m_ColorMode = value; } }
+
     }
 }

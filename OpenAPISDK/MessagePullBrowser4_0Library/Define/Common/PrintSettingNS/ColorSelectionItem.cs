@@ -3,29 +3,42 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// ColorSelectionItem definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class ColorSelectionItem
     {
-        DefineItem m_ThisItem;
-        ColorModeList m_ColorModeList;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// ColorSelectionItem
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// ColorModeList
+        /// </summary>
+        ColorModeList m_ColorModeList = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public ColorSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ColorModeList要素
+        /// ColorSelectionItem
         /// </summary>
-        public ColorModeList ColorModeList
-        {
-            get { return m_ColorModeList; }
-            set { m_ColorModeList = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// ColorModeList
+        /// </summary>
+        public ColorModeList ColorModeList { get { return m_ColorModeList; } set { m_ColorModeList = value; } }
+
     }
 }

@@ -1,41 +1,48 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// CopyGuardModeList definition (MessagePullBrowser 4.0)
+    /// CopyGuardModeListクラス
     /// </summary>
+    /// <remarks>
+    /// CopyGuardModeListクラスのメンバは</remarks>
     public class CopyGuardModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_CopyGuardMode;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ArraySize;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_CopyGuardMode;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+                set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 入れ子数を取得または設定します。
         /// </summary>
-        public DefineItem ArraySize
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ArraySize
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+                set { this.m_ArraySize = value; }
+            get { return this.m_ArraySize; }
         }
-
         /// <summary>
-        /// CopyGuardMode要素
+        /// 複写機隠し文字の出力モードを取得または設定します。
         /// </summary>
-        public DefineItem CopyGuardMode
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem CopyGuardMode
         {
-            get { return m_CopyGuardMode; }
-            set { m_CopyGuardMode = value; }
+                set { this.m_CopyGuardMode = value; }
+            get { return this.m_CopyGuardMode; }
         }
     }
 }

@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateColor definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateColor
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DateColorSelectionItem m_DateColorSelectionItem;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateColor
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        DateColorSelectionItem m_DateColorSelectionItem = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateColor()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Value要素
+        /// DateColor
         /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateColorSelectionItem要素
+        /// 選択値
         /// </summary>
-        public DateColorSelectionItem DateColorSelectionItem
-        {
-            get { return m_DateColorSelectionItem; }
-            set { m_DateColorSelectionItem = value; }
-        }
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        public DateColorSelectionItem DateColorSelectionItem { get { return m_DateColorSelectionItem; } set { m_DateColorSelectionItem = value; } }
+
     }
 }

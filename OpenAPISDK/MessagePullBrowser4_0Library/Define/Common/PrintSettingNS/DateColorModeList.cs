@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateColorModeList definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateColorModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_DateColorMode;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateColorModeList
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 配列数
+        /// </summary>
+        DefineItem m_ArraySize = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateColorMode(値配列)
+        /// </summary>
+        DefineItem m_DateColorMode = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateColorModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ArraySize要素
+        /// DateColorModeList
         /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateColorMode要素
+        /// 配列数
         /// </summary>
-        public DefineItem DateColorMode
-        {
-            get { return m_DateColorMode; }
-            set { m_DateColorMode = value; }
-        }
+        public DefineItem ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateColorMode(値配列)
+        /// </summary>
+        public DefineItem DateColorMode { get { return m_DateColorMode; } set { m_DateColorMode = value; } }
+
     }
 }

@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateKind definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateKind
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DateKindSelectionItem m_DateKindSelectionItem;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateKind
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        DateKindSelectionItem m_DateKindSelectionItem = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateKind()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Value要素
+        /// DateKind
         /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateKindSelectionItem要素
+        /// 選択値
         /// </summary>
-        public DateKindSelectionItem DateKindSelectionItem
-        {
-            get { return m_DateKindSelectionItem; }
-            set { m_DateKindSelectionItem = value; }
-        }
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        public DateKindSelectionItem DateKindSelectionItem { get { return m_DateKindSelectionItem; } set { m_DateKindSelectionItem = value; } }
+
     }
 }

@@ -3,29 +3,42 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateKindSelectionItem definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateKindSelectionItem
     {
-        DefineItem m_ThisItem;
-        DateKindModeList m_DateKindModeList;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateKindSelectionItem
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateKindModeList
+        /// </summary>
+        DateKindModeList m_DateKindModeList = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateKindSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateKindModeList要素
+        /// DateKindSelectionItem
         /// </summary>
-        public DateKindModeList DateKindModeList
-        {
-            get { return m_DateKindModeList; }
-            set { m_DateKindModeList = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateKindModeList
+        /// </summary>
+        public DateKindModeList DateKindModeList { get { return m_DateKindModeList; } set { m_DateKindModeList = value; } }
+
     }
 }

@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateOnlyFirstPage definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateOnlyFirstPage
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DateOnlyFirstPageSelectionItem m_DateOnlyFirstPageSelectionItem;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateOnlyFirstPage
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        DateOnlyFirstPageSelectionItem m_DateOnlyFirstPageSelectionItem = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateOnlyFirstPage()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Value要素
+        /// DateOnlyFirstPage
         /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateOnlyFirstPageSelectionItem要素
+        /// 選択値
         /// </summary>
-        public DateOnlyFirstPageSelectionItem DateOnlyFirstPageSelectionItem
-        {
-            get { return m_DateOnlyFirstPageSelectionItem; }
-            set { m_DateOnlyFirstPageSelectionItem = value; }
-        }
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        public DateOnlyFirstPageSelectionItem DateOnlyFirstPageSelectionItem { get { return m_DateOnlyFirstPageSelectionItem; } set { m_DateOnlyFirstPageSelectionItem = value; } }
+
     }
 }

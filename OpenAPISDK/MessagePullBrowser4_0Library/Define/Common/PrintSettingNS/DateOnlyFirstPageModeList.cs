@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateOnlyFirstPageModeList definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateOnlyFirstPageModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_DateOnlyFirstPageMode;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateOnlyFirstPageModeList
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 配列数
+        /// </summary>
+        DefineItem m_ArraySize = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateOnlyFirstPageMode(値配列)
+        /// </summary>
+        DefineItem m_DateOnlyFirstPageMode = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateOnlyFirstPageModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ArraySize要素
+        /// DateOnlyFirstPageModeList
         /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateOnlyFirstPageMode要素
+        /// 配列数
         /// </summary>
-        public DefineItem DateOnlyFirstPageMode
-        {
-            get { return m_DateOnlyFirstPageMode; }
-            set { m_DateOnlyFirstPageMode = value; }
-        }
+        public DefineItem ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateOnlyFirstPageMode(値配列)
+        /// </summary>
+        public DefineItem DateOnlyFirstPageMode { get { return m_DateOnlyFirstPageMode; } set { m_DateOnlyFirstPageMode = value; } }
+
     }
 }

@@ -3,29 +3,42 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateOnlyFirstPageSelectionItem definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateOnlyFirstPageSelectionItem
     {
-        DefineItem m_ThisItem;
-        DateOnlyFirstPageModeList m_DateOnlyFirstPageModeList;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateOnlyFirstPageSelectionItem
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateOnlyFirstPageModeList
+        /// </summary>
+        DateOnlyFirstPageModeList m_DateOnlyFirstPageModeList = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateOnlyFirstPageSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateOnlyFirstPageModeList要素
+        /// DateOnlyFirstPageSelectionItem
         /// </summary>
-        public DateOnlyFirstPageModeList DateOnlyFirstPageModeList
-        {
-            get { return m_DateOnlyFirstPageModeList; }
-            set { m_DateOnlyFirstPageModeList = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateOnlyFirstPageModeList
+        /// </summary>
+        public DateOnlyFirstPageModeList DateOnlyFirstPageModeList { get { return m_DateOnlyFirstPageModeList; } set { m_DateOnlyFirstPageModeList = value; } }
+
     }
 }

@@ -3,29 +3,42 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DatePositionSelectionItem definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DatePositionSelectionItem
     {
-        DefineItem m_ThisItem;
-        DatePositionModeList m_DatePositionModeList;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DatePositionSelectionItem
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DatePositionModeList
+        /// </summary>
+        DatePositionModeList m_DatePositionModeList = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DatePositionSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DatePositionModeList要素
+        /// DatePositionSelectionItem
         /// </summary>
-        public DatePositionModeList DatePositionModeList
-        {
-            get { return m_DatePositionModeList; }
-            set { m_DatePositionModeList = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DatePositionModeList
+        /// </summary>
+        public DatePositionModeList DatePositionModeList { get { return m_DatePositionModeList; } set { m_DatePositionModeList = value; } }
+
     }
 }

@@ -3,89 +3,114 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateStamp definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateStamp
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Protect;
-        DateStampOn m_DateStampOn;
-        DateKind m_DateKind;
-        TimeKind m_TimeKind;
-        DatePosition m_DatePosition;
-        DateOnlyFirstPage m_DateOnlyFirstPage;
-        DateColor m_DateColor;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateStamp
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateStampプロテクト状態
+        /// </summary>
+        DefineItem m_Protect = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 日付印刷設定
+        /// </summary>
+        DateStampOn m_DateStampOn = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 日付印刷設定
+        /// </summary>
+        DateKind m_DateKind = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 日付印刷設定
+        /// </summary>
+        TimeKind m_TimeKind = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 日付印刷設定
+        /// </summary>
+        DatePosition m_DatePosition = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 日付印刷設定
+        /// </summary>
+        DateOnlyFirstPage m_DateOnlyFirstPage = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 日付印刷設定
+        /// </summary>
+        DateColor m_DateColor = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateStamp()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Protect要素
+        /// DateStamp
         /// </summary>
-        public DefineItem Protect
-        {
-            get { return m_Protect; }
-            set { m_Protect = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateStampOn要素
+        /// dateStampプロテクト状態
         /// </summary>
-        public DateStampOn DateStampOn
-        {
-            get { return m_DateStampOn; }
-            set { m_DateStampOn = value; }
-        }
+        public DefineItem Protect { get { return m_Protect; } set { m_Protect = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateKind要素
+        /// 日付印刷設定
         /// </summary>
-        public DateKind DateKind
-        {
-            get { return m_DateKind; }
-            set { m_DateKind = value; }
-        }
+        public DateStampOn DateStampOn { get { return m_DateStampOn; } set { m_DateStampOn = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// TimeKind要素
+        /// 日付印刷設定
         /// </summary>
-        public TimeKind TimeKind
-        {
-            get { return m_TimeKind; }
-            set { m_TimeKind = value; }
-        }
+        public DateKind DateKind { get { return m_DateKind; } set { m_DateKind = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DatePosition要素
+        /// 日付印刷設定
         /// </summary>
-        public DatePosition DatePosition
-        {
-            get { return m_DatePosition; }
-            set { m_DatePosition = value; }
-        }
+        public TimeKind TimeKind { get { return m_TimeKind; } set { m_TimeKind = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateOnlyFirstPage要素
+        /// 日付印刷設定
         /// </summary>
-        public DateOnlyFirstPage DateOnlyFirstPage
-        {
-            get { return m_DateOnlyFirstPage; }
-            set { m_DateOnlyFirstPage = value; }
-        }
+        public DatePosition DatePosition { get { return m_DatePosition; } set { m_DatePosition = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateColor要素
+        /// 日付印刷設定
         /// </summary>
-        public DateColor DateColor
-        {
-            get { return m_DateColor; }
-            set { m_DateColor = value; }
-        }
+        public DateOnlyFirstPage DateOnlyFirstPage { get { return m_DateOnlyFirstPage; } set { m_DateOnlyFirstPage = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 日付印刷設定
+        /// </summary>
+        public DateColor DateColor { get { return m_DateColor; } set { m_DateColor = value; } }
+
     }
 }

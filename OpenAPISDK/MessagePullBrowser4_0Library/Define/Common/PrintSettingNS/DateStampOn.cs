@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateStampOn definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateStampOn
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DateStampOnSelectionItem m_DateStampOnSelectionItem;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateStampOn
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        DateStampOnSelectionItem m_DateStampOnSelectionItem = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateStampOn()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Value要素
+        /// DateStampOn
         /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateStampOnSelectionItem要素
+        /// 選択値
         /// </summary>
-        public DateStampOnSelectionItem DateStampOnSelectionItem
-        {
-            get { return m_DateStampOnSelectionItem; }
-            set { m_DateStampOnSelectionItem = value; }
-        }
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        public DateStampOnSelectionItem DateStampOnSelectionItem { get { return m_DateStampOnSelectionItem; } set { m_DateStampOnSelectionItem = value; } }
+
     }
 }

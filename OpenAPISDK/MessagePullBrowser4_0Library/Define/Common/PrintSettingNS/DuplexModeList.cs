@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DuplexModeList definition (MessagePullBrowser 4.0)
+    /// JSON配下守秘情報
     /// </summary>
     public class DuplexModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_DuplexMode;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DuplexModeList
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 配列数
+        /// </summary>
+        DefineItem m_ArraySize = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// duplexMode(値配列)
+        /// </summary>
+        DefineItem m_DuplexMode = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DuplexModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ArraySize要素
+        /// DuplexModeList
         /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DuplexMode要素
+        /// 配列数
         /// </summary>
-        public DefineItem DuplexMode
-        {
-            get { return m_DuplexMode; }
-            set { m_DuplexMode = value; }
-        }
+        public DefineItem ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// duplexMode(値配列)
+        /// </summary>
+        public DefineItem DuplexMode { get { return m_DuplexMode; } set { m_DuplexMode = value; } }
+
     }
 }

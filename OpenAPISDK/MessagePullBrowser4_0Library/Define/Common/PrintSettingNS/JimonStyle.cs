@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonStyle definition (MessagePullBrowser 4.0)
+    /// ジョブ終了時刻スタイル
     /// </summary>
     public class JimonStyle
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonStyleSelectionItem m_JimonStyleSelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private JimonStyleSelectionItem m_JimonStyleSelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// JimonStyleに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public JimonStyle()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// Value要素
+        /// 検査定義情報 
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// JimonStyleSelectionItem要素
+        /// ジョブ終了時刻スタイルセット
         /// </summary>
-        public JimonStyleSelectionItem JimonStyleSelectionItem
+        public CheckData.DefineItem Value
         {
-            get { return m_JimonStyleSelectionItem; }
-            set { m_JimonStyleSelectionItem = value; }
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
+        }
+        /// <summary>
+        /// ジョブ終了時刻スタイル一覧
+        /// </summary>
+        public JimonStyleSelectionItem JimonStyleSelectionItem 
+        {
+            get
+            {
+                return m_JimonStyleSelectionItem;
+            }
+            set
+            {
+                m_JimonStyleSelectionItem = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonStyleModeList definition (MessagePullBrowser 4.0)
+    /// ジョブ終了時刻スタイル一覧
     /// </summary>
     public class JimonStyleModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonStyleMode;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_ArraySize = null;
+        private CheckData.DefineItem m_JimonStyleMode = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// JimonStyleModeListに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public JimonStyleModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 検査定義情報             
         /// </summary>
-        public DefineItem ArraySize
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// JimonStyleMode要素
+        /// ジョブ終了時刻スタイルリスト数
         /// </summary>
-        public DefineItem JimonStyleMode
+        public CheckData.DefineItem ArraySize
         {
-            get { return m_JimonStyleMode; }
-            set { m_JimonStyleMode = value; }
+            get
+            {
+                return m_ArraySize;
+            }
+            set
+            {
+                m_ArraySize = value;
+            }
+        }
+        /// <summary>
+        /// ジョブ終了時刻スタイル
+        /// </summary>
+        public CheckData.DefineItem JimonStyleMode
+        {
+            get
+            {
+                return m_JimonStyleMode;
+            }
+            set
+            {
+                m_JimonStyleMode = value;
+            }
         }
     }
 }

@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonStyleSelectionItem definition (MessagePullBrowser 4.0)
+    /// ジョブ終了時刻スタイル一覧
     /// </summary>
     public class JimonStyleSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonStyleModeList m_JimonStyleModeList;
+        private CheckData.DefineItem m_ThisItem = null;
+        private JimonStyleModeList m_JimonStyleModeList = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// JimonStyleSelectionItemに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public JimonStyleSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// JimonStyleModeList要素
+        /// 検査定義情報            
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// ジョブ終了時刻スタイルリスト
         /// </summary>
         public JimonStyleModeList JimonStyleModeList
         {
-            get { return m_JimonStyleModeList; }
-            set { m_JimonStyleModeList = value; }
+            get
+            {
+                return m_JimonStyleModeList;
+            }
+            set
+            {
+                m_JimonStyleModeList = value;
+            }
         }
     }
 }

@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// OutTraySelectionItem definition (MessagePullBrowser 4.0)
+    /// 排紙一覧
     /// </summary>
     public class OutTraySelectionItem
     {
-        DefineItem m_ThisItem;
-        OutTrayModeList m_OutTrayModeList;
+        private CheckData.DefineItem m_ThisItem = null;
+        private OutTrayModeList m_OutTrayModeList = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// OutTraySelectionItemに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public OutTraySelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// OutTrayModeList要素
+        /// 検査定義情報             
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// 排紙リスト
         /// </summary>
         public OutTrayModeList OutTrayModeList
         {
-            get { return m_OutTrayModeList; }
-            set { m_OutTrayModeList = value; }
+            get
+            {
+                return m_OutTrayModeList;
+            }
+            set
+            {
+                m_OutTrayModeList = value;
+            }
         }
     }
 }

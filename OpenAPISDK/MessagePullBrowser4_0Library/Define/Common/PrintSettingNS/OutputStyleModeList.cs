@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// OutputStyleModeList definition (MessagePullBrowser 4.0)
+    /// 出力スタイル一覧
     /// </summary>
     public class OutputStyleModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_OutputStyleMode;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_ArraySize = null;
+        private CheckData.DefineItem m_OutputStyleMode = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// OutputStyleModeListに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public OutputStyleModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem ArraySize
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// OutputStyleMode要素
+        /// 出力スタイルリスト数
         /// </summary>
-        public DefineItem OutputStyleMode
+        public CheckData.DefineItem ArraySize
         {
-            get { return m_OutputStyleMode; }
-            set { m_OutputStyleMode = value; }
+            get
+            {
+                return m_ArraySize;
+            }
+            set
+            {
+                m_ArraySize = value;
+            }
+        }
+        /// <summary>
+        /// 出力スタイル
+        /// </summary>
+        public CheckData.DefineItem OutputStyleMode
+        {
+            get
+            {
+                return m_OutputStyleMode;
+            }
+            set
+            {
+                m_OutputStyleMode = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageColorModeList definition (MessagePullBrowser 4.0)
+    /// 表紙・裏表紙色一覧
     /// </summary>
     public class PageColorModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_PageColorMode;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_ArraySize = null;
+        private CheckData.DefineItem m_PageColorMode = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageColorModeListに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageColorModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem ArraySize
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PageColorMode要素
+        /// 表紙・裏表紙色リスト数
         /// </summary>
-        public DefineItem PageColorMode
+        public CheckData.DefineItem ArraySize
         {
-            get { return m_PageColorMode; }
-            set { m_PageColorMode = value; }
+            get
+            {
+                return m_ArraySize;
+            }
+            set
+            {
+                m_ArraySize = value;
+            }
+        }
+        /// <summary>
+        /// 表紙・裏表紙色
+        /// </summary>
+        public CheckData.DefineItem PageColorMode
+        {
+            get
+            {
+                return m_PageColorMode;
+            }
+            set
+            {
+                m_PageColorMode = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PagePosition definition (MessagePullBrowser 4.0)
+    /// プリント位置
     /// </summary>
     public class PagePosition
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        PagePositionSelectionItem m_PagePositionSelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private PagePositionSelectionItem m_PagePositionSelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PagePositionに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PagePosition()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Value要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PagePositionSelectionItem要素
+        /// プリント位置
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
+        }
+        /// <summary>
+        /// プリント位置一覧
         /// </summary>
         public PagePositionSelectionItem PagePositionSelectionItem
         {
-            get { return m_PagePositionSelectionItem; }
-            set { m_PagePositionSelectionItem = value; }
+            get
+            {
+                return m_PagePositionSelectionItem;
+            }
+            set
+            {
+                m_PagePositionSelectionItem = value;
+            }
         }
     }
 }

@@ -1,101 +1,152 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageStamp definition (MessagePullBrowser 4.0)
+    /// ページスタンプ
     /// </summary>
     public class PageStamp
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Protect;
-        PageStampOn m_PageStampOn;
-        PagePosition m_PagePosition;
-        PageStampCover m_PageStampCover;
-        StartPageNo m_StartPageNo;
-        StartChapterNo m_StartChapterNo;
-        PageType m_PageType;
-        PageColor m_PageColor;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Protect = null;
+        private PageStampOn m_PageStampOn = null;
+        private PagePosition m_PagePosition = null;
+        private PageStampCover m_PageStampCover = null;
+        private StartPageNo m_StartPageNo = null;
+        private StartChapterNo m_StartChapterNo = null;
+        private PageType m_PageType = null;
+        private PageColor m_PageColor = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageStampに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageStamp()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Protect要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem Protect
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Protect; }
-            set { m_Protect = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PageStampOn要素
+        /// 保護モード
+        /// </summary>
+        public CheckData.DefineItem Protect
+        {
+            get
+            {
+                return m_Protect;
+            }
+            set
+            {
+                m_Protect = value;
+            }
+        }
+        /// <summary>
+        /// ページスタンプ種類
         /// </summary>
         public PageStampOn PageStampOn
         {
-            get { return m_PageStampOn; }
-            set { m_PageStampOn = value; }
+            get
+            {
+                return m_PageStampOn;
+            }
+            set
+            {
+                m_PageStampOn = value;
+            }
         }
-
         /// <summary>
-        /// PagePosition要素
+        /// プリント位置
         /// </summary>
         public PagePosition PagePosition
         {
-            get { return m_PagePosition; }
-            set { m_PagePosition = value; }
+            get
+            {
+                return m_PagePosition;
+            }
+            set
+            {
+                m_PagePosition = value;
+            }
         }
-
         /// <summary>
-        /// PageStampCover要素
+        /// 表紙・裏表紙挿入
         /// </summary>
         public PageStampCover PageStampCover
         {
-            get { return m_PageStampCover; }
-            set { m_PageStampCover = value; }
+            get
+            {
+                return m_PageStampCover;
+            }
+            set
+            {
+                m_PageStampCover = value;
+            }
         }
-
         /// <summary>
-        /// StartPageNo要素
+        /// ページスタンプ開始ページ
         /// </summary>
         public StartPageNo StartPageNo
         {
-            get { return m_StartPageNo; }
-            set { m_StartPageNo = value; }
+            get
+            {
+                return m_StartPageNo;
+            }
+            set
+            {
+                m_StartPageNo = value;
+            }
         }
-
         /// <summary>
-        /// StartChapterNo要素
+        /// ページスタンプ開始章
         /// </summary>
         public StartChapterNo StartChapterNo
         {
-            get { return m_StartChapterNo; }
-            set { m_StartChapterNo = value; }
+            get
+            {
+                return m_StartChapterNo;
+            }
+            set
+            {
+                m_StartChapterNo = value;
+            }
         }
-
         /// <summary>
-        /// PageType要素
+        /// ページスタンプ書式固定文字
         /// </summary>
         public PageType PageType
         {
-            get { return m_PageType; }
-            set { m_PageType = value; }
+            get
+            {
+                return m_PageType;
+            }
+            set
+            {
+                m_PageType = value;
+            }
         }
-
         /// <summary>
-        /// PageColor要素
+        /// 表紙・裏表紙色
         /// </summary>
         public PageColor PageColor
         {
-            get { return m_PageColor; }
-            set { m_PageColor = value; }
+            get
+            {
+                return m_PageColor;
+            }
+            set
+            {
+                m_PageColor = value;
+            }
         }
     }
 }

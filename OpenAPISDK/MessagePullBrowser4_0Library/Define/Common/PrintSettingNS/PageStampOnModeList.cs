@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageStampOnModeList definition (MessagePullBrowser 4.0)
+    /// ページスタンプ種類一覧
     /// </summary>
     public class PageStampOnModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_PageStampOnMode;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_ArraySize = null;
+        private CheckData.DefineItem m_PageStampOnMode = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageStampOnModeListに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageStampOnModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem ArraySize
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PageStampOnMode要素
+        /// ページスタンプ種類リスト数
         /// </summary>
-        public DefineItem PageStampOnMode
+        public CheckData.DefineItem ArraySize
         {
-            get { return m_PageStampOnMode; }
-            set { m_PageStampOnMode = value; }
+            get
+            {
+                return m_ArraySize;
+            }
+            set
+            {
+                m_ArraySize = value;
+            }
+        }
+        /// <summary>
+        /// ページスタンプ種類
+        /// </summary>
+        public CheckData.DefineItem PageStampOnMode
+        {
+            get
+            {
+                return m_PageStampOnMode;
+            }
+            set
+            {
+                m_PageStampOnMode = value;
+            }
         }
     }
 }

@@ -1,41 +1,48 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageType definition (MessagePullBrowser 4.0)
+    /// PageTypeクラス
     /// </summary>
+    /// <remarks>
+    /// PageTypeクラスのメンバは</remarks>
     public class PageType
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        PageTypeSelectionItem m_PageTypeSelectionItem;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_Value;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS.PageTypeSelectionItem m_PageTypeSelectionItem;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// Value要素
+        /// originalの種類を取得または設定します。
         /// </summary>
-        public DefineItem Value
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            set { this.m_Value = value; }
+            get { return this.m_Value; }
         }
-
         /// <summary>
-        /// PageTypeSelectionItem要素
+        /// originalの種類選択アイテムを取得または設定します。
         /// </summary>
-        public PageTypeSelectionItem PageTypeSelectionItem
+        /// <value>PageTypeSelectionItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>PageTypeSelectionItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS.PageTypeSelectionItem PageTypeSelectionItem
         {
-            get { return m_PageTypeSelectionItem; }
-            set { m_PageTypeSelectionItem = value; }
+            set { this.m_PageTypeSelectionItem = value; }
+            get { return this.m_PageTypeSelectionItem; }
         }
     }
 }

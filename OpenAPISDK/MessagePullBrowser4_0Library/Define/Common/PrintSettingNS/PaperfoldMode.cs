@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PaperfoldMode definition (MessagePullBrowser 4.0)
+    /// 用紙折り曲げ機能タイプ情報一覧
     /// </summary>
     public class PaperfoldMode
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        PaperfoldSelectionItem m_PaperfoldSelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private PaperfoldSelectionItem m_PaperfoldSelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PaperfoldModeに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PaperfoldMode()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Value要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PaperfoldSelectionItem要素
+        /// 用紙折り曲げ機能タイプ
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
+        }
+        /// <summary>
+        /// 用紙折り曲げ機能タイプ一覧
         /// </summary>
         public PaperfoldSelectionItem PaperfoldSelectionItem
         {
-            get { return m_PaperfoldSelectionItem; }
-            set { m_PaperfoldSelectionItem = value; }
+            get
+            {
+                return m_PaperfoldSelectionItem;
+            }
+            set
+            {
+                m_PaperfoldSelectionItem = value;
+            }
         }
     }
 }

@@ -3,35 +3,33 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PaperfoldModeList definition (MessagePullBrowser 4.0)
+    /// PaperfoldModeListクラス
     /// </summary>
+    /// <remarks>PaperfoldModeList要素に対しての格納用クラス</remarks>
     public class PaperfoldModeList
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_ArraySize;
         DefineItem m_PaperfoldMode;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
         public DefineItem ArraySize
         {
             get { return m_ArraySize; }
             set { m_ArraySize = value; }
         }
 
-        /// <summary>
-        /// PaperfoldMode要素
-        /// </summary>
         public DefineItem PaperfoldMode
         {
             get { return m_PaperfoldMode; }

@@ -3,25 +3,26 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PaperfoldSelectionItem definition (MessagePullBrowser 4.0)
+    /// PaperfoldSelectionItemクラス
     /// </summary>
+    /// <remarks>PaperfoldSelectionItem要素に対しての格納用クラス</remarks>
     public class PaperfoldSelectionItem
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
-        PaperfoldModeList m_PaperfoldModeList;
+        PaperfoldModeList m_PaperfoldModeList = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// PaperfoldModeList要素
-        /// </summary>
         public PaperfoldModeList PaperfoldModeList
         {
             get { return m_PaperfoldModeList; }

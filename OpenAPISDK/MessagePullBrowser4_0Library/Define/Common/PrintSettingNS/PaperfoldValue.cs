@@ -3,35 +3,33 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PaperfoldValue definition (MessagePullBrowser 4.0)
+    /// PaperfoldValueクラス
     /// </summary>
+    /// <remarks>PaperfoldValue要素に対しての格納用クラス</remarks>
     public class PaperfoldValue
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_Value;
-        PaperfoldValueSelectionItem m_PaperfoldValueSelectionItem;
+        PaperfoldValueSelectionItem m_PaperfoldValueSelectionItem = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
-        /// <summary>
-        /// PaperfoldValueSelectionItem要素
-        /// </summary>
         public PaperfoldValueSelectionItem PaperfoldValueSelectionItem
         {
             get { return m_PaperfoldValueSelectionItem; }

@@ -1,31 +1,37 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PasswordCopySelectionItem definition (MessagePullBrowser 4.0)
+    /// PasswordCopySelectionItemクラス
     /// </summary>
+    /// <remarks>
+    /// PasswordCopySelectionItemクラスのメンバは</remarks>
     public class PasswordCopySelectionItem
     {
-        DefineItem m_ThisItem;
-        PasswordCopyModeList m_PasswordCopyModeList;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS.PasswordCopyModeList m_PasswordCopyModeList;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+                set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// PasswordCopyModeList要素
+        /// PasswordCopyモードリストを取得または設定します。
         /// </summary>
-        public PasswordCopyModeList PasswordCopyModeList
+        /// <value>PasswordCopyModeList型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>PasswordCopyModeList型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS.PasswordCopyModeList PasswordCopyModeList
         {
-            get { return m_PasswordCopyModeList; }
-            set { m_PasswordCopyModeList = value; }
+                set { this.m_PasswordCopyModeList = value; }
+            get { return this.m_PasswordCopyModeList; }
         }
     }
 }

@@ -2,46 +2,37 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
-    /// <summary>
-    /// Punch definition (MessagePullBrowser 4.0)
-    /// </summary>
     public class Punch
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_Value;
         DefineItem m_Protect;
-        PunchSelectionItem m_PunchSelectionItem;
+        PunchSelectionItem m_PunchSelectionItem = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
-        /// <summary>
-        /// Protect要素
-        /// </summary>
         public DefineItem Protect
         {
             get { return m_Protect; }
             set { m_Protect = value; }
         }
 
-        /// <summary>
-        /// PunchSelectionItem要素
-        /// </summary>
         public PunchSelectionItem PunchSelectionItem
         {
             get { return m_PunchSelectionItem; }

@@ -2,36 +2,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
-    /// <summary>
-    /// StapleModeList definition (MessagePullBrowser 4.0)
-    /// </summary>
     public class StapleModeList
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_ArraySize;
         DefineItem m_StapleMode;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
         public DefineItem ArraySize
         {
             get { return m_ArraySize; }
             set { m_ArraySize = value; }
         }
 
-        /// <summary>
-        /// StapleMode要素
-        /// </summary>
         public DefineItem StapleMode
         {
             get { return m_StapleMode; }

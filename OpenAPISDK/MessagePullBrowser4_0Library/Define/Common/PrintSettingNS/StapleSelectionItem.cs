@@ -2,26 +2,23 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
-    /// <summary>
-    /// StapleSelectionItem definition (MessagePullBrowser 4.0)
-    /// </summary>
     public class StapleSelectionItem
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
-        StapleModeList m_StapleModeList;
+        StapleModeList m_StapleModeList = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// StapleModeList要素
-        /// </summary>
         public StapleModeList StapleModeList
         {
             get { return m_StapleModeList; }

@@ -2,26 +2,23 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.PrintSettingNS
 {
-    /// <summary>
-    /// StartPageNo definition (MessagePullBrowser 4.0)
-    /// </summary>
     public class StartPageNo
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_Value;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }

@@ -3,35 +3,33 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.Define.Common.ResultNS
 {
     /// <summary>
-    /// Result definition (MessagePullBrowser 4.0)
+    /// Resultクラス
     /// </summary>
+    /// <remarks>Result要素に対しての格納用クラス</remarks>
     public class Result
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_ResultInfo;
-        ErrorInfo m_ErrorInfo;
+        ErrorInfo m_ErrorInfo = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ResultInfo要素
-        /// </summary>
         public DefineItem ResultInfo
         {
             get { return m_ResultInfo; }
             set { m_ResultInfo = value; }
         }
 
-        /// <summary>
-        /// ErrorInfo要素
-        /// </summary>
         public ErrorInfo ErrorInfo
         {
             get { return m_ErrorInfo; }

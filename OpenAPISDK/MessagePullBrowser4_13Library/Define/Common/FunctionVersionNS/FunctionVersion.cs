@@ -1,61 +1,67 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS
 {
     /// <summary>
-    /// FunctionVersion definition (MessagePullBrowser 4.13)
+    /// FunctionVersion
     /// </summary>
     public class FunctionVersion
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ApplicationType;
-        DefineItem m_Major;
-        DefineItem m_Minor;
-        DefineItem m_Special;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ThisItem = null;
+        /// <summary>
+        /// ApplicationType
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ApplicationType = null;
+        /// <summary>
+        /// Major
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_Major = null;
+        /// <summary>
+        /// Minor
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_Minor = null;
+        /// <summary>
+        /// Special
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_Special = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// ThisItem property
         /// </summary>
-        public DefineItem ThisItem
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            set{m_ThisItem=value;}
+            get{return m_ThisItem;}
         }
-
         /// <summary>
-        /// ApplicationType要素
+        /// ApplicationType property
         /// </summary>
-        public DefineItem ApplicationType
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ApplicationType
         {
-            get { return m_ApplicationType; }
-            set { m_ApplicationType = value; }
+            set{m_ApplicationType=value;}
+            get{return m_ApplicationType;}
         }
-
         /// <summary>
-        /// Major要素
+        /// Major property
         /// </summary>
-        public DefineItem Major
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem Major
         {
-            get { return m_Major; }
-            set { m_Major = value; }
+            set{m_Major=value;}
+            get{return m_Major;}
         }
-
         /// <summary>
-        /// Minor要素
+        /// Minor property
         /// </summary>
-        public DefineItem Minor
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem Minor
         {
-            get { return m_Minor; }
-            set { m_Minor = value; }
+            set{m_Minor=value;}
+            get{return m_Minor;}
         }
-
         /// <summary>
-        /// Special要素
+        /// Special property
         /// </summary>
-        public DefineItem Special
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem Special
         {
-            get { return m_Special; }
-            set { m_Special = value; }
+            set{m_Special=value;}
+            get{return m_Special;}
         }
     }
 }

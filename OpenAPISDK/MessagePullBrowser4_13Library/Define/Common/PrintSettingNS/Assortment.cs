@@ -3,49 +3,66 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// Assortment definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class Assortment
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DefineItem m_Protect;
-        AssortmentSelectionItem m_AssortmentSelectionItem;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// Assortment
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// assortment保護
+        /// </summary>
+        DefineItem m_Protect = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        AssortmentSelectionItem m_AssortmentSelectionItem = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public Assortment()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Value要素
+        /// Assortment
         /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Protect要素
+        /// 選択値
         /// </summary>
-        public DefineItem Protect
-        {
-            get { return m_Protect; }
-            set { m_Protect = value; }
-        }
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// AssortmentSelectionItem要素
+        /// assortment保護
         /// </summary>
-        public AssortmentSelectionItem AssortmentSelectionItem
-        {
-            get { return m_AssortmentSelectionItem; }
-            set { m_AssortmentSelectionItem = value; }
-        }
+        public DefineItem Protect { get { return m_Protect; } set { m_Protect = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        public AssortmentSelectionItem AssortmentSelectionItem { get { return m_AssortmentSelectionItem; } set { m_AssortmentSelectionItem = value; } }
+
     }
 }

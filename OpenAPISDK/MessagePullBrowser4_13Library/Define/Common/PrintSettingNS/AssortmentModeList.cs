@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// AssortmentModeList definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class AssortmentModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_AssortmentMode;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// AssortmentModeList
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 配列数
+        /// </summary>
+        DefineItem m_ArraySize = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// assortmentMode(値配列)
+        /// </summary>
+        DefineItem m_AssortmentMode = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public AssortmentModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ArraySize要素
+        /// AssortmentModeList
         /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// AssortmentMode要素
+        /// 配列数
         /// </summary>
-        public DefineItem AssortmentMode
-        {
-            get { return m_AssortmentMode; }
-            set { m_AssortmentMode = value; }
-        }
+        public DefineItem ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// assortmentMode(値配列)
+        /// </summary>
+        public DefineItem AssortmentMode { get { return m_AssortmentMode; } set { m_AssortmentMode = value; } }
+
     }
 }

@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// Copies definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class Copies
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DefineItem m_Protect;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// Copies
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// copies保護
+        /// </summary>
+        DefineItem m_Protect = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public Copies()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Value要素
+        /// Copies
         /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Protect要素
+        /// 選択値
         /// </summary>
-        public DefineItem Protect
-        {
-            get { return m_Protect; }
-            set { m_Protect = value; }
-        }
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// copies保護
+        /// </summary>
+        public DefineItem Protect { get { return m_Protect; } set { m_Protect = value; } }
+
     }
 }

@@ -1,31 +1,37 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// CopyGuardSelectionItem definition (MessagePullBrowser 4.13)
+    /// CopyGuardSelectionItemクラス
     /// </summary>
+    /// <remarks>
+    /// CopyGuardSelectionItemクラスのメンバは</remarks>
     public class CopyGuardSelectionItem
     {
-        DefineItem m_ThisItem;
-        CopyGuardModeList m_CopyGuardModeList;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.CopyGuardModeList m_CopyGuardModeList;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+                set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// CopyGuardModeList要素
+        /// 複写機隠し文字モードリストを取得または設定します。
         /// </summary>
-        public CopyGuardModeList CopyGuardModeList
+        /// <value>CopyGuardModeList型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>CopyGuardModeList型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.CopyGuardModeList CopyGuardModeList
         {
-            get { return m_CopyGuardModeList; }
-            set { m_CopyGuardModeList = value; }
+                set { this.m_CopyGuardModeList = value; }
+            get { return this.m_CopyGuardModeList; }
         }
     }
 }

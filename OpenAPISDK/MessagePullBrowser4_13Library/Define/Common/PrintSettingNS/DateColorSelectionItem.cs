@@ -3,29 +3,42 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateColorSelectionItem definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateColorSelectionItem
     {
-        DefineItem m_ThisItem;
-        DateColorModeList m_DateColorModeList;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateColorSelectionItem
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateColorModeList
+        /// </summary>
+        DateColorModeList m_DateColorModeList = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateColorSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateColorModeList要素
+        /// DateColorSelectionItem
         /// </summary>
-        public DateColorModeList DateColorModeList
-        {
-            get { return m_DateColorModeList; }
-            set { m_DateColorModeList = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateColorModeList
+        /// </summary>
+        public DateColorModeList DateColorModeList { get { return m_DateColorModeList; } set { m_DateColorModeList = value; } }
+
     }
 }

@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateKindModeList definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateKindModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_DateKindMode;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateKindModeList
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 配列数
+        /// </summary>
+        DefineItem m_ArraySize = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateKindMode(値配列)
+        /// </summary>
+        DefineItem m_DateKindMode = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateKindModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ArraySize要素
+        /// DateKindModeList
         /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateKindMode要素
+        /// 配列数
         /// </summary>
-        public DefineItem DateKindMode
-        {
-            get { return m_DateKindMode; }
-            set { m_DateKindMode = value; }
-        }
+        public DefineItem ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateKindMode(値配列)
+        /// </summary>
+        public DefineItem DateKindMode { get { return m_DateKindMode; } set { m_DateKindMode = value; } }
+
     }
 }

@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DatePosition definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class DatePosition
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DatePositionSelectionItem m_DatePositionSelectionItem;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DatePosition
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        DatePositionSelectionItem m_DatePositionSelectionItem = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DatePosition()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Value要素
+        /// DatePosition
         /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DatePositionSelectionItem要素
+        /// 選択値
         /// </summary>
-        public DatePositionSelectionItem DatePositionSelectionItem
-        {
-            get { return m_DatePositionSelectionItem; }
-            set { m_DatePositionSelectionItem = value; }
-        }
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        public DatePositionSelectionItem DatePositionSelectionItem { get { return m_DatePositionSelectionItem; } set { m_DatePositionSelectionItem = value; } }
+
     }
 }

@@ -3,39 +3,54 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateStampOnModeList definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateStampOnModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_DateStampOnMode;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateStampOnModeList
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 配列数
+        /// </summary>
+        DefineItem m_ArraySize = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateStampOnMode(値配列)
+        /// </summary>
+        DefineItem m_DateStampOnMode = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateStampOnModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// ArraySize要素
+        /// DateStampOnModeList
         /// </summary>
-        public DefineItem ArraySize
-        {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateStampOnMode要素
+        /// 配列数
         /// </summary>
-        public DefineItem DateStampOnMode
-        {
-            get { return m_DateStampOnMode; }
-            set { m_DateStampOnMode = value; }
-        }
+        public DefineItem ArraySize { get { return m_ArraySize; } set { m_ArraySize = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// dateStampOnMode(値配列)
+        /// </summary>
+        public DefineItem DateStampOnMode { get { return m_DateStampOnMode; } set { m_DateStampOnMode = value; } }
+
     }
 }

@@ -3,29 +3,42 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DateStampOnSelectionItem definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class DateStampOnSelectionItem
     {
-        DefineItem m_ThisItem;
-        DateStampOnModeList m_DateStampOnModeList;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DateStampOnSelectionItem
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateStampOnModeList
+        /// </summary>
+        DateStampOnModeList m_DateStampOnModeList = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DateStampOnSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DateStampOnModeList要素
+        /// DateStampOnSelectionItem
         /// </summary>
-        public DateStampOnModeList DateStampOnModeList
-        {
-            get { return m_DateStampOnModeList; }
-            set { m_DateStampOnModeList = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DateStampOnModeList
+        /// </summary>
+        public DateStampOnModeList DateStampOnModeList { get { return m_DateStampOnModeList; } set { m_DateStampOnModeList = value; } }
+
     }
 }

@@ -3,49 +3,66 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// Duplex definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class Duplex
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DefineItem m_Protect;
-        DuplexSelectionItem m_DuplexSelectionItem;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// Duplex
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 選択値
+        /// </summary>
+        DefineItem m_Value = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// duplex保護
+        /// </summary>
+        DefineItem m_Protect = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        DuplexSelectionItem m_DuplexSelectionItem = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public Duplex()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Value要素
+        /// Duplex
         /// </summary>
-        public DefineItem Value
-        {
-            get { return m_Value; }
-            set { m_Value = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// Protect要素
+        /// 選択値
         /// </summary>
-        public DefineItem Protect
-        {
-            get { return m_Protect; }
-            set { m_Protect = value; }
-        }
+        public DefineItem Value { get { return m_Value; } set { m_Value = value; } }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DuplexSelectionItem要素
+        /// duplex保護
         /// </summary>
-        public DuplexSelectionItem DuplexSelectionItem
-        {
-            get { return m_DuplexSelectionItem; }
-            set { m_DuplexSelectionItem = value; }
-        }
+        public DefineItem Protect { get { return m_Protect; } set { m_Protect = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// 自己参照情報
+        /// </summary>
+        public DuplexSelectionItem DuplexSelectionItem { get { return m_DuplexSelectionItem; } set { m_DuplexSelectionItem = value; } }
+
     }
 }

@@ -3,29 +3,42 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// DuplexSelectionItem definition (MessagePullBrowser 4.13)
+    /// JSON配下守秘情報
     /// </summary>
     public class DuplexSelectionItem
     {
-        DefineItem m_ThisItem;
-        DuplexModeList m_DuplexModeList;
-
+        //--------------------------------------------------
         /// <summary>
-        /// ThisItem要素
+        /// DuplexSelectionItem
         /// </summary>
-        public DefineItem ThisItem
+        DefineItem m_ThisItem = null;
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DuplexModeList
+        /// </summary>
+        DuplexModeList m_DuplexModeList = null;
+
+
+        //--------------------------------------------------
+        /// <summary>
+        /// JSON先のオブジェクト
+        /// </summary>
+        public DuplexSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
         }
 
+        //--------------------------------------------------
         /// <summary>
-        /// DuplexModeList要素
+        /// DuplexSelectionItem
         /// </summary>
-        public DuplexModeList DuplexModeList
-        {
-            get { return m_DuplexModeList; }
-            set { m_DuplexModeList = value; }
-        }
+        public DefineItem ThisItem { get { return m_ThisItem; } set { m_ThisItem = value; } }
+
+        //--------------------------------------------------
+        /// <summary>
+        /// DuplexModeList
+        /// </summary>
+        public DuplexModeList DuplexModeList { get { return m_DuplexModeList; } set { m_DuplexModeList = value; } }
+
     }
 }

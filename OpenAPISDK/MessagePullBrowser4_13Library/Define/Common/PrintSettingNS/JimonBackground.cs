@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonBackground definition (MessagePullBrowser 4.13)
+    /// 刻印に関する情報を格納するクラス
     /// </summary>
     public class JimonBackground
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonBackgroundSelectionItem m_JimonBackgroundSelectionItem;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private JimonBackgroundSelectionItem m_JimonBackgroundSelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
+        /// <summary>Value要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
         }
-
-        /// <summary>
-        /// JimonBackgroundSelectionItem要素
-        /// </summary>
+        /// <summary>JimonBackgroundSelectionItem要素格納フィールド</summary>
         public JimonBackgroundSelectionItem JimonBackgroundSelectionItem
         {
-            get { return m_JimonBackgroundSelectionItem; }
-            set { m_JimonBackgroundSelectionItem = value; }
+            get { return this.m_JimonBackgroundSelectionItem; }
+            set { this.m_JimonBackgroundSelectionItem = value; }
         }
     }
 }

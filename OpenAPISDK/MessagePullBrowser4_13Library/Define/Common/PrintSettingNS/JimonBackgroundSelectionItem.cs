@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonBackgroundSelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印背景パターンにおける指定した色のモード情報に関する情報を格納するクラス
     /// </summary>
     public class JimonBackgroundSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonBackgroundModeList m_JimonBackgroundModeList;
+        private DefineItem m_ThisItem;
+        private JimonBackgroundModeList m_JimonBackgroundModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonBackgroundModeList要素
-        /// </summary>
+        /// <summary>JimonBackgroundModeList要素格納フィールド</summary>
         public JimonBackgroundModeList JimonBackgroundModeList
         {
-            get { return m_JimonBackgroundModeList; }
-            set { m_JimonBackgroundModeList = value; }
+            get { return this.m_JimonBackgroundModeList; }
+            set { this.m_JimonBackgroundModeList = value; }
         }
     }
 }

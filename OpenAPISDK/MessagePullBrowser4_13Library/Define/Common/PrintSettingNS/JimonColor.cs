@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonColor definition (MessagePullBrowser 4.13)
+    /// 刻印のパターンカラーに関する情報を格納するクラス
     /// </summary>
     public class JimonColor
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonColorSelectionItem m_JimonColorSelectionItem;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private JimonColorSelectionItem m_JimonColorSelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
+        /// <summary>Value要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
         }
-
-        /// <summary>
-        /// JimonColorSelectionItem要素
-        /// </summary>
+        /// <summary>JimonColorSelectionItem要素格納フィールド</summary>
         public JimonColorSelectionItem JimonColorSelectionItem
         {
-            get { return m_JimonColorSelectionItem; }
-            set { m_JimonColorSelectionItem = value; }
+            get { return this.m_JimonColorSelectionItem; }
+            set { this.m_JimonColorSelectionItem = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonColorModeList definition (MessagePullBrowser 4.13)
+    /// 刻印色データモードに関する情報を格納するクラス
     /// </summary>
     public class JimonColorModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonColorMode;
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private DefineItem m_JimonColorMode;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
+        /// <summary>ArraySize要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ArraySize
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get { return this.m_ArraySize; }
+            set { this.m_ArraySize = value; }
         }
-
-        /// <summary>
-        /// JimonColorMode要素
-        /// </summary>
+        /// <summary>JimonColorMode要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem JimonColorMode
         {
-            get { return m_JimonColorMode; }
-            set { m_JimonColorMode = value; }
+            get { return this.m_JimonColorMode; }
+            set { this.m_JimonColorMode = value; }
         }
     }
 }

@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonColorSelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印色データモード取得に関する情報を格納するクラス
     /// </summary>
     public class JimonColorSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonColorModeList m_JimonColorModeList;
+        private DefineItem m_ThisItem;
+        private JimonColorModeList m_JimonColorModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonColorModeList要素
-        /// </summary>
+        /// <summary>JimonColorModeList要素格納フィールド</summary>
         public JimonColorModeList JimonColorModeList
         {
-            get { return m_JimonColorModeList; }
-            set { m_JimonColorModeList = value; }
+            get { return this.m_JimonColorModeList; }
+            set { this.m_JimonColorModeList = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonComposition definition (MessagePullBrowser 4.13)
+    /// 刻印のレイアウトパターンに関する情報を格納するクラス
     /// </summary>
     public class JimonComposition
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonCompositionSelectionItem m_JimonCompositionSelectionItem;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private JimonCompositionSelectionItem m_JimonCompositionSelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
+        /// <summary>Value要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
         }
-
-        /// <summary>
-        /// JimonCompositionSelectionItem要素
-        /// </summary>
+        /// <summary>JimonCompositionSelectionItem要素格納フィールド</summary>
         public JimonCompositionSelectionItem JimonCompositionSelectionItem
         {
-            get { return m_JimonCompositionSelectionItem; }
-            set { m_JimonCompositionSelectionItem = value; }
+            get { return this.m_JimonCompositionSelectionItem; }
+            set { this.m_JimonCompositionSelectionItem = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonCompositionModeList definition (MessagePullBrowser 4.13)
+    /// 刻印レイアウトパターンにおける指定したレイヤー（秘文字・地紋等）のモード情報を格納するクラス
     /// </summary>
     public class JimonCompositionModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonCompositionMode;
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private DefineItem m_JimonCompositionMode;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
+        /// <summary>ArraySize要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ArraySize
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get { return this.m_ArraySize; }
+            set { this.m_ArraySize = value; }
         }
-
-        /// <summary>
-        /// JimonCompositionMode要素
-        /// </summary>
+        /// <summary>JimonCompositionMode要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem JimonCompositionMode
         {
-            get { return m_JimonCompositionMode; }
-            set { m_JimonCompositionMode = value; }
+            get { return this.m_JimonCompositionMode; }
+            set { this.m_JimonCompositionMode = value; }
         }
     }
 }

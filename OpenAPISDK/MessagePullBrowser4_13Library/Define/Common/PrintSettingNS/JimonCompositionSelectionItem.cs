@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonCompositionSelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印レイアウトパターンにおける指定したレイヤー（秘文字・地紋等）のモード情報を格納するクラス
     /// </summary>
     public class JimonCompositionSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonCompositionModeList m_JimonCompositionModeList;
+        private DefineItem m_ThisItem;
+        private JimonCompositionModeList m_JimonCompositionModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonCompositionModeList要素
-        /// </summary>
+        /// <summary>JimonCompositionModeList要素格納フィールド</summary>
         public JimonCompositionModeList JimonCompositionModeList
         {
-            get { return m_JimonCompositionModeList; }
-            set { m_JimonCompositionModeList = value; }
+            get { return this.m_JimonCompositionModeList; }
+            set { this.m_JimonCompositionModeList = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonContrast definition (MessagePullBrowser 4.13)
+    /// 刻印のコントラストパターンに関する情報を格納するクラス
     /// </summary>
     public class JimonContrast
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonContrastSelectionItem m_JimonContrastSelectionItem;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private JimonContrastSelectionItem m_JimonContrastSelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
+        /// <summary>Value要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
         }
-
-        /// <summary>
-        /// JimonContrastSelectionItem要素
-        /// </summary>
+        /// <summary>JimonContrastSelectionItem要素格納フィールド</summary>
         public JimonContrastSelectionItem JimonContrastSelectionItem
         {
-            get { return m_JimonContrastSelectionItem; }
-            set { m_JimonContrastSelectionItem = value; }
+            get { return this.m_JimonContrastSelectionItem; }
+            set { this.m_JimonContrastSelectionItem = value; }
         }
     }
 }

@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonContrastSelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印コントラストパターンにおけるモード情報を格納するクラス
     /// </summary>
     public class JimonContrastSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonContrastModeList m_JimonContrastModeList;
+        private DefineItem m_ThisItem;
+        private JimonContrastModeList m_JimonContrastModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonContrastModeList要素
-        /// </summary>
+        /// <summary>JimonContrastModeList要素格納フィールド</summary>
         public JimonContrastModeList JimonContrastModeList
         {
-            get { return m_JimonContrastModeList; }
-            set { m_JimonContrastModeList = value; }
+            get { return this.m_JimonContrastModeList; }
+            set { this.m_JimonContrastModeList = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDateKind definition (MessagePullBrowser 4.13)
+    /// 刻印の日付情報に関する情報を格納するクラス
     /// </summary>
     public class JimonDateKind
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonDateKindSelectionItem m_JimonDateKindSelectionItem;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private JimonDateKindSelectionItem m_JimonDateKindSelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
+        /// <summary>Value要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
         }
-
-        /// <summary>
-        /// JimonDateKindSelectionItem要素
-        /// </summary>
+        /// <summary>JimonDateKindSelectionItem要素格納フィールド</summary>
         public JimonDateKindSelectionItem JimonDateKindSelectionItem
         {
-            get { return m_JimonDateKindSelectionItem; }
-            set { m_JimonDateKindSelectionItem = value; }
+            get { return this.m_JimonDateKindSelectionItem; }
+            set { this.m_JimonDateKindSelectionItem = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDateKindModeList definition (MessagePullBrowser 4.13)
+    /// 刻印日付情報における指定したモードの情報を格納するクラス
     /// </summary>
     public class JimonDateKindModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonDateKindMode;
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private DefineItem m_JimonDateKindMode;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
+        /// <summary>ArraySize要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ArraySize
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get { return this.m_ArraySize; }
+            set { this.m_ArraySize = value; }
         }
-
-        /// <summary>
-        /// JimonDateKindMode要素
-        /// </summary>
+        /// <summary>JimonDateKindMode要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem JimonDateKindMode
         {
-            get { return m_JimonDateKindMode; }
-            set { m_JimonDateKindMode = value; }
+            get { return this.m_JimonDateKindMode; }
+            set { this.m_JimonDateKindMode = value; }
         }
     }
 }

@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDateKindSelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印日付情報における指定したモードの情報を格納するクラス
     /// </summary>
     public class JimonDateKindSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonDateKindModeList m_JimonDateKindModeList;
+        private DefineItem m_ThisItem;
+        private JimonDateKindModeList m_JimonDateKindModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonDateKindModeList要素
-        /// </summary>
+        /// <summary>JimonDateKindModeList要素格納フィールド</summary>
         public JimonDateKindModeList JimonDateKindModeList
         {
-            get { return m_JimonDateKindModeList; }
-            set { m_JimonDateKindModeList = value; }
+            get { return this.m_JimonDateKindModeList; }
+            set { this.m_JimonDateKindModeList = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDensity definition (MessagePullBrowser 4.13)
+    /// 刻印のパターン濃度に関する情報を格納するクラス
     /// </summary>
     public class JimonDensity
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonDensitySelectionItem m_JimonDensitySelectionItem;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private JimonDensitySelectionItem m_JimonDensitySelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
+        /// <summary>Value要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
         }
-
-        /// <summary>
-        /// JimonDensitySelectionItem要素
-        /// </summary>
+        /// <summary>JimonDensitySelectionItem要素格納フィールド</summary>
         public JimonDensitySelectionItem JimonDensitySelectionItem
         {
-            get { return m_JimonDensitySelectionItem; }
-            set { m_JimonDensitySelectionItem = value; }
+            get { return this.m_JimonDensitySelectionItem; }
+            set { this.m_JimonDensitySelectionItem = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDensityModeList definition (MessagePullBrowser 4.13)
+    /// 刻印の濃度モードに関する情報を格納するクラス
     /// </summary>
     public class JimonDensityModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonDensityMode;
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private DefineItem m_JimonDensityMode;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
+        /// <summary>ArraySize要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ArraySize
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get { return this.m_ArraySize; }
+            set { this.m_ArraySize = value; }
         }
-
-        /// <summary>
-        /// JimonDensityMode要素
-        /// </summary>
+        /// <summary>JimonDensityMode要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem JimonDensityMode
         {
-            get { return m_JimonDensityMode; }
-            set { m_JimonDensityMode = value; }
+            get { return this.m_JimonDensityMode; }
+            set { this.m_JimonDensityMode = value; }
         }
     }
 }

@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonDensitySelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印の濃度モード取得に関する情報を格納するクラス
     /// </summary>
     public class JimonDensitySelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonDensityModeList m_JimonDensityModeList;
+        private DefineItem m_ThisItem;
+        private JimonDensityModeList m_JimonDensityModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonDensityModeList要素
-        /// </summary>
+        /// <summary>JimonDensityModeList要素格納フィールド</summary>
         public JimonDensityModeList JimonDensityModeList
         {
-            get { return m_JimonDensityModeList; }
-            set { m_JimonDensityModeList = value; }
+            get { return this.m_JimonDensityModeList; }
+            set { this.m_JimonDensityModeList = value; }
         }
     }
 }

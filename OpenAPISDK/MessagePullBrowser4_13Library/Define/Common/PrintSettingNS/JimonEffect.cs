@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonEffect definition (MessagePullBrowser 4.13)
+    /// 刻印イフェクト情報を格納するクラス
     /// </summary>
     public class JimonEffect
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonEffectSelectionItem m_JimonEffectSelectionItem;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private JimonEffectSelectionItem m_JimonEffectSelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
+        /// <summary>Value要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
         }
-
-        /// <summary>
-        /// JimonEffectSelectionItem要素
-        /// </summary>
+        /// <summary>JimonEffectSelectionItem要素格納フィールド</summary>
         public JimonEffectSelectionItem JimonEffectSelectionItem
         {
-            get { return m_JimonEffectSelectionItem; }
-            set { m_JimonEffectSelectionItem = value; }
+            get { return this.m_JimonEffectSelectionItem; }
+            set { this.m_JimonEffectSelectionItem = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonEffectModeList definition (MessagePullBrowser 4.13)
+    /// 刻印エフェクトのモード情報を格納するクラス
     /// </summary>
     public class JimonEffectModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonEffectMode;
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private DefineItem m_JimonEffectMode;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
+        /// <summary>ArraySize要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ArraySize
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get { return this.m_ArraySize; }
+            set { this.m_ArraySize = value; }
         }
-
-        /// <summary>
-        /// JimonEffectMode要素
-        /// </summary>
+        /// <summary>JimonEffectMode要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem JimonEffectMode
         {
-            get { return m_JimonEffectMode; }
-            set { m_JimonEffectMode = value; }
+            get { return this.m_JimonEffectMode; }
+            set { this.m_JimonEffectMode = value; }
         }
     }
 }

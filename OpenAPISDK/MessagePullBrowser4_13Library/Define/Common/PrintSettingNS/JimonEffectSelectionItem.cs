@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonEffectSelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印エフェクト取得に関する情報を格納するクラス
     /// </summary>
     public class JimonEffectSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonEffectModeList m_JimonEffectModeList;
+        private DefineItem m_ThisItem;
+        private JimonEffectModeList m_JimonEffectModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonEffectModeList要素
-        /// </summary>
+        /// <summary>JimonEffectModeList要素格納フィールド</summary>
         public JimonEffectModeList JimonEffectModeList
         {
-            get { return m_JimonEffectModeList; }
-            set { m_JimonEffectModeList = value; }
+            get { return this.m_JimonEffectModeList; }
+            set { this.m_JimonEffectModeList = value; }
         }
     }
 }

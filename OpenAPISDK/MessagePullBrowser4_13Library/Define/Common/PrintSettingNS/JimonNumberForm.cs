@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonNumberForm definition (MessagePullBrowser 4.13)
+    /// 刻印の数字の形に関する情報を格納するクラス
     /// </summary>
     public class JimonNumberForm
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonNumberFormSelectionItem m_JimonNumberFormSelectionItem;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private JimonNumberFormSelectionItem m_JimonNumberFormSelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
+        /// <summary>Value要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
         }
-
-        /// <summary>
-        /// JimonNumberFormSelectionItem要素
-        /// </summary>
+        /// <summary>JimonNumberFormSelectionItem要素格納フィールド</summary>
         public JimonNumberFormSelectionItem JimonNumberFormSelectionItem
         {
-            get { return m_JimonNumberFormSelectionItem; }
-            set { m_JimonNumberFormSelectionItem = value; }
+            get { return this.m_JimonNumberFormSelectionItem; }
+            set { this.m_JimonNumberFormSelectionItem = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonNumberFormModeList definition (MessagePullBrowser 4.13)
+    /// 刻印数字の形のモード情報を格納するクラス
     /// </summary>
     public class JimonNumberFormModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonNumberFormMode;
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private DefineItem m_JimonNumberFormMode;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
+        /// <summary>ArraySize要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ArraySize
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get { return this.m_ArraySize; }
+            set { this.m_ArraySize = value; }
         }
-
-        /// <summary>
-        /// JimonNumberFormMode要素
-        /// </summary>
+        /// <summary>JimonNumberFormMode要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem JimonNumberFormMode
         {
-            get { return m_JimonNumberFormMode; }
-            set { m_JimonNumberFormMode = value; }
+            get { return this.m_JimonNumberFormMode; }
+            set { this.m_JimonNumberFormMode = value; }
         }
     }
 }

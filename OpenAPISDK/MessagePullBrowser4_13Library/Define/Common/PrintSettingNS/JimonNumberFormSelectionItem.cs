@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonNumberFormSelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印数字の形のモード情報を格納するクラス
     /// </summary>
     public class JimonNumberFormSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonNumberFormModeList m_JimonNumberFormModeList;
+        private DefineItem m_ThisItem;
+        private JimonNumberFormModeList m_JimonNumberFormModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonNumberFormModeList要素
-        /// </summary>
+        /// <summary>JimonNumberFormModeList要素格納フィールド</summary>
         public JimonNumberFormModeList JimonNumberFormModeList
         {
-            get { return m_JimonNumberFormModeList; }
-            set { m_JimonNumberFormModeList = value; }
+            get { return this.m_JimonNumberFormModeList; }
+            set { this.m_JimonNumberFormModeList = value; }
         }
     }
 }

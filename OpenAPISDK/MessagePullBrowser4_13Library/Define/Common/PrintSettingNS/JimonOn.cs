@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonOn definition (MessagePullBrowser 4.13)
+    /// 刻印の自動有効化に関する情報を格納するクラス
     /// </summary>
     public class JimonOn
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonOnSelectionItem m_JimonOnSelectionItem;
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private JimonOnSelectionItem m_JimonOnSelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// Value要素
-        /// </summary>
+        /// <summary>Value要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem Value
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get { return this.m_Value; }
+            set { this.m_Value = value; }
         }
-
-        /// <summary>
-        /// JimonOnSelectionItem要素
-        /// </summary>
+        /// <summary>JimonOnSelectionItem要素格納フィールド</summary>
         public JimonOnSelectionItem JimonOnSelectionItem
         {
-            get { return m_JimonOnSelectionItem; }
-            set { m_JimonOnSelectionItem = value; }
+            get { return this.m_JimonOnSelectionItem; }
+            set { this.m_JimonOnSelectionItem = value; }
         }
     }
 }

@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonOnSelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印の自動有効化に関する情報を格納するクラス
     /// </summary>
     public class JimonOnSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonOnModeList m_JimonOnModeList;
+        private DefineItem m_ThisItem;
+        private JimonOnModeList m_JimonOnModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonOnModeList要素
-        /// </summary>
+        /// <summary>JimonOnModeList要素格納フィールド</summary>
         public JimonOnModeList JimonOnModeList
         {
-            get { return m_JimonOnModeList; }
-            set { m_JimonOnModeList = value; }
+            get { return this.m_JimonOnModeList; }
+            set { this.m_JimonOnModeList = value; }
         }
     }
 }

@@ -3,39 +3,31 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonPattern definition (MessagePullBrowser 4.13)
+    /// 刻印のパターンに関する情報を格納するクラス
     /// </summary>
     public class JimonPattern
     {
-        DefineItem m_ThisItem;
-        JimonPatternValueList m_JimonPatternValueList;
-        JimonPatternSelectionItem m_JimonPatternSelectionItem;
+        private DefineItem m_ThisItem;
+        private JimonPatternValueList m_JimonPatternValueList;
+        private JimonPatternSelectionItem m_JimonPatternSelectionItem;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonPatternValueList要素
-        /// </summary>
+        /// <summary>JimonPatternValueList要素格納フィールド</summary>
         public JimonPatternValueList JimonPatternValueList
         {
-            get { return m_JimonPatternValueList; }
-            set { m_JimonPatternValueList = value; }
+            get { return this.m_JimonPatternValueList; }
+            set { this.m_JimonPatternValueList = value; }
         }
-
-        /// <summary>
-        /// JimonPatternSelectionItem要素
-        /// </summary>
+        /// <summary>JimonPatternSelectionItem要素格納フィールド</summary>
         public JimonPatternSelectionItem JimonPatternSelectionItem
         {
-            get { return m_JimonPatternSelectionItem; }
-            set { m_JimonPatternSelectionItem = value; }
+            get { return this.m_JimonPatternSelectionItem; }
+            set { this.m_JimonPatternSelectionItem = value; }
         }
     }
 }

@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonPatternIndex definition (MessagePullBrowser 4.13)
+    /// 刻印のパターンインデックスリストに関する情報を格納するクラス
     /// </summary>
     public class JimonPatternIndex
     {
-        DefineItem m_ThisItem;
-        JimonPatternIndexValueList m_JimonPatternIndexValueList;
+        private DefineItem m_ThisItem;
+        private JimonPatternIndexValueList m_JimonPatternIndexValueList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonPatternIndexValueList要素
-        /// </summary>
+        /// <summary>JimonPatternIndexValueList要素格納フィールド</summary>
         public JimonPatternIndexValueList JimonPatternIndexValueList
         {
-            get { return m_JimonPatternIndexValueList; }
-            set { m_JimonPatternIndexValueList = value; }
+            get { return this.m_JimonPatternIndexValueList; }
+            set { this.m_JimonPatternIndexValueList = value; }
         }
     }
 }

@@ -3,29 +3,24 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonPatternSelectionItem definition (MessagePullBrowser 4.13)
+    /// 刻印のパターンモードリストに関する情報を格納するクラス
     /// </summary>
     public class JimonPatternSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonPatternModeList m_JimonPatternModeList;
+        private DefineItem m_ThisItem;
+        private JimonPatternModeList m_JimonPatternModeList;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        /// <summary>EnclosingItem要素、minOccurs、maxOccursプロパティ格納フィールド</summary>
         public DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+            get { return this.m_ThisItem; }
+            set { this.m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// JimonPatternModeList要素
-        /// </summary>
+        /// <summary>JimonPatternModeList要素格納フィールド</summary>
         public JimonPatternModeList JimonPatternModeList
         {
-            get { return m_JimonPatternModeList; }
-            set { m_JimonPatternModeList = value; }
+            get { return this.m_JimonPatternModeList; }
+            set { this.m_JimonPatternModeList = value; }
         }
     }
 }

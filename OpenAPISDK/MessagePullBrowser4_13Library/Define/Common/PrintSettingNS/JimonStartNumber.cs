@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonStartNumber definition (MessagePullBrowser 4.13)
+    /// ジョブ終了時刻
     /// </summary>
     public class JimonStartNumber
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// JimonStartNumberに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public JimonStartNumber()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// Value要素
+        /// 検査定義情報 
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// ジョブ終了時刻の開始ページ
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonTimeKind definition (MessagePullBrowser 4.13)
+    /// ジョブ終了時刻種別
     /// </summary>
     public class JimonTimeKind
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        JimonTimeKindSelectionItem m_JimonTimeKindSelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private JimonTimeKindSelectionItem m_JimonTimeKindSelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// JimonTimeKindに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public JimonTimeKind()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Value要素
+        /// 検査定義情報 
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// JimonTimeKindSelectionItem要素
+        /// ジョブ終了時刻種別
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
+        }
+        /// <summary>
+        /// ジョブ終了時刻種別一覧
         /// </summary>
         public JimonTimeKindSelectionItem JimonTimeKindSelectionItem
         {
-            get { return m_JimonTimeKindSelectionItem; }
-            set { m_JimonTimeKindSelectionItem = value; }
+            get
+            {
+                return m_JimonTimeKindSelectionItem;
+            }
+            set
+            {
+                m_JimonTimeKindSelectionItem = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonTimeKindModeList definition (MessagePullBrowser 4.13)
+    /// ジョブ終了時刻種別一覧
     /// </summary>
     public class JimonTimeKindModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_JimonTimeKindMode;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_ArraySize = null;
+        private CheckData.DefineItem m_JimonTimeKindMode = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// JimonTimeKindModeListに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public JimonTimeKindModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem ArraySize
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// JimonTimeKindMode要素
+        /// ジョブ終了時刻種別リスト数
         /// </summary>
-        public DefineItem JimonTimeKindMode
+        public CheckData.DefineItem ArraySize
         {
-            get { return m_JimonTimeKindMode; }
-            set { m_JimonTimeKindMode = value; }
+            get
+            {
+                return m_ArraySize;
+            }
+            set
+            {
+                m_ArraySize = value;
+            }
+        }
+        /// <summary>
+        /// ジョブ終了時刻種別
+        /// </summary>
+        public CheckData.DefineItem JimonTimeKindMode
+        {
+            get
+            {
+                return m_JimonTimeKindMode;
+            }
+            set
+            {
+                m_JimonTimeKindMode = value;
+            }
         }
     }
 }

@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// JimonTimeKindSelectionItem definition (MessagePullBrowser 4.13)
+    /// ジョブ終了時刻種別一覧
     /// </summary>
     public class JimonTimeKindSelectionItem
     {
-        DefineItem m_ThisItem;
-        JimonTimeKindModeList m_JimonTimeKindModeList;
+        private CheckData.DefineItem m_ThisItem = null;
+        private JimonTimeKindModeList m_JimonTimeKindModeList = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// JimonTimeKindSelectionItemに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public JimonTimeKindSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// JimonTimeKindModeList要素
+        /// 検査定義情報           
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// ジョブ終了時刻種別リスト
         /// </summary>
         public JimonTimeKindModeList JimonTimeKindModeList
         {
-            get { return m_JimonTimeKindModeList; }
-            set { m_JimonTimeKindModeList = value; }
+            get
+            {
+                return m_JimonTimeKindModeList;
+            }
+            set
+            {
+                m_JimonTimeKindModeList = value;
+            }
         }
     }
 }

@@ -1,51 +1,77 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// MediaSource definition (MessagePullBrowser 4.13)
+    /// 給紙段
     /// </summary>
     public class MediaSource
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DefineItem m_Protect;
-        MediaSourceSelectionItem m_MediaSourceSelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private CheckData.DefineItem m_Protect = null;
+        private MediaSourceSelectionItem m_MediaSourceSelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// MediaSourceに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public MediaSource()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Value要素
+        /// 検査定義情報 
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// Protect要素
+        /// 給紙段
         /// </summary>
-        public DefineItem Protect
+        public CheckData.DefineItem Value
         {
-            get { return m_Protect; }
-            set { m_Protect = value; }
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
         }
-
         /// <summary>
-        /// MediaSourceSelectionItem要素
+        ///保護モード 
+        /// </summary>
+        public CheckData.DefineItem Protect
+        {
+            get
+            {
+                return m_Protect;
+            }
+            set
+            {
+                m_Protect = value;
+            }
+        }
+        /// <summary>
+        /// 給紙段一覧
         /// </summary>
         public MediaSourceSelectionItem MediaSourceSelectionItem
         {
-            get { return m_MediaSourceSelectionItem; }
-            set { m_MediaSourceSelectionItem = value; }
+            get
+            {
+                return m_MediaSourceSelectionItem;
+            }
+            set
+            {
+                m_MediaSourceSelectionItem = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// MediaSourceList definition (MessagePullBrowser 4.13)
+    /// 給紙段一覧
     /// </summary>
     public class MediaSourceList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_MediaSource;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_ArraySize = null;
+        private CheckData.DefineItem m_MediaSource = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// MediaSourceListに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public MediaSourceList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 検査定義情報 
         /// </summary>
-        public DefineItem ArraySize
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// MediaSource要素
+        /// 給紙段リスト数
         /// </summary>
-        public DefineItem MediaSource
+        public CheckData.DefineItem ArraySize
         {
-            get { return m_MediaSource; }
-            set { m_MediaSource = value; }
+            get
+            {
+                return m_ArraySize;
+            }
+            set
+            {
+                m_ArraySize = value;
+            }
+        }
+        /// <summary>
+        /// 給紙段
+        /// </summary>
+        public CheckData.DefineItem MediaSource
+        {
+            get
+            {
+                return m_MediaSource;
+            }
+            set
+            {
+                m_MediaSource = value;
+            }
         }
     }
 }

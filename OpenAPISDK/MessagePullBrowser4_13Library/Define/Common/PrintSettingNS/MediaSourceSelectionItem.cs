@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// MediaSourceSelectionItem definition (MessagePullBrowser 4.13)
+    /// 給紙段一覧
     /// </summary>
     public class MediaSourceSelectionItem
     {
-        DefineItem m_ThisItem;
-        MediaSourceList m_MediaSourceList;
+        private CheckData.DefineItem m_ThisItem = null;
+        private MediaSourceList m_MediaSourceList = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// MediaSourceSelectionItemに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public MediaSourceSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// MediaSourceList要素
+        /// 検査定義情報 
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// 給紙段リスト
         /// </summary>
         public MediaSourceList MediaSourceList
         {
-            get { return m_MediaSourceList; }
-            set { m_MediaSourceList = value; }
+            get
+            {
+                return m_MediaSourceList;
+            }
+            set
+            {
+                m_MediaSourceList = value;
+            }
         }
     }
 }

@@ -1,51 +1,77 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// OutTray definition (MessagePullBrowser 4.13)
+    /// 排紙
     /// </summary>
     public class OutTray
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DefineItem m_Protect;
-        OutTraySelectionItem m_OutTraySelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private CheckData.DefineItem m_Protect = null;
+        private OutTraySelectionItem m_OutTraySelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// OutTrayに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public OutTray()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Value要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// Protect要素
+        /// 排紙
         /// </summary>
-        public DefineItem Protect
+        public CheckData.DefineItem Value
         {
-            get { return m_Protect; }
-            set { m_Protect = value; }
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
         }
-
         /// <summary>
-        /// OutTraySelectionItem要素
+        /// 保護モード
+        /// </summary>
+        public CheckData.DefineItem Protect
+        {
+            get
+            {
+                return m_Protect;
+            }
+            set
+            {
+                m_Protect = value;
+            }
+        }
+        /// <summary>
+        /// 排紙一覧
         /// </summary>
         public OutTraySelectionItem OutTraySelectionItem
         {
-            get { return m_OutTraySelectionItem; }
-            set { m_OutTraySelectionItem = value; }
+            get
+            {
+                return m_OutTraySelectionItem;
+            }
+            set
+            {
+                m_OutTraySelectionItem = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// OutTrayModeList definition (MessagePullBrowser 4.13)
+    /// 排紙一覧
     /// </summary>
     public class OutTrayModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_OutTrayMode;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_ArraySize = null;
+        private CheckData.DefineItem m_OutTrayMode = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// OutTrayModeListに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public OutTrayModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem ArraySize
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// OutTrayMode要素
+        /// 排紙リスト数
         /// </summary>
-        public DefineItem OutTrayMode
+        public CheckData.DefineItem ArraySize
         {
-            get { return m_OutTrayMode; }
-            set { m_OutTrayMode = value; }
+            get
+            {
+                return m_ArraySize;
+            }
+            set
+            {
+                m_ArraySize = value;
+            }
+        }
+        /// <summary>
+        /// 排紙
+        /// </summary>
+        public CheckData.DefineItem OutTrayMode
+        {
+            get
+            {
+                return m_OutTrayMode;
+            }
+            set
+            {
+                m_OutTrayMode = value;
+            }
         }
     }
 }

@@ -1,51 +1,77 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// OutputStyle definition (MessagePullBrowser 4.13)
+    /// 出力スタイル
     /// </summary>
     public class OutputStyle
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        DefineItem m_Protect;
-        OutputStyleSelectionItem m_OutputStyleSelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private CheckData.DefineItem m_Protect = null;
+        private OutputStyleSelectionItem m_OutputStyleSelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// OutputStyleに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public OutputStyle()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Value要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// Protect要素
+        /// 出力スタイル
         /// </summary>
-        public DefineItem Protect
+        public CheckData.DefineItem Value
         {
-            get { return m_Protect; }
-            set { m_Protect = value; }
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
         }
-
         /// <summary>
-        /// OutputStyleSelectionItem要素
+        /// 保護モード
+        /// </summary>
+        public CheckData.DefineItem Protect
+        {
+            get
+            {
+                return m_Protect;
+            }
+            set
+            {
+                m_Protect = value;
+            }
+        }
+        /// <summary>
+        /// 出力スタイル一覧
         /// </summary>
         public OutputStyleSelectionItem OutputStyleSelectionItem
         {
-            get { return m_OutputStyleSelectionItem; }
-            set { m_OutputStyleSelectionItem = value; }
+            get
+            {
+                return m_OutputStyleSelectionItem;
+            }
+            set
+            {
+                m_OutputStyleSelectionItem = value;
+            }
         }
     }
 }

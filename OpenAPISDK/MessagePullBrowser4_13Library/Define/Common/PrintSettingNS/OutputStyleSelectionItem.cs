@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// OutputStyleSelectionItem definition (MessagePullBrowser 4.13)
+    /// 出力スタイル一覧
     /// </summary>
     public class OutputStyleSelectionItem
     {
-        DefineItem m_ThisItem;
-        OutputStyleModeList m_OutputStyleModeList;
+        private CheckData.DefineItem m_ThisItem = null;
+        private OutputStyleModeList m_OutputStyleModeList = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// OutputStyleSelectionItemに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public OutputStyleSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// OutputStyleModeList要素
+        /// 検査定義情報
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// 出力スタイルリスト
         /// </summary>
         public OutputStyleModeList OutputStyleModeList
         {
-            get { return m_OutputStyleModeList; }
-            set { m_OutputStyleModeList = value; }
+            get
+            {
+                return m_OutputStyleModeList;
+            }
+            set
+            {
+                m_OutputStyleModeList = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageColor definition (MessagePullBrowser 4.13)
+    /// 表紙・裏表紙色
     /// </summary>
     public class PageColor
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        PageColorSelectionItem m_PageColorSelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private PageColorSelectionItem m_PageColorSelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageColorに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageColor()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Value要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PageColorSelectionItem要素
+        /// 表紙・裏表紙色
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
+        }
+        /// <summary>
+        /// 表紙・裏表紙色一覧
         /// </summary>
         public PageColorSelectionItem PageColorSelectionItem
         {
-            get { return m_PageColorSelectionItem; }
-            set { m_PageColorSelectionItem = value; }
+            get
+            {
+                return m_PageColorSelectionItem;
+            }
+            set
+            {
+                m_PageColorSelectionItem = value;
+            }
         }
     }
 }

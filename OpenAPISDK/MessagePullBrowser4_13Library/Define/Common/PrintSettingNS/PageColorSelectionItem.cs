@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageColorSelectionItem definition (MessagePullBrowser 4.13)
+    /// 表紙・裏表紙色一覧
     /// </summary>
     public class PageColorSelectionItem
     {
-        DefineItem m_ThisItem;
-        PageColorModeList m_PageColorModeList;
+        private CheckData.DefineItem m_ThisItem = null;
+        private PageColorModeList m_PageColorModeList = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageColorSelectionItemに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageColorSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// PageColorModeList要素
+        /// 検査定義情報             
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// 表紙・裏表紙色リスト
         /// </summary>
         public PageColorModeList PageColorModeList
         {
-            get { return m_PageColorModeList; }
-            set { m_PageColorModeList = value; }
+            get
+            {
+                return m_PageColorModeList;
+            }
+            set
+            {
+                m_PageColorModeList = value;
+            }
         }
     }
 }

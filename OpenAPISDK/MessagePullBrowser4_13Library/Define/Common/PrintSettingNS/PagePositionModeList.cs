@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PagePositionModeList definition (MessagePullBrowser 4.13)
+    /// プリント位置一覧
     /// </summary>
     public class PagePositionModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_PagePositionMode;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_ArraySize = null;
+        private CheckData.DefineItem m_PagePositionMode = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PagePositionModeListに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PagePositionModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem ArraySize
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PagePositionMode要素
+        /// プリント位置リストの数
         /// </summary>
-        public DefineItem PagePositionMode
+        public CheckData.DefineItem ArraySize
         {
-            get { return m_PagePositionMode; }
-            set { m_PagePositionMode = value; }
+            get
+            {
+                return m_ArraySize;
+            }
+            set
+            {
+                m_ArraySize = value;
+            }
+        }
+        /// <summary>
+        /// プリント位置
+        /// </summary>
+        public CheckData.DefineItem PagePositionMode
+        {
+            get
+            {
+                return m_PagePositionMode;
+            }
+            set
+            {
+                m_PagePositionMode = value;
+            }
         }
     }
 }

@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PagePositionSelectionItem definition (MessagePullBrowser 4.13)
+    /// プリント位置一覧
     /// </summary>
     public class PagePositionSelectionItem
     {
-        DefineItem m_ThisItem;
-        PagePositionModeList m_PagePositionModeList;
+        private CheckData.DefineItem m_ThisItem = null;
+        private PagePositionModeList m_PagePositionModeList = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PagePositionSelectionItemに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PagePositionSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// PagePositionModeList要素
+        /// 検査定義情報             
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// プリント位置リスト
         /// </summary>
         public PagePositionModeList PagePositionModeList
         {
-            get { return m_PagePositionModeList; }
-            set { m_PagePositionModeList = value; }
+            get
+            {
+                return m_PagePositionModeList;
+            }
+            set
+            {
+                m_PagePositionModeList = value;
+            }
         }
     }
 }

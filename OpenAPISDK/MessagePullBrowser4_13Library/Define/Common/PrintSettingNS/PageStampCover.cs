@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageStampCover definition (MessagePullBrowser 4.13)
+    /// 表紙・裏表紙挿入
     /// </summary>
     public class PageStampCover
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        PageStampCoverSelectionItem m_PageStampCoverSelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private PageStampCoverSelectionItem m_PageStampCoverSelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageStampCoverに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageStampCover()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Value要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PageStampCoverSelectionItem要素
+        /// 表紙・裏表紙挿入
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
+        }
+        /// <summary>
+        /// 表紙・裏表紙挿入一覧
         /// </summary>
         public PageStampCoverSelectionItem PageStampCoverSelectionItem
         {
-            get { return m_PageStampCoverSelectionItem; }
-            set { m_PageStampCoverSelectionItem = value; }
+            get
+            {
+                return m_PageStampCoverSelectionItem;
+            }
+            set
+            {
+                m_PageStampCoverSelectionItem = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageStampCoverModeList definition (MessagePullBrowser 4.13)
+    /// 表紙・裏表紙挿入一覧
     /// </summary>
     public class PageStampCoverModeList
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ArraySize;
-        DefineItem m_PageStampCoverMode;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_ArraySize = null;
+        private CheckData.DefineItem m_PageStampCoverMode = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageStampCoverModeListに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageStampCoverModeList()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+
         }
-
         /// <summary>
-        /// ArraySize要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem ArraySize
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_ArraySize; }
-            set { m_ArraySize = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PageStampCoverMode要素
+        /// 表紙・裏表紙挿入リスト数
         /// </summary>
-        public DefineItem PageStampCoverMode
+        public CheckData.DefineItem ArraySize
         {
-            get { return m_PageStampCoverMode; }
-            set { m_PageStampCoverMode = value; }
+            get
+            {
+                return m_ArraySize;
+            }
+            set
+            {
+                m_ArraySize = value;
+            }
+        }
+        /// <summary>
+        /// 表紙・裏表紙挿入
+        /// </summary>
+        public CheckData.DefineItem PageStampCoverMode
+        {
+            get
+            {
+                return m_PageStampCoverMode;
+            }
+            set
+            {
+                m_PageStampCoverMode = value;
+            }
         }
     }
 }

@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageStampCoverSelectionItem definition (MessagePullBrowser 4.13)
+    /// 表紙・裏表紙挿入一覧
     /// </summary>
     public class PageStampCoverSelectionItem
     {
-        DefineItem m_ThisItem;
-        PageStampCoverModeList m_PageStampCoverModeList;
+        private CheckData.DefineItem m_ThisItem = null;
+        private PageStampCoverModeList m_PageStampCoverModeList = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageStampCoverSelectionItemに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageStampCoverSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// PageStampCoverModeList要素
+        /// 検査定義情報             
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// 表紙・裏表紙挿入リスト
         /// </summary>
         public PageStampCoverModeList PageStampCoverModeList
         {
-            get { return m_PageStampCoverModeList; }
-            set { m_PageStampCoverModeList = value; }
+            get
+            {
+                return m_PageStampCoverModeList;
+            }
+            set
+            {
+                m_PageStampCoverModeList = value;
+            }
         }
     }
 }

@@ -1,41 +1,62 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageStampOn definition (MessagePullBrowser 4.13)
+    /// ページスタンプ種類
     /// </summary>
     public class PageStampOn
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Value;
-        PageStampOnSelectionItem m_PageStampOnSelectionItem;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Value = null;
+        private PageStampOnSelectionItem m_PageStampOnSelectionItem = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageStampOnに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageStampOn()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Value要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem Value
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Value; }
-            set { m_Value = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PageStampOnSelectionItem要素
+        /// ページスタンプ種類
+        /// </summary>
+        public CheckData.DefineItem Value
+        {
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
+        }
+        /// <summary>
+        /// ページスタンプ種類一覧
         /// </summary>
         public PageStampOnSelectionItem PageStampOnSelectionItem
         {
-            get { return m_PageStampOnSelectionItem; }
-            set { m_PageStampOnSelectionItem = value; }
+            get
+            {
+                return m_PageStampOnSelectionItem;
+            }
+            set
+            {
+                m_PageStampOnSelectionItem = value;
+            }
         }
     }
 }

@@ -1,31 +1,47 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageStampOnSelectionItem definition (MessagePullBrowser 4.13)
+    /// ページスタンプ種類一覧
     /// </summary>
     public class PageStampOnSelectionItem
     {
-        DefineItem m_ThisItem;
-        PageStampOnModeList m_PageStampOnModeList;
+        private CheckData.DefineItem m_ThisItem = null;
+        private PageStampOnModeList m_PageStampOnModeList = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// PageStampOnSelectionItemに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public PageStampOnSelectionItem()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// PageStampOnModeList要素
+        /// 検査定義情報 
+        /// </summary>
+        public CheckData.DefineItem ThisItem
+        {
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
+        }
+        /// <summary>
+        /// ページスタンプ種類リスト
         /// </summary>
         public PageStampOnModeList PageStampOnModeList
         {
-            get { return m_PageStampOnModeList; }
-            set { m_PageStampOnModeList = value; }
+            get
+            {
+                return m_PageStampOnModeList;
+            }
+            set
+            {
+                m_PageStampOnModeList = value;
+            }
         }
     }
 }

@@ -1,31 +1,37 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PageTypeSelectionItem definition (MessagePullBrowser 4.13)
+    /// PageTypeSelectionItemクラス
     /// </summary>
+    /// <remarks>
+    /// PageTypeSelectionItemクラスのメンバは</remarks>
     public class PageTypeSelectionItem
     {
-        DefineItem m_ThisItem;
-        PageTypeModeList m_PageTypeModeList;
-
         /// <summary>
-        /// ThisItem要素
+        /// 内部メンバ
         /// </summary>
-        public DefineItem ThisItem
+        /// <remarks></remarks>
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem m_ThisItem;
+        private DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PageTypeModeList m_PageTypeModeList;
+        /// <summary>
+        /// 自分自身を指す属性値を取得または設定します。
+        /// </summary>
+        /// <value>DefineItem型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>DefineItem型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.DefineItem ThisItem
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
+                set { this.m_ThisItem = value; }
+            get { return this.m_ThisItem; }
         }
-
         /// <summary>
-        /// PageTypeModeList要素
+        /// originalの種類モードリストを取得または設定します。
         /// </summary>
-        public PageTypeModeList PageTypeModeList
+        /// <value>PageTypeModeList型の値を指定します。<para>既定値はありません。</para></value>
+        /// <returns>PageTypeModeList型の値を返します。</returns>
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS.PageTypeModeList PageTypeModeList
         {
-            get { return m_PageTypeModeList; }
-            set { m_PageTypeModeList = value; }
+                set { this.m_PageTypeModeList = value; }
+            get { return this.m_PageTypeModeList; }
         }
     }
 }

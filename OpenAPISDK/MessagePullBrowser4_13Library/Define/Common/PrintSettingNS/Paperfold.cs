@@ -1,51 +1,77 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// Paperfold definition (MessagePullBrowser 4.13)
+    /// 用紙折り曲げ機能
     /// </summary>
     public class Paperfold
     {
-        DefineItem m_ThisItem;
-        DefineItem m_Protect;
-        PaperfoldMode m_PaperfoldMode;
-        PaperfoldValue m_PaperfoldValue;
+        private CheckData.DefineItem m_ThisItem = null;
+        private CheckData.DefineItem m_Protect = null;
+        private PaperfoldMode m_PaperfoldMode = null;
+        private PaperfoldValue m_PaperfoldValue = null;
 
         /// <summary>
-        /// ThisItem要素
+        /// Paperfoldに関するプロパティ情報を初期化する。
         /// </summary>
-        public DefineItem ThisItem
+        public Paperfold()
         {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
 
+        }
         /// <summary>
-        /// Protect要素
+        /// 検査定義情報
         /// </summary>
-        public DefineItem Protect
+        public CheckData.DefineItem ThisItem
         {
-            get { return m_Protect; }
-            set { m_Protect = value; }
+            get
+            {
+                return m_ThisItem;
+            }
+            set
+            {
+                m_ThisItem = value;
+            }
         }
-
         /// <summary>
-        /// PaperfoldMode要素
+        /// 保護モード
+        /// </summary>
+        public CheckData.DefineItem Protect
+        {
+            get
+            {
+                return m_Protect;
+            }
+            set
+            {
+                m_Protect = value;
+            }
+        }
+        /// <summary>
+        /// 用紙折り曲げ機能タイプ
         /// </summary>
         public PaperfoldMode PaperfoldMode
         {
-            get { return m_PaperfoldMode; }
-            set { m_PaperfoldMode = value; }
+            get
+            {
+                return m_PaperfoldMode;
+            }
+            set
+            {
+                m_PaperfoldMode = value;
+            }
         }
-
         /// <summary>
-        /// PaperfoldValue要素
+        /// 用紙折り曲げ機能データ一覧
         /// </summary>
         public PaperfoldValue PaperfoldValue
         {
-            get { return m_PaperfoldValue; }
-            set { m_PaperfoldValue = value; }
+            get
+            {
+                return m_PaperfoldValue;
+            }
+            set
+            {
+                m_PaperfoldValue = value;
+            }
         }
     }
 }

@@ -3,25 +3,26 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PaperfoldValueSelectionItem definition (MessagePullBrowser 4.13)
+    /// PaperfoldValueSelectionItemクラス
     /// </summary>
+    /// <remarks>PaperfoldValueSelectionItem要素に対しての格納用クラス</remarks>
     public class PaperfoldValueSelectionItem
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
-        PaperfoldValueModeList m_PaperfoldValueModeList;
+        PaperfoldValueModeList m_PaperfoldValueModeList = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// PaperfoldValueModeList要素
-        /// </summary>
         public PaperfoldValueModeList PaperfoldValueModeList
         {
             get { return m_PaperfoldValueModeList; }

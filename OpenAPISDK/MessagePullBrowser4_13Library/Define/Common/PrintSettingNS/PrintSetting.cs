@@ -3,155 +3,115 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
     /// <summary>
-    /// PrintSetting definition (MessagePullBrowser 4.13)
+    /// PrintSettingクラス
     /// </summary>
+    /// <remarks>PrintSetting要素に対しての格納用クラス</remarks>
     public class PrintSetting
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_Entry;
-        Copies m_Copies;
-        MediaSource m_MediaSource;
-        Duplex m_Duplex;
-        Color m_Color;
-        Staple m_Staple;
-        Punch m_Punch;
-        Assortment m_Assortment;
-        OutputStyle m_OutputStyle;
-        PageStamp m_PageStamp;
-        DateStamp m_DateStamp;
-        Jimon m_Jimon;
-        Paperfold m_Paperfold;
-        OutTray m_OutTray;
+        Copies m_Copies = null;
+        MediaSource m_MediaSource = null;
+        Duplex m_Duplex = null;
+        Color m_Color = null;
+        Staple m_Staple = null;
+        Punch m_Punch = null;
+        Assortment m_Assortment = null;
+        OutputStyle m_OutputStyle = null;
+        PageStamp m_PageStamp = null;
+        DateStamp m_DateStamp = null;
+        Jimon m_Jimon = null;
+        Paperfold m_Paperfold = null;
+        OutTray m_OutTray = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Entry要素
-        /// </summary>
         public DefineItem Entry
         {
             get { return m_Entry; }
             set { m_Entry = value; }
         }
 
-        /// <summary>
-        /// Copies要素
-        /// </summary>
         public Copies Copies
         {
             get { return m_Copies; }
             set { m_Copies = value; }
         }
 
-        /// <summary>
-        /// MediaSource要素
-        /// </summary>
         public MediaSource MediaSource
         {
             get { return m_MediaSource; }
             set { m_MediaSource = value; }
         }
 
-        /// <summary>
-        /// Duplex要素
-        /// </summary>
         public Duplex Duplex
         {
             get { return m_Duplex; }
             set { m_Duplex = value; }
         }
 
-        /// <summary>
-        /// Color要素
-        /// </summary>
         public Color Color
         {
             get { return m_Color; }
             set { m_Color = value; }
         }
 
-        /// <summary>
-        /// Staple要素
-        /// </summary>
         public Staple Staple
         {
             get { return m_Staple; }
             set { m_Staple = value; }
         }
 
-        /// <summary>
-        /// Punch要素
-        /// </summary>
         public Punch Punch
         {
             get { return m_Punch; }
             set { m_Punch = value; }
         }
 
-        /// <summary>
-        /// Assortment要素
-        /// </summary>
         public Assortment Assortment
         {
             get { return m_Assortment; }
             set { m_Assortment = value; }
         }
 
-        /// <summary>
-        /// OutputStyle要素
-        /// </summary>
         public OutputStyle OutputStyle
         {
             get { return m_OutputStyle; }
             set { m_OutputStyle = value; }
         }
-
-        /// <summary>
-        /// PageStamp要素
-        /// </summary>
         public PageStamp PageStamp
         {
             get { return m_PageStamp; }
             set { m_PageStamp = value; }
         }
 
-        /// <summary>
-        /// DateStamp要素
-        /// </summary>
         public DateStamp DateStamp
         {
             get { return m_DateStamp; }
             set { m_DateStamp = value; }
         }
 
-        /// <summary>
-        /// Jimon要素
-        /// </summary>
         public Jimon Jimon
         {
             get { return m_Jimon; }
             set { m_Jimon = value; }
         }
 
-        /// <summary>
-        /// Paperfold要素
-        /// </summary>
         public Paperfold Paperfold
         {
             get { return m_Paperfold; }
             set { m_Paperfold = value; }
         }
-
-        /// <summary>
-        /// OutTray要素
-        /// </summary>
         public OutTray OutTray
         {
             get { return m_OutTray; }

@@ -2,36 +2,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
-    /// <summary>
-    /// PunchModeList definition (MessagePullBrowser 4.13)
-    /// </summary>
     public class PunchModeList
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_ArraySize;
         DefineItem m_PunchMode;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// ArraySize要素
-        /// </summary>
         public DefineItem ArraySize
         {
             get { return m_ArraySize; }
             set { m_ArraySize = value; }
         }
 
-        /// <summary>
-        /// PunchMode要素
-        /// </summary>
         public DefineItem PunchMode
         {
             get { return m_PunchMode; }

@@ -2,26 +2,23 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
-    /// <summary>
-    /// PunchSelectionItem definition (MessagePullBrowser 4.13)
-    /// </summary>
     public class PunchSelectionItem
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
-        PunchModeList m_PunchModeList;
+        PunchModeList m_PunchModeList = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// PunchModeList要素
-        /// </summary>
         public PunchModeList PunchModeList
         {
             get { return m_PunchModeList; }

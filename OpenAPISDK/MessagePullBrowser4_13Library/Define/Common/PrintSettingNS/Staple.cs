@@ -2,46 +2,37 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
-    /// <summary>
-    /// Staple definition (MessagePullBrowser 4.13)
-    /// </summary>
     public class Staple
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_Value;
         DefineItem m_Protect;
-        StapleSelectionItem m_StapleSelectionItem;
+        StapleSelectionItem m_StapleSelectionItem = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
-        /// <summary>
-        /// Protect要素
-        /// </summary>
         public DefineItem Protect
         {
             get { return m_Protect; }
             set { m_Protect = value; }
         }
 
-        /// <summary>
-        /// StapleSelectionItem要素
-        /// </summary>
         public StapleSelectionItem StapleSelectionItem
         {
             get { return m_StapleSelectionItem; }

@@ -2,36 +2,30 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
-    /// <summary>
-    /// TimeKind definition (MessagePullBrowser 4.13)
-    /// </summary>
     public class TimeKind
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_Value;
-        TimeKindSelectionItem m_TimeKindSelectionItem;
+        TimeKindSelectionItem m_TimeKindSelectionItem = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Value要素
-        /// </summary>
         public DefineItem Value
         {
             get { return m_Value; }
             set { m_Value = value; }
         }
 
-        /// <summary>
-        /// TimeKindSelectionItem要素
-        /// </summary>
         public TimeKindSelectionItem TimeKindSelectionItem
         {
             get { return m_TimeKindSelectionItem; }

@@ -2,26 +2,23 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.PrintSettingNS
 {
-    /// <summary>
-    /// TimeKindSelectionItem definition (MessagePullBrowser 4.13)
-    /// </summary>
     public class TimeKindSelectionItem
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
-        TimeKindModeList m_TimeKindModeList;
+        TimeKindModeList m_TimeKindModeList = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// TimeKindModeList要素
-        /// </summary>
         public TimeKindModeList TimeKindModeList
         {
             get { return m_TimeKindModeList; }

@@ -3,35 +3,33 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ResultNS
 {
     /// <summary>
-    /// ErrorInfo definition (MessagePullBrowser 4.13)
+    /// ErrorInfoクラス
     /// </summary>
+    /// <remarks>ErrorInfo要素に対しての格納用クラス</remarks>
     public class ErrorInfo
     {
+        //------------------------------------------------------
+        // メンバ変数定義
+        //------------------------------------------------------
         DefineItem m_ThisItem;
         DefineItem m_Code;
         DefineItem m_Description;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        //------------------------------------------------------
+        // プロパティー定義
+        //------------------------------------------------------
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
 
-        /// <summary>
-        /// Code要素
-        /// </summary>
         public DefineItem Code
         {
             get { return m_Code; }
             set { m_Code = value; }
         }
 
-        /// <summary>
-        /// Description要素
-        /// </summary>
         public DefineItem Description
         {
             get { return m_Description; }

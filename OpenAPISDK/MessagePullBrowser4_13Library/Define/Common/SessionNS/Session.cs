@@ -2,30 +2,25 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.SessionNS
 {
-    /// <summary>
-    /// Session definition (MessagePullBrowser 4.13)
-    /// </summary>
     public class Session
     {
-        DefineItem m_ThisItem;
-        DefineItem m_ID;
+        private DefineItem m_ThisItem = null;
+        private DefineItem m_ID = null;
 
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
+        public Session()
+        {
+        }
+
         public DefineItem ThisItem
         {
             get { return m_ThisItem; }
             set { m_ThisItem = value; }
         }
-
-        /// <summary>
-        /// ID要素
-        /// </summary>
         public DefineItem ID
         {
             get { return m_ID; }
             set { m_ID = value; }
         }
+
     }
 }

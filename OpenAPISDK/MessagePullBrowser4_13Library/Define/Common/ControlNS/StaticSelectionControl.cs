@@ -1,0 +1,68 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ControlNS
+{
+    public class StaticSelectionControl
+    {
+        #region Field
+
+        private DefineItem m_ThisItem;
+        private DefineItem m_Value;
+        private DefineItem m_ListType;
+        private SelectionList m_SelectionList;
+        #endregion
+
+        #region Constructer
+        public StaticSelectionControl()
+        {
+            m_SelectionList = null;
+        }
+        #endregion
+        #region Property
+        public DefineItem ThisItem
+        {
+            get
+            {
+                return this.m_ThisItem;
+            }
+            set
+            {
+                this.m_ThisItem = value;
+            }
+        }
+        public DefineItem Value
+        {
+            get
+            {
+                return this.m_Value;
+            }
+            set
+            {
+                this.m_Value = value;
+            }
+        }
+        public DefineItem ListType
+        {
+            get
+            {
+                return this.m_ListType;
+            }
+            set
+            {
+                this.m_ListType = value;
+            }
+        }
+        public SelectionList SelectionList
+        {
+            get
+            {
+                return this.m_SelectionList;
+            }
+            set
+            {
+                this.m_SelectionList = value;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,46 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.DirectoryNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.MessageNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.IconNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.Common.BitmapInfoNS;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS
+{
+    /// <summary>
+    /// ControlList定義
+    /// </summary>
+    public class ControlList
+    {
+        private DefineItem m_ThisItem;
+        private DefineItem m_ArraySize;
+        private Control m_Control;
+
+        /// <summary>
+        /// The thisItem
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            get { return m_ThisItem; }
+            set { m_ThisItem = value; }
+        }
+        /// <summary>
+        /// The array size
+        /// </summary>
+        public DefineItem ArraySize
+        {
+            get { return m_ArraySize; }
+            set { m_ArraySize = value; }
+        }
+        /// <summary>
+        /// The control
+        /// </summary>
+        public Control Control
+        {
+            get { return m_Control; }
+            set { m_Control = value; }
+        }
+    }
+}

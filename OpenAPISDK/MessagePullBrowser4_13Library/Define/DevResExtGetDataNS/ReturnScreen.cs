@@ -1,0 +1,44 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS
+{
+    /// <summary> 
+    /// Class name: ReturnScreen
+    /// </summary>
+    public class ReturnScreen
+    {
+        public ReturnScreen()
+        {
+        }
+        private DefineItem m_ThisItem;
+        private DefineItem m_Type;
+        /// <summary>
+        /// Variable name: ThisItem
+        /// </summary>
+        public DefineItem ThisItem
+        {
+            set
+            {
+                m_ThisItem = value;
+            }
+            get
+            {
+                return m_ThisItem;
+            }
+        }
+        /// <summary>
+        /// Variable name: Type
+        /// </summary>
+        public DefineItem Type
+        {
+            set
+            {
+                m_Type = value;
+            }
+            get
+            {
+                return m_Type;
+            }
+        }
+    }
+}

@@ -109,209 +109,151 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             {
                 switch (m_FunctionVersionManager.Version)
                 {
-#if SEQPULL_V1_0
                     case (FunctionVersionManager.EnumVersion.V1_0):
                     {
                             m_CheckDataManager = new V1_0.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                             break;
                     }
-#endif
-#if SEQPULL_V1_1
                     case (FunctionVersionManager.EnumVersion.V1_1):
                     {
                         m_CheckDataManager = new V1_1.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V2_0
                     case (FunctionVersionManager.EnumVersion.V2_0):
                     {
                         m_CheckDataManager = new V2_0.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V2_1
                     case (FunctionVersionManager.EnumVersion.V2_1):
                     {
                         m_CheckDataManager = new V2_1.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V2_5
                     case (FunctionVersionManager.EnumVersion.V2_5):
                     {
                         m_CheckDataManager = new V2_5.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V3_5
                     case (FunctionVersionManager.EnumVersion.V3_5):
                     {
                         m_CheckDataManager = new V3_5.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V3_6
                     case (FunctionVersionManager.EnumVersion.V3_6):
                     {
                         m_CheckDataManager = new V3_6.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V4_0
                     case (FunctionVersionManager.EnumVersion.V4_0):
                     {
                         m_CheckDataManager = new V4_0.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V4_5
                     case (FunctionVersionManager.EnumVersion.V4_5):
                     {
                         m_CheckDataManager = new V4_5.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V4_6
                     case (FunctionVersionManager.EnumVersion.V4_6):
                     {
                         m_CheckDataManager = new V4_6.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V4_7
                     case (FunctionVersionManager.EnumVersion.V4_7):
                     {
                         m_CheckDataManager = new V4_7.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V4_8
                     case (FunctionVersionManager.EnumVersion.V4_8):
                     {
                         m_CheckDataManager = new V4_8.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V4_9
                     case (FunctionVersionManager.EnumVersion.V4_9):
                     {
                         m_CheckDataManager = new V4_9.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V4_10
                     case (FunctionVersionManager.EnumVersion.V4_10):
                     {
                         m_CheckDataManager = new V4_10.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V4_12
                     case (FunctionVersionManager.EnumVersion.V4_12):
                     {
                         m_CheckDataManager = new V4_12.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_V4_13
                     case (FunctionVersionManager.EnumVersion.V4_13):
                     {
                         m_CheckDataManager = new V4_13.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV1_0
                     case (FunctionVersionManager.EnumVersion.BV1_0):
                     {
                             m_CheckDataManager = new BV1_0.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                             break;
                     }
-#endif
-#if SEQPULL_BV1_1
                     case (FunctionVersionManager.EnumVersion.BV1_1):
                     {
                         m_CheckDataManager = new BV1_1.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV1_5
                     case (FunctionVersionManager.EnumVersion.BV1_5):
                     {
                         m_CheckDataManager = new BV1_5.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV3_5
                     case (FunctionVersionManager.EnumVersion.BV3_5):
                     {
                         m_CheckDataManager = new BV3_5.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV3_6
                     case (FunctionVersionManager.EnumVersion.BV3_6):
                     {
                         m_CheckDataManager = new BV3_6.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV4_0
                     case (FunctionVersionManager.EnumVersion.BV4_0):
                     {
                         m_CheckDataManager = new BV4_0.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV4_1
                     case (FunctionVersionManager.EnumVersion.BV4_1):
                     {
                         m_CheckDataManager = new BV4_1.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV4_5
                     case (FunctionVersionManager.EnumVersion.BV4_5):
                     {
                         m_CheckDataManager = new BV4_5.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV4_8
                     case (FunctionVersionManager.EnumVersion.BV4_8):
                     {
                         m_CheckDataManager = new BV4_8.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV4_9
                     case (FunctionVersionManager.EnumVersion.BV4_9):
                     {
                         m_CheckDataManager = new BV4_9.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV4_10
                     case (FunctionVersionManager.EnumVersion.BV4_10):
                     {
                         m_CheckDataManager = new BV4_10.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV4_12
                     case (FunctionVersionManager.EnumVersion.BV4_12):
                     {
                         m_CheckDataManager = new BV4_12.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
-#if SEQPULL_BV4_13
                     case (FunctionVersionManager.EnumVersion.BV4_13):
                     {
                         m_CheckDataManager = new BV4_13.CheckData.CheckData(folderPath, sdkID, defineFilePath);
                         break;
                     }
-#endif
 
                     default:
                     {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData;
 using Xunit;
 using IF = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
 
@@ -73,7 +74,7 @@ namespace BackEnd.Tests
             Assert.Null(manager.Validate(Screen("OK")));
             Assert.NotNull(manager.Validate(Screen("TOO LONG")));
             Assert.Null(manager.Validate(PrintJob("0001", "Print")));
-            Assert.NotNull(manager.Validate(PrintJob("0001", "PrintAndHold")));
+            Assert.Equal(ParameterError.ErrorCodes.NoExist, SequencePullTests.Fault(manager.Validate(PrintJob("0001", "PrintAndHold")), "ReqStartPrintJob", "StartJobType"));
             Assert.NotNull(manager.Validate(PrintJob("01", "Print")));
         }
     }

@@ -54,7 +54,7 @@ namespace BackEnd.Tests
         /// <summary>
         /// Walks a one-fault error tree: the element names from the root down, and the fault's code.
         /// </summary>
-        private static ParameterError.ErrorCodes Fault(ParameterError error, params string[] path)
+        internal static ParameterError.ErrorCodes Fault(ParameterError error, params string[] path)
         {
             Assert.NotNull(error);
             Assert.Equal(path[0], error.ElementName);

@@ -64,6 +64,9 @@ namespace BackEnd.Tests
                 }
                 Assert.Equal("ResultInfo", error.ElementName);
                 Assert.Equal(ParameterError.ErrorCodes.LengthError, error.ErrorCode);
+
+                message.Result = new Result { ResultInfo = "OK", ErrorInfo = new ErrorInfo { Code = "E1" } };
+                Assert.Equal(ParameterError.ErrorCodes.NoExist, SequencePullTests.Fault(manager.Validate(message), "ResStartJob", "Result", "ErrorInfo", "Code"));
             }
             finally
             {

@@ -409,7 +409,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_0.Convert
             {
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 objB = InstanceObject(objA.GetType().FullName);
                 if (objB == null)
@@ -432,7 +433,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_0.Convert
                     foreach (PropertyInfo pi1 in objA.GetType().GetProperties())
                     {
                         PropertyInfo pi2 = objB.GetType().GetProperty(pi1.Name);
-                        if (pi2 == null) break;
+                        if (pi2 == null) continue;
                         object o = pi2.GetValue(objB, null);
                         if (AToB(pi1.GetValue(objA, null), ref o))
                         {

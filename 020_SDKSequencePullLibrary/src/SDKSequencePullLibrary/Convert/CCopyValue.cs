@@ -632,7 +632,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_12.Convert
             if (objA.GetType().IsArray)
             {
                 // 配列は、変換しない
-                return false;
+                objB = objA;
+                return true;
             }
             
             // 変換先クラスの生成
@@ -667,7 +668,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_12.Convert
                     // オブジェクトBにオブジェクトAと同じ名称のプロパティがない場合、以降はコピーしない
                     if (piB == null)
                     {
-                        return true;
+                        continue;
                     }
                     object o = piB.GetValue(objB, null);
                     // オブジェクトの再帰的にコピーする関数を実行する

@@ -491,7 +491,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_5.Convert
 			{
 				if (objA.GetType().IsArray)
 				{
-					return false;
+					objB = objA;
+					return true;
 				}
 				objB = InstanceObject(objA.GetType().FullName);
 
@@ -519,7 +520,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_5.Convert
 						System.Reflection.PropertyInfo info2 = objB.GetType().GetProperty(info.Name);
 						if (info2 == null)
 						{
-							return true;
+							continue;
 						}
 						object objValue = info2.GetValue(objB, null);
 						if (AToB(info.GetValue(objA, null), ref objValue))

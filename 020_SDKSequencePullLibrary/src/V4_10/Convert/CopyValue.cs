@@ -581,7 +581,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_10.Convert
                 // do not copy an array
                 if (objA.GetType().IsArray == true)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
 
                 objB = this.InstanceObject(objA.GetType().FullName);
@@ -612,7 +613,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_10.Convert
 
                         if (pi2 == null)
                         {
-                            return true;
+                            continue;
                         }
 
                         object objB2 = pi2.GetValue(objB, null);

@@ -525,7 +525,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert
             {
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
 
                 // 変換先の型のオブジェクトを生成する
@@ -555,7 +556,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_6.Convert
 
                         if (Bpi == null)
                         {
-                            return true;
+                            continue;
                         }
 
                         Bvalue = Bpi.GetValue(objB, null);

@@ -308,7 +308,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_13.Convert
                 // RefのArrayは不許可
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
 
                 objB = InstanceObject(objA.GetType().FullName);
@@ -337,7 +338,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_13.Convert
 
                         if (objBItem == null)
                         {
-                            return true;
+                            continue;
                         }
 
                         object objBpropertyNull = objBItem.GetValue(objB, null);

@@ -456,7 +456,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_0.Convert
             {
                 if(objA.GetType().IsArray )
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 objB = InstanceObject(objA.GetType().FullName);
                 if(objB == null)
@@ -476,7 +477,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_0.Convert
                     foreach (PropertyInfo p in propertyinfo)
                     {
                         PropertyInfo w = objB.GetType().GetProperty(p.Name);
-                        if (w == null) return true;
+                        if (w == null) continue;
                         object o = w.GetValue(objB, null);
                         if (AToB(p.GetValue(objA, null), ref o))
                         {

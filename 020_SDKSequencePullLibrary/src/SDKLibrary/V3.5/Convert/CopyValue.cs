@@ -453,7 +453,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_5.Convert
                 //配列はコピー対象外
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 
                 objB = InstanceObject(objA.GetType().FullName);
@@ -482,7 +483,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_5.Convert
 
                         if (PB == null)
                         {
-                            break;
+                            continue;
                         }
 
                         object objBValue = PB.GetValue(objB, null);

@@ -474,7 +474,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_1.Convert
 
             if (objA.GetType().IsArray)
             {
-                return false;
+                objB = objA;
+                return true;
             }
 
             objB = InstanceObject(objA.GetType().FullName);
@@ -500,7 +501,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_1.Convert
                 {
                     System.Reflection.PropertyInfo piObjB = objB.GetType().GetProperty(piObjA.Name);
 
-                    if (piObjB == null) return true;
+                    if (piObjB == null) continue;
 
                     object obj = piObjB.GetValue(objB, null);
                     if (AToB(piObjA.GetValue(objA, null), ref obj))

@@ -677,7 +677,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_13.Convert
             //配列はサポートしない
             if (objA.GetType().IsArray == true)
             {
-                return false;
+                objB = objA;
+                return true;
             }
 
             //単値対応
@@ -732,7 +733,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_13.Convert
                         //Bが存在しないならそれ以降はコピーしない
                         if (bTmp == null)
                         {
-                            return true;
+                            continue;
                         }
 
 

@@ -391,7 +391,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_5.Convert
       {
         //In case of array
         if (objA.GetType().IsArray)
-          return false;
+        {
+          objB = objA;
+          return true;
+        }
 
         //Create instance of conversion destination object
         objB = InstanceObject(objA.GetType().FullName);
@@ -420,7 +423,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_5.Convert
             System.Reflection.PropertyInfo propB = objB.GetType().GetProperty(propA.Name);
             if (propB == null)
             {
-              return true;
+              continue;
             }
             //Target object for acquisition (Destination)
             object objB_value = propB.GetValue(objB, null);

@@ -571,7 +571,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_6.Convert
             if (objA != null)
             {
                 if (objA.GetType().IsArray)
-                    return false;
+                {
+                    objB = objA;
+                    return true;
+                }
 
                 objB = InstanceObject(objA.GetType().FullName);
                 if (objB == null)
@@ -597,7 +600,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V3_6.Convert
                             pinfoB = objB.GetType().GetProperty(pinfoA.Name);
                             if (pinfoB == null)
                             {
-                                return true;
+                                continue;
                             }
 
                             object objWk = pinfoB.GetValue(objB, null);

@@ -574,7 +574,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_1.Convert
                 if (objA.GetType().IsArray)
                 {
                     //	入力引数とtableが合っていない
-                    return false;
+                    objB = objA;
+                    return true;
                 }
 
 				objB = InstanceObject(objA.GetType().FullName);
@@ -602,7 +603,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_1.Convert
 
                                 if (pInfoB == null)
                                 {
-                                    return true;
+                                    continue;
                                 }
 
                                 object pObjB = pInfoB.GetValue(objB, null);

@@ -604,7 +604,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_9.Convert
                 // objAが配列の場合は対象外
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 objB = InstanceObject(objA.GetType().FullName);
 
@@ -637,7 +638,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_9.Convert
                         // nullチェック
                         if (pB == null)
                         {
-                            return true;
+                            continue;
                         }
                         object childB = pB.GetValue(objB, null);
                         // 再帰呼び出し

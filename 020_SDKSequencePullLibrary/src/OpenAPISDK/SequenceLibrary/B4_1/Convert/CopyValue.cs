@@ -682,7 +682,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_1.Convert
             //配列が来たら失敗
             if (objA.GetType().IsArray == true)
             {
-                return false;
+                objB = objA;
+                return true;
             }
 
             //変数初期化
@@ -715,7 +716,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_1.Convert
                     PropertyInfo pB = objB.GetType().GetProperty(pA.Name);
                     if (pB == null)
                     {
-                        return true;
+                        continue;
                     }
                     object objBChild = pB.GetValue(objB, null);
                     if (this.AToB(pA.GetValue(objA, null), ref objBChild) == true)

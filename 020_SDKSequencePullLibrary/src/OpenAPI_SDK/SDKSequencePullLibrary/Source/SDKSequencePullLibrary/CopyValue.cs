@@ -491,7 +491,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_5.Convert
             {
                 if (objA.GetType().IsArray == true)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
 
                 
@@ -521,7 +522,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_5.Convert
 
                         if (PropB == null)
                         {
-                            return true;
+                            continue;
                         }
 
                         object B = PropB.GetValue(objB, null);

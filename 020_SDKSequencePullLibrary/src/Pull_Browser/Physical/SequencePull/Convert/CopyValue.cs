@@ -482,7 +482,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_0.Convert
             {
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 objB = InstanceObject(objA.GetType().FullName);
                 if (objB == null)
@@ -505,7 +506,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_0.Convert
                         PropertyInfo pi = objB.GetType().GetProperty(info.Name);
                         if (pi == null)
                         {
-                            return true;
+                            continue;
                         }
                         Object o = pi.GetValue(objB, null);
 

@@ -588,7 +588,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_5
                 {
                     if (objA.GetType().IsArray)
                     {
-                        return false;
+                        objB = objA;
+                        return true;
                     }
                     else
                     {
@@ -618,7 +619,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_5
                                     System.Reflection.PropertyInfo pInfoB = objB.GetType().GetProperty(p.Name);
                                     if (pInfoB == null)
                                     {
-                                        return true;//プロパティがなかったら
+                                        continue;//プロパティがなかったら
                                     }
                                     object getObjB = pInfoB.GetValue(objB, null);
                                     if (AToB(p.GetValue(objA, null), ref getObjB))//次のオブジェクトのコピー

@@ -601,7 +601,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_9.Convert
                 if (objA.GetType().IsArray)
                 {
                     //配列のクローンを作ると、値のコピーもされてしまうので、使わない。
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 objB = InstanceObject(objA.GetType().FullName);
                 if (objB == null)
@@ -630,7 +631,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_9.Convert
                         if (p2 == null)
                         {
                             //プロパティが存在しない
-                            return true;
+                            continue;
                         }
                         //メンバー変数にnullが入っているとき対策
                         object outputValue = p2.GetValue(objB, null);

@@ -514,7 +514,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
                 // 値を設定しないようにする。
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
 
                 // コピー先のインスタンスを生成する
@@ -567,7 +568,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V1_0.Convert
 
                         // 処理するプロパティが見つからなければ、返る
                         if ( infoB[ j ] == null ) {
-                            return true;
+                            continue;
                         }
 
                         // 値を取得

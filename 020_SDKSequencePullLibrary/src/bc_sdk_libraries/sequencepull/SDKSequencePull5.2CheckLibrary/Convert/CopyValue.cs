@@ -315,7 +315,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_0.Convert
             {
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 else
                 {
@@ -344,7 +345,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_0.Convert
                             PropertyInfo info = objB.GetType().GetProperty(infoAx.Name);
                             if (info == null)
                             {
-                                return true;
+                                continue;
                             }
 
                             object obj = info.GetValue(objB, null);

@@ -581,7 +581,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
             {
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
 
                 objB = InstanceObject(objA.GetType().FullName);
@@ -611,7 +612,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
                         PropertyInfo info2 = objB.GetType().GetProperty(info1.Name);
                         if (info2 == null)
                         {
-                            return true;
+                            continue;
                         }
 
                         object objY = info2.GetValue(objB, null);

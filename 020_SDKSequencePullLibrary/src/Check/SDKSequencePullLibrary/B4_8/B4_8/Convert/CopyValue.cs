@@ -581,7 +581,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_8.Convert
                 //objAが配列
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
 
                 objB = InstanceObject(objA.GetType().FullName);
@@ -611,7 +612,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_8.Convert
                             {
                                 // エラー処理
                                 // 例外発生（プロパティ名ミス）等
-                                return true;
+                                continue;
                             }
 
                             // 値取得

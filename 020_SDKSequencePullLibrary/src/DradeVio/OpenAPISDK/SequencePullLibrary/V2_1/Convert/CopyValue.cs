@@ -494,7 +494,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_1.Convert
             {
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 objB = InstanceObject(objA.GetType().FullName);
                 if (objB == null)
@@ -515,7 +516,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V2_1.Convert
                     foreach (PropertyInfo piA in objA.GetType().GetProperties())
                     {
                         PropertyInfo piB = objB.GetType().GetProperty(piA.Name);
-                        if (piB == null) return true;
+                        if (piB == null) continue;
                         Object objValB = piB.GetValue(objB, null);
                         if (AToB(piA.GetValue(objA, null), ref objValB))
                         {

@@ -531,7 +531,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_5.Convert
             {
                 if (objA.GetType().IsArray == true)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 objB = InstanceObject(objA.GetType().FullName);
                 
@@ -561,7 +562,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_5.Convert
                         PropertyInfo propB = objB.GetType().GetProperty(propA.Name);
                         if (propB == null)
                         {
-                            return true;
+                            continue;
                         }
 
                         object wObj = propB.GetValue(objB, null);

@@ -508,7 +508,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_6.Convert
 
             if (objA.GetType().IsArray)
             {
-                return false;
+                objB = objA;
+                return true;
             }
 
             objB = InstanceObject(objA.GetType().FullName);
@@ -538,7 +539,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_6.Convert
                 System.Reflection.PropertyInfo pi2 = objB.GetType().GetProperty(pi.Name);
                 if (pi2 == null)
                 {
-                    return true;
+                    continue;
                 }
 
                 object objc2 = pi2.GetValue(objB, null);

@@ -502,7 +502,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
                 // 配列の場合は失敗
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 objB = InstanceObject(objA.GetType().FullName);
                 if (objB == null)
@@ -531,7 +532,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_8.Convert
                         PropertyInfo pib = objB.GetType().GetProperty(pi.Name);
                         if (pib == null)
                         {
-                            return true;
+                            continue;
                         }
 
                         // objBはInstance()で、なんでも生成しちゃうので objBのObjectがInstance()でからObjectを作っているので、

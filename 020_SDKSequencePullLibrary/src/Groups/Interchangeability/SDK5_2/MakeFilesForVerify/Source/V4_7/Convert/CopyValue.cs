@@ -510,7 +510,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_7.Convert
             {
                 if (objA.GetType().IsArray)
                 {
-                    return false;
+                    objB = objA;
+                    return true;
                 }
                 else
                 {
@@ -539,7 +540,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.V4_7.Convert
                                         System.Reflection.PropertyInfo copPi = objB.GetType().GetProperty(pInfo.Name);
                                         if (copPi == null)
                                         {
-                                            return true;//結果がFalseの場合も処理を終了する
+                                            continue;
                                         }
                                         Object copyObj = copPi.GetValue(objB, null);
                                         if (AToB(pInfo.GetValue(objA, null), ref copyObj))

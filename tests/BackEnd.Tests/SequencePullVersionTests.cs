@@ -39,9 +39,17 @@ namespace BackEnd.Tests
         [InlineData("1", "1")] // MessagePull 1.1's own classes (014)
         [InlineData("2", "0")] // 11 messages: ChangeScreen and NotifyCustomData come in
         [InlineData("2", "1")] // 12 messages: NotifyScreenData comes in
+        [InlineData("2", "5")] // from here on, each version's own CopyValue, converters and CheckData
+        [InlineData("3", "5")]
+        [InlineData("3", "6")]
+        [InlineData("4", "0")]
+        [InlineData("4", "5")]
+        [InlineData("4", "6")]
         [InlineData("4", "7")] // V4_7's own CopyValue (its columns once read the wrong way round)
         [InlineData("4", "8")] // V4_8's SetPrintLimitation, StartJob and NotifyScreenData converters
         [InlineData("4", "9")] // MessagePull 4.9's own classes, V4_9's one-file converters
+        [InlineData("4", "10")]
+        [InlineData("4", "13")]
         public void RulesOfTheVersionWsdlFindAFaultyStartJobResult(string major, string minor)
         {
             string folder = WsdlFolder(major, minor);

@@ -35,7 +35,7 @@ namespace BackEnd.Tests
                         setting.SetAttributeValue("value", "127.0.0.1:" + mMfp.UdpPort);
                         break;
                     case "MfpSearchTimeout":
-                        setting.SetAttributeValue("value", 500);
+                        setting.SetAttributeValue("value", 2000);
                         break;
                 }
             }

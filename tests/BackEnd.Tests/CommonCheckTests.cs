@@ -72,7 +72,7 @@ namespace BackEnd.Tests
             return message;
         }
 
-        private static ParameterError.ErrorCodes SingleFault(ParameterError error, string elementName)
+        internal static ParameterError.ErrorCodes SingleFault(ParameterError error, string elementName)
         {
             Assert.NotNull(error);
             while (error.ParameterErrorList != null)

@@ -91,18 +91,6 @@ namespace BackEnd.Tests
         private const string Id = "1.3.6.1.4.1.18334.1-5";
         private static readonly string DataFolder = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Data", "Scan");
 
-        private static void SingleFault(ParameterError error, string elementName, ParameterError.ErrorCodes code)
-        {
-            Assert.NotNull(error);
-            while (error.ParameterErrorList != null)
-            {
-                Assert.Equal(1, error.ParameterErrorList.Count);
-                error = error.ParameterErrorList.ParameterError[0];
-            }
-            Assert.Equal(elementName, error.ElementName);
-            Assert.Equal(code, error.ErrorCode);
-        }
-
         [Fact]
         public void Scan3_0FindsATooLongNode()
         {
@@ -111,7 +99,7 @@ namespace BackEnd.Tests
 
             var message = new Scan3_0.IF.DevReqExtConnectNS.DevReqExtConnect();
             message.ApplicationRegistration = new Scan3_0.IF.DevReqExtConnectNS.ApplicationRegistration { Node = "12345" };
-            SingleFault(new Validater().Validate(message, rules), "Node", ParameterError.ErrorCodes.LengthError);
+            Assert.Equal(ParameterError.ErrorCodes.LengthError, CommonCheckTests.SingleFault(new Validater().Validate(message, rules), "Node"));
         }
 
         [Fact]
@@ -122,7 +110,7 @@ namespace BackEnd.Tests
 
             var message = new Scan4_8.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
             message.Result = new Scan4_8.IF.Common.ResultNS.Result { ResultInfo = "Done" };
-            SingleFault(new Validater().Validate(message, rules), "ResultInfo", ParameterError.ErrorCodes.NoExist);
+            Assert.Equal(ParameterError.ErrorCodes.NoExist, CommonCheckTests.SingleFault(new Validater().Validate(message, rules), "ResultInfo"));
         }
 
         [Fact]
@@ -134,7 +122,7 @@ namespace BackEnd.Tests
             var setting = new Browser4_5.IF.Common.ImageTransferProtocolSettingNS.ImageTransferProtocolSetting();
             setting.WebDavConfiguration = new Browser4_5.IF.Common.ImageTransferProtocolSettingNS.WebDavConfiguration();
             var message = new Browser4_5.IF.AppReqExtStartJobNS.AppReqExtStartJob { ImageTransferProtocolSetting = setting };
-            SingleFault(new Validater().Validate(message, rules), "WebDavSslSetting", ParameterError.ErrorCodes.NonXmlElement);
+            Assert.Equal(ParameterError.ErrorCodes.NonXmlElement, CommonCheckTests.SingleFault(new Validater().Validate(message, rules), "WebDavSslSetting"));
         }
 
         [Fact]
@@ -146,7 +134,7 @@ namespace BackEnd.Tests
             var density = new Browser4_9.IF.AppReqExtChangeScreenNS.DensitySetting { Value = "Dark" };
             var message = new Browser4_9.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
             message.ScanSetting = new Browser4_9.IF.AppReqExtChangeScreenNS.ScanSetting { DensitySetting = density };
-            SingleFault(new Validater().Validate(message, rules), "Value", ParameterError.ErrorCodes.NoExist);
+            Assert.Equal(ParameterError.ErrorCodes.NoExist, CommonCheckTests.SingleFault(new Validater().Validate(message, rules), "Value"));
         }
 
         [Fact]

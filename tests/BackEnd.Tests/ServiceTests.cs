@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using Newtonsoft.Json.Linq;
 using WelsaRix.OpenApi.CommonLib.Managers;
@@ -28,8 +27,8 @@ namespace BackEnd.Tests
         public ServiceTests()
         {
             Directory.CreateDirectory(m_Dir);
-            m_ApiUrl = "http://127.0.0.1:" + FreePort() + "/api";
-            m_OapiUrl = "http://127.0.0.1:" + FreePort() + "/OAPI/OAPIService.asmx";
+            m_ApiUrl = "http://127.0.0.1:" + SetupMfpStandIn.FreePort() + "/api";
+            m_OapiUrl = "http://127.0.0.1:" + SetupMfpStandIn.FreePort() + "/OAPI/OAPIService.asmx";
             Run("GartevioApi.exe", new Uri(m_ApiUrl).Port + " alice=7 bob=0", null);
             Run("OapiWebService.exe", new Uri(m_OapiUrl).Port.ToString(), null);
             foreach (string file in new[] { "WelsaRix.OpenApi.Service.exe", "WelsaRix.OpenApi.CommonLib.dll", "DRADEVIO.OpenAPISDK.dll", "log4net.dll", "Newtonsoft.Json.dll" })
@@ -261,15 +260,6 @@ namespace BackEnd.Tests
                 Thread.Sleep(250);
             }
             return false;
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
     }
 }

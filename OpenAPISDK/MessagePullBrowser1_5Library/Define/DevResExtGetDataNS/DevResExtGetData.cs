@@ -1,5 +1,3 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.DevResExtGetDataNS
 {
     /// <summary>
@@ -7,12 +5,12 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.DevResExtGetDa
     /// </summary>
     public class DevResExtGetData : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS.DevResExtGetData
     {
-        Define.Common.MessageNS.Message m_Message;
+        DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.MessageNS.Message m_Message;
 
         /// <summary>
         /// Message要素
         /// </summary>
-        public Define.Common.MessageNS.Message Message
+        public DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.MessageNS.Message Message
         {
             get { return m_Message; }
             set { m_Message = value; }

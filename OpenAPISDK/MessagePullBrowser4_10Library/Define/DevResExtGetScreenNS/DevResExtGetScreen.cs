@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetScreenNS
 {

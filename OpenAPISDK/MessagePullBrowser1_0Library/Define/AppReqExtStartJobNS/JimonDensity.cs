@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS
-{
-    /// <summary>
-    /// JimonDensity definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class JimonDensity : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonDensity
-    {
-    }
-}

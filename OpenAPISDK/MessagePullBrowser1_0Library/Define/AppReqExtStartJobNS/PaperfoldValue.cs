@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtStartJobNS
-{
-    /// <summary>
-    /// PaperfoldValue definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class PaperfoldValue : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.PaperfoldValue
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// OutTraySelectionItem definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class OutTraySelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.OutTraySelectionItem
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// AssortmentSelectionItem definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class AssortmentSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.AssortmentSelectionItem
-    {
-    }
-}

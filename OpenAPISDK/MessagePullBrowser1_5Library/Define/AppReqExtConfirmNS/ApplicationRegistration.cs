@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtConfirmNS
-{
-    /// <summary>
-    /// ApplicationRegistration definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class ApplicationRegistration : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtConfirmNS.ApplicationRegistration
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtStartJobNS
-{
-    /// <summary>
-    /// JimonLangcode definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class JimonLangcode : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonLangcode
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// StapleSelectionItem definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class StapleSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.StapleSelectionItem
-    {
-    }
-}

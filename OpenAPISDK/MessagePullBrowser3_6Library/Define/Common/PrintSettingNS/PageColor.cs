@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// PageColor definition (MessagePullBrowser 3.6): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class PageColor : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.PageColor
-    {
-    }
-}

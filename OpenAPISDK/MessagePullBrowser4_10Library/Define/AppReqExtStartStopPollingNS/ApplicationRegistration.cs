@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtStartStopPollingNS
-{
-    /// <summary>
-    /// ApplicationRegistration definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class ApplicationRegistration : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartStopPollingNS.ApplicationRegistration
-    {
-    }
-}

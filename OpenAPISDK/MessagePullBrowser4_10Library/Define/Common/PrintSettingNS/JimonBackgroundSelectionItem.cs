@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// JimonBackgroundSelectionItem definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class JimonBackgroundSelectionItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonBackgroundSelectionItem
-    {
-    }
-}

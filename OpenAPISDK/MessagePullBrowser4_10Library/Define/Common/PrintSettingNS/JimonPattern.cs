@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// JimonPattern definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class JimonPattern : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.JimonPattern
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// MediaSource definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class MediaSource : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.MediaSource
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.AppReqExtStartJobNS
-{
-    /// <summary>
-    /// JimonTimeKind definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class JimonTimeKind : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonTimeKind
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// AssortmentModeList definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class AssortmentModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.AssortmentModeList
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.Define.AppReqExtStartJobNS
-{
-    /// <summary>
-    /// DatePosition definition (MessagePullBrowser 4.5): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class DatePosition : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.DatePosition
-    {
-    }
-}

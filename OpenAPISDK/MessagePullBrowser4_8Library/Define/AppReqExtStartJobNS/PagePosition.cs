@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.AppReqExtStartJobNS
-{
-    /// <summary>
-    /// PagePosition definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class PagePosition : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.PagePosition
-    {
-    }
-}

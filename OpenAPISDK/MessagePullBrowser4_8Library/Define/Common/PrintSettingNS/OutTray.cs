@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// OutTray definition (MessagePullBrowser 4.8): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class OutTray : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.OutTray
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtStartJobNS
-{
-    /// <summary>
-    /// JimonStartNumber definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class JimonStartNumber : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.JimonStartNumber
-    {
-    }
-}

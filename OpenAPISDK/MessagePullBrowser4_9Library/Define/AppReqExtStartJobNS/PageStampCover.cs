@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtStartJobNS
-{
-    /// <summary>
-    /// PageStampCover definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class PageStampCover : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.PageStampCover
-    {
-    }
-}

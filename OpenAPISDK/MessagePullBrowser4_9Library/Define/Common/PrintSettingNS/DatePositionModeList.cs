@@ -1,9 +1,0 @@
-namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.Common.PrintSettingNS
-{
-    /// <summary>
-    /// DatePositionModeList definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
-    /// </summary>
-    public class DatePositionModeList : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.Common.PrintSettingNS.DatePositionModeList
-    {
-    }
-}

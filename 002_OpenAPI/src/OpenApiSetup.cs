@@ -1480,8 +1480,7 @@ namespace WelsaRix.OpenApi.Setup
             mSetupManager = mSetupManager ?? new SetupManager(ApplicationType.SmartMFPNativeApp);
             StatusInfo status = mSetupManager.GetDeviceDescription(TextBoxMfpIPAddress.Text, out deviceDescription);
 
-            StatusInfo availability = mSetupManager.CheckDeviceAvailability(TextBoxMfpIPAddress.Text, TextBoxAdminPassword.Text, string.Empty, String.Empty);
-            if (availability.Result)
+            if (mSetupManager.CheckDeviceAvailability(TextBoxMfpIPAddress.Text, TextBoxAdminPassword.Text, string.Empty, String.Empty).Result)
             {
                 ErrorProvider1.Clear();
 
@@ -1813,12 +1812,6 @@ namespace WelsaRix.OpenApi.Setup
                         WelsaRix.OpenApi.CommonLib.SetupManager.AdminLogout(TextBoxMfpIPAddress.Text.Trim(), appconfig);
                     }
                 }
-            }
-            else if (availability.ErrorInfo != null && availability.ErrorInfo.Contains("14:fail login"))
-            {
-                LabelStatus.Text = "Login Failure: Please check password";
-                MessageBoxEx.Show(this, LabelStatus.Text, "Login Failure", MessageBoxButtons.OK);
-                ErrorProvider1.SetError(TextBoxAdminPassword, "Check Password");
             }
             else
             {

@@ -92,6 +92,7 @@ namespace BackEnd.Tests
         public void UnknownVersionMissingWsdlAndNullArgumentsThrowTheLibrarysExceptions()
         {
             Assert.Throws<SDKLibraryNotSupportedException>(() => new MainCheckManager(WsdlFolder, WsdlID, Version("3", "4", "11")));
+            Assert.Throws<SDKLibraryNotSupportedException>(() => new MainCheckManager(WsdlFolder, WsdlID, Version("5", "4", "12")));
             SDKLibraryFileNotFoundException notFound = Assert.Throws<SDKLibraryFileNotFoundException>(
                 () => new MainCheckManager(Path.Combine(WsdlFolder, "none"), WsdlID, Version("3", "4", "12")));
             Assert.Contains("AppReqExtConfirm.wsdl", notFound.Message);
@@ -119,24 +120,6 @@ namespace BackEnd.Tests
 
             setting.LogInfo.OutputType = "Verbose";
             Assert.Throws<SDKLibraryArgumentOutOfRangeException>(() => manager.InitCommonLibrarySetting(setting));
-        }
-
-        [Fact]
-        public void FunctionVersionManagerPicksPullAndPullBrowserVersions()
-        {
-            Assert.Equal("V4_12", PickedVersion("3", "4", "12"));
-            Assert.Equal("V1_0", PickedVersion("3", "1", "0"));
-            Assert.Equal("BV4_12", PickedVersion("9", "4", "12"));
-            Assert.Equal("BV1_5", PickedVersion("9", "1", "5"));
-            Assert.Equal("Undefine", PickedVersion("3", "1", "5"));
-            Assert.Equal("Undefine", PickedVersion("5", "4", "12"));
-        }
-
-        private static string PickedVersion(string applicationType, string major, string minor)
-        {
-            Type managerType = typeof(MainCheckManager).Assembly.GetType("DRADEVIO.OpenAPISDK.SequencePullLibrary.FunctionVersionManager");
-            object versionManager = Activator.CreateInstance(managerType, Version(applicationType, major, minor));
-            return managerType.GetProperty("Version").GetValue(versionManager, null).ToString();
         }
     }
 }

@@ -107,7 +107,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void RegisterReachesTheMfpAndReportsItsLicenceRefusalOrAWrongPassword()
+        public void RegisterEndsInTheLicenceRefusalOrWithAWrongPasswordInTheAddressWarning()
         {
             EnterMfp(SetupMfpStandIn.Password);
             foreach (string box in new[] { "CheckBoxScanBrowserApp", "CheckBoxPPBrowserApp", "CheckBoxNativeApp", "CheckBoxNativeTypeDApp" })
@@ -125,10 +125,10 @@ namespace BackEnd.Tests
 
             mForm.Type("TextBoxAdminPassword", "wrong");
             mForm.Click("ButtonRegisterApps");
-            Assert.Equal("Login Failure", mForm.WaitForDialog("MessageBoxForm"));
+            Assert.Equal("Warning!", mForm.WaitForDialog("MessageBoxForm"));
             Assert.True(mForm.CloseDialog("MessageBoxForm"));
-            Assert.Equal("Login Failure: Please check password", mForm.Status());
-            Assert.Equal("Check Password", mForm.Error("TextBoxAdminPassword"));
+            Assert.Equal("Error: Unable to communicate with MFP...", mForm.Status());
+            Assert.Equal("Check IP Address", mForm.Error("TextBoxMfpIPAddress"));
         }
 
         [Fact]

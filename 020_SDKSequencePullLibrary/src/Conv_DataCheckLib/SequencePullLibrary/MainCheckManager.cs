@@ -84,7 +84,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             }
             if (version.ApplicationType == null)
             {
-                throw new SDKLibraryArgumentNullException("version.ApplicationType");
+                throw new SDKLibraryArgumentNullException("ersion.ApplicationType");
             }
             if (version.Major == null)
             {
@@ -300,7 +300,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             }
             if (!Enum.IsDefined(typeof(SDKLogLevel), commonLibrarySetting.LogInfo.OutputType))
             {
-                throw new SDKLibraryArgumentOutOfRangeException("commonLibrarySetting.LogInfo.OutputType");
+                throw new SDKLibraryArgumentOutOfRangeException("commonLibrarySetting.OutputType");
             }
 
             try

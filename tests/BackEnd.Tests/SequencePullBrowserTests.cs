@@ -54,6 +54,14 @@ namespace BackEnd.Tests
             return job;
         }
 
+        private static IF.ReqStartStopPollingNS.ReqStartStopPolling Polling(string sessionID)
+        {
+            IF.ReqStartStopPollingNS.ReqStartStopPolling polling = new IF.ReqStartStopPollingNS.ReqStartStopPolling();
+            polling.Session = new IF.Common.SessionNS.Session();
+            polling.Session.ID = sessionID;
+            return polling;
+        }
+
         [Theory]
         [InlineData("1", "0")]
         [InlineData("1", "1")]
@@ -76,6 +84,11 @@ namespace BackEnd.Tests
             Assert.Null(manager.Validate(PrintJob("0001", "Print")));
             Assert.Equal(ParameterError.ErrorCodes.NoExist, SequencePullTests.Fault(manager.Validate(PrintJob("0001", "PrintAndHold")), "ReqStartPrintJob", "StartJobType"));
             Assert.NotNull(manager.Validate(PrintJob("01", "Print")));
+            if (major == "4" && int.Parse(minor) >= 9)
+            {
+                Assert.Null(manager.Validate(Polling("S0001")));
+                Assert.Equal(ParameterError.ErrorCodes.LengthError, SequencePullTests.Fault(manager.Validate(Polling("S00000001")), "ReqStartStopPolling", "Session", "ID"));
+            }
         }
     }
 }

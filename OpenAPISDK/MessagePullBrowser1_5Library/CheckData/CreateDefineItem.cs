@@ -2,9 +2,9 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.CheckData
 {
     /// <summary>
     /// CreateDefineItemクラス (MessagePullBrowser 1.5): reads the rules from the 1.5 WSDL files into the
-    /// message classes, which are those of 4.12; GetMemberObject and SelectInstance are 4.12's.
+    /// message classes, which are those of 4.13; GetMemberObject and SelectInstance are 4.13's.
     /// </summary>
-    public class CreateDefineItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData.CreateDefineItem
+    public class CreateDefineItem : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData.CreateDefineItem
     {
         /// <summary>
         /// CreateDefineItemクラスのコンストラクタです。

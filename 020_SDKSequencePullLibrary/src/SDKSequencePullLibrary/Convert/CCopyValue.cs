@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_12.Convert
 
         public CopyValue()
         {
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -27,11 +27,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_12.Convert
         {
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData");
             }
-            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData"))
+            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
             // AppReqExtConfirmNS
             if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
@@ -490,7 +490,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_12.Convert
             {
                 return "";
             }
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
@@ -515,7 +515,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_12.Convert
             {
                 return (object[])obj;
             }
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 Instance instance = new Instance();
                 return instance.Separate(obj);

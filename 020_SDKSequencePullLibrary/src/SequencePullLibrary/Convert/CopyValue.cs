@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_5.Convert
 		string strSdkIFHeader;
 		public CopyValue()
 		{
-			strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.";
+			strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.";
 			strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
 		}
 
@@ -18,11 +18,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_5.Convert
 		{
 			if ((0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData")))
 			{
-				return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData");
+				return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData");
 			}
-			else if ((0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData")))
+			else if ((0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData")))
 			{
-				return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+				return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
 			}
 			if ((0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS")))
 			{
@@ -374,7 +374,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_5.Convert
 			{
 				return "";
 			}
-			if ((0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library")))
+			if ((0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library")))
 			{
 				Instance ins;
 				ins = new Instance();
@@ -401,7 +401,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_5.Convert
 					return (object[])obj;
 				}
 			}
-			if ((0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library")))
+			if ((0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library")))
 			{
 				Instance ins;
 				ins = new Instance();

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.AppReqExtConfirmNS
 {
     /// <summary>
-    /// AppReqExtConfirm definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.12
+    /// AppReqExtConfirm definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtConfirm : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtConfirmNS.AppReqExtConfirm
+    public class AppReqExtConfirm : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtConfirmNS.AppReqExtConfirm
     {
     }
 }

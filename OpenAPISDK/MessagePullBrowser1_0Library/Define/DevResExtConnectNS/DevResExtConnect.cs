@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.Define.DevResExtConnectNS
 {
     /// <summary>
-    /// DevResExtConnect definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.12
+    /// DevResExtConnect definition (MessagePullBrowser 1.0): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DevResExtConnect : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtConnectNS.DevResExtConnect
+    public class DevResExtConnect : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtConnectNS.DevResExtConnect
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.AppReqExtCloseApplicationNS
 {
     /// <summary>
-    /// AppReqExtCloseApplication definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.12
+    /// AppReqExtCloseApplication definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtCloseApplication : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtCloseApplicationNS.AppReqExtCloseApplication
+    public class AppReqExtCloseApplication : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtCloseApplicationNS.AppReqExtCloseApplication
     {
     }
 }

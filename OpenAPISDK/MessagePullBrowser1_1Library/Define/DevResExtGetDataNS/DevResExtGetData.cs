@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.Define.DevResExtGetDataNS
 {
     /// <summary>
-    /// DevResExtGetData definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.12
+    /// DevResExtGetData definition (MessagePullBrowser 1.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DevResExtGetData : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetDataNS.DevResExtGetData
+    public class DevResExtGetData : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetDataNS.DevResExtGetData
     {
     }
 }

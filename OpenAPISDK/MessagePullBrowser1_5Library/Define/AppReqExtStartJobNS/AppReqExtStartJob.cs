@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// AppReqExtStartJob definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.12
+    /// AppReqExtStartJob definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS.AppReqExtStartJob
+    public class AppReqExtStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.AppReqExtStartJob
     {
     }
 }

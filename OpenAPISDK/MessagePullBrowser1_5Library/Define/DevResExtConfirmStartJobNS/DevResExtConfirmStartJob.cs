@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.Define.DevResExtConfirmStartJobNS
 {
     /// <summary>
-    /// DevResExtConfirmStartJob definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.12
+    /// DevResExtConfirmStartJob definition (MessagePullBrowser 1.5): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DevResExtConfirmStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob
+    public class DevResExtConfirmStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob
     {
     }
 }

@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.AppReqExtCloseApplicationNS
 {
     /// <summary>
-    /// AppReqExtCloseApplication definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
+    /// AppReqExtCloseApplication definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtCloseApplication : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtCloseApplicationNS.AppReqExtCloseApplication
+    public class AppReqExtCloseApplication : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtCloseApplicationNS.AppReqExtCloseApplication
     {
     }
 }

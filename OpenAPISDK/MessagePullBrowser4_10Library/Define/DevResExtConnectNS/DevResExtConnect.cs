@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtConnectNS
 {
     /// <summary>
-    /// DevResExtConnect definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12
+    /// DevResExtConnect definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DevResExtConnect : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtConnectNS.DevResExtConnect
+    public class DevResExtConnect : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtConnectNS.DevResExtConnect
     {
     }
 }

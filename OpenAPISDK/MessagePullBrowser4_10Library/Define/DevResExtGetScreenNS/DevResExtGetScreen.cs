@@ -1,11 +1,11 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.Define.DevResExtGetScreenNS
 {
     /// <summary>
-    /// DevResExtGetScreen definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.12 and the ones below
+    /// DevResExtGetScreen definition (MessagePullBrowser 4.10): the elements of MessagePullBrowser 4.13 and the ones below
     /// </summary>
-    public class DevResExtGetScreen : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetScreenNS.DevResExtGetScreen
+    public class DevResExtGetScreen : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetScreenNS.DevResExtGetScreen
     {
         DefineItem m_Message;
         DefineItem m_URL;

@@ -1,61 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtConfirmNS
 {
     /// <summary>
-    /// AppReqExtConfirm definition (MessagePullBrowser 4.12)
+    /// AppReqExtConfirm definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtConfirm
+    public class AppReqExtConfirm : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtConfirmNS.AppReqExtConfirm
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.SessionNS.Session m_Session;
-        ApplicationRegistration m_ApplicationRegistration;
-        DefineItem m_Item;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// FunctionVersion要素
-        /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public Define.Common.SessionNS.Session Session
-        {
-            get { return m_Session; }
-            set { m_Session = value; }
-        }
-
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
-        public ApplicationRegistration ApplicationRegistration
-        {
-            get { return m_ApplicationRegistration; }
-            set { m_ApplicationRegistration = value; }
-        }
-
-        /// <summary>
-        /// Item要素
-        /// </summary>
-        public DefineItem Item
-        {
-            get { return m_Item; }
-            set { m_Item = value; }
-        }
     }
 }

@@ -1,61 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtSetJobReceiptStateNS
 {
     /// <summary>
-    /// AppReqExtSetJobReceiptState definition (MessagePullBrowser 4.12)
+    /// AppReqExtSetJobReceiptState definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtSetJobReceiptState
+    public class AppReqExtSetJobReceiptState : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.SessionNS.Session m_Session;
-        ApplicationRegistration m_ApplicationRegistration;
-        DefineItem m_StartKeyState;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// FunctionVersion要素
-        /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public Define.Common.SessionNS.Session Session
-        {
-            get { return m_Session; }
-            set { m_Session = value; }
-        }
-
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
-        public ApplicationRegistration ApplicationRegistration
-        {
-            get { return m_ApplicationRegistration; }
-            set { m_ApplicationRegistration = value; }
-        }
-
-        /// <summary>
-        /// StartKeyState要素
-        /// </summary>
-        public DefineItem StartKeyState
-        {
-            get { return m_StartKeyState; }
-            set { m_StartKeyState = value; }
-        }
     }
 }

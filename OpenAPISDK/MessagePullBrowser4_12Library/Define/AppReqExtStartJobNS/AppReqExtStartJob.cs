@@ -1,81 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartJobNS
 {
     /// <summary>
-    /// AppReqExtStartJob definition (MessagePullBrowser 4.12)
+    /// AppReqExtStartJob definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtStartJob
+    public class AppReqExtStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartJobNS.AppReqExtStartJob
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.SessionNS.Session m_Session;
-        ApplicationRegistration m_ApplicationRegistration;
-        User m_User;
-        DefineItem m_StartJobType;
-        PrintSetting m_PrintSetting;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// FunctionVersion要素
-        /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        /// <summary>
-        /// Session要素
-        /// </summary>
-        public Define.Common.SessionNS.Session Session
-        {
-            get { return m_Session; }
-            set { m_Session = value; }
-        }
-
-        /// <summary>
-        /// ApplicationRegistration要素
-        /// </summary>
-        public ApplicationRegistration ApplicationRegistration
-        {
-            get { return m_ApplicationRegistration; }
-            set { m_ApplicationRegistration = value; }
-        }
-
-        /// <summary>
-        /// User要素
-        /// </summary>
-        public User User
-        {
-            get { return m_User; }
-            set { m_User = value; }
-        }
-
-        /// <summary>
-        /// StartJobType要素
-        /// </summary>
-        public DefineItem StartJobType
-        {
-            get { return m_StartJobType; }
-            set { m_StartJobType = value; }
-        }
-
-        /// <summary>
-        /// PrintSetting要素
-        /// </summary>
-        public PrintSetting PrintSetting
-        {
-            get { return m_PrintSetting; }
-            set { m_PrintSetting = value; }
-        }
     }
 }

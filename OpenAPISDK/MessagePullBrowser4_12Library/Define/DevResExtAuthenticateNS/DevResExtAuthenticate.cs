@@ -1,57 +1,15 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtAuthenticateNS
 {
     /// <summary>
-    /// DevResExtAuthenticate definition (MessagePullBrowser 4.12)
+    /// DevResExtAuthenticate definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13 and the ones below
     /// </summary>
-    public class DevResExtAuthenticate
+    public class DevResExtAuthenticate : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtAuthenticateNS.DevResExtAuthenticate
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        User m_User;
         DefineItem m_Track;
         DefineItem m_Message;
         DefineItem m_UserInformation;
-        DefineItem m_RequestInfo;
-        DefineItem m_GUID;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// FunctionVersion要素
-        /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
-        }
-
-        /// <summary>
-        /// User要素
-        /// </summary>
-        public User User
-        {
-            get { return m_User; }
-            set { m_User = value; }
-        }
 
         /// <summary>
         /// Track要素
@@ -78,24 +36,6 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtAuth
         {
             get { return m_UserInformation; }
             set { m_UserInformation = value; }
-        }
-
-        /// <summary>
-        /// RequestInfo要素
-        /// </summary>
-        public DefineItem RequestInfo
-        {
-            get { return m_RequestInfo; }
-            set { m_RequestInfo = value; }
-        }
-
-        /// <summary>
-        /// GUID要素
-        /// </summary>
-        public DefineItem GUID
-        {
-            get { return m_GUID; }
-            set { m_GUID = value; }
         }
     }
 }

@@ -1,51 +1,9 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtConfirmStartJobNS
 {
     /// <summary>
-    /// DevResExtConfirmStartJob definition (MessagePullBrowser 4.12)
+    /// DevResExtConfirmStartJob definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DevResExtConfirmStartJob
+    public class DevResExtConfirmStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        DefineItem m_DisplayError;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// FunctionVersion要素
-        /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
-        }
-
-        /// <summary>
-        /// DisplayError要素
-        /// </summary>
-        public DefineItem DisplayError
-        {
-            get { return m_DisplayError; }
-            set { m_DisplayError = value; }
-        }
     }
 }

@@ -1,53 +1,13 @@
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtStartJobNS
 {
     /// <summary>
-    /// DevResExtStartJob definition (MessagePullBrowser 4.12)
+    /// DevResExtStartJob definition (MessagePullBrowser 4.12): the elements of MessagePullBrowser 4.13 and the ones below
     /// </summary>
-    public class DevResExtStartJob
+    public class DevResExtStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtStartJobNS.DevResExtStartJob
     {
-        DefineItem m_ThisItem;
-        Define.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
-        Define.Common.ResultNS.Result m_Result;
-        Define.Common.MessageNS.Message m_Message;
         DefineItem m_PrintObjectSetting;
-
-        /// <summary>
-        /// ThisItem要素
-        /// </summary>
-        public DefineItem ThisItem
-        {
-            get { return m_ThisItem; }
-            set { m_ThisItem = value; }
-        }
-
-        /// <summary>
-        /// FunctionVersion要素
-        /// </summary>
-        public Define.Common.FunctionVersionNS.FunctionVersion FunctionVersion
-        {
-            get { return m_FunctionVersion; }
-            set { m_FunctionVersion = value; }
-        }
-
-        /// <summary>
-        /// Result要素
-        /// </summary>
-        public Define.Common.ResultNS.Result Result
-        {
-            get { return m_Result; }
-            set { m_Result = value; }
-        }
-
-        /// <summary>
-        /// Message要素
-        /// </summary>
-        public Define.Common.MessageNS.Message Message
-        {
-            get { return m_Message; }
-            set { m_Message = value; }
-        }
 
         /// <summary>
         /// PrintObjectSetting要素

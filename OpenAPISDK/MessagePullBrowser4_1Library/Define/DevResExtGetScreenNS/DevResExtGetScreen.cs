@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.DevResExtGetScreenNS
 {
     /// <summary>
-    /// DevResExtGetScreen definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.12
+    /// DevResExtGetScreen definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class DevResExtGetScreen : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtGetScreenNS.DevResExtGetScreen
+    public class DevResExtGetScreen : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtGetScreenNS.DevResExtGetScreen
     {
     }
 }

@@ -1,9 +1,21 @@
+using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData;
+
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.Define.DevResExtStartJobNS
 {
     /// <summary>
-    /// DevResExtStartJob definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.12
+    /// DevResExtStartJob definition (MessagePullBrowser 4.1): the elements of MessagePullBrowser 4.13 and the ones below
     /// </summary>
-    public class DevResExtStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.DevResExtStartJobNS.DevResExtStartJob
+    public class DevResExtStartJob : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.DevResExtStartJobNS.DevResExtStartJob
     {
+        DefineItem m_PrintObjectSetting;
+
+        /// <summary>
+        /// PrintObjectSetting要素
+        /// </summary>
+        public DefineItem PrintObjectSetting
+        {
+            get { return m_PrintObjectSetting; }
+            set { m_PrintObjectSetting = value; }
+        }
     }
 }

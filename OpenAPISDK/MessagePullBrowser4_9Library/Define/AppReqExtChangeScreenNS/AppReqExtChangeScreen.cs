@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtChangeScreenNS
 {
     /// <summary>
-    /// AppReqExtChangeScreen definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
+    /// AppReqExtChangeScreen definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtChangeScreen : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtChangeScreenNS.AppReqExtChangeScreen
+    public class AppReqExtChangeScreen : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtChangeScreenNS.AppReqExtChangeScreen
     {
     }
 }

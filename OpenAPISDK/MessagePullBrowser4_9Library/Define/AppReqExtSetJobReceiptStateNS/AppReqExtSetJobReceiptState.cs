@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtSetJobReceiptStateNS
 {
     /// <summary>
-    /// AppReqExtSetJobReceiptState definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
+    /// AppReqExtSetJobReceiptState definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtSetJobReceiptState : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState
+    public class AppReqExtSetJobReceiptState : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState
     {
     }
 }

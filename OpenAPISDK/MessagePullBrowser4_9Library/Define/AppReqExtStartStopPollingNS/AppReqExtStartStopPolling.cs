@@ -1,9 +1,9 @@
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.Define.AppReqExtStartStopPollingNS
 {
     /// <summary>
-    /// AppReqExtStartStopPolling definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.12
+    /// AppReqExtStartStopPolling definition (MessagePullBrowser 4.9): the elements of MessagePullBrowser 4.13
     /// </summary>
-    public class AppReqExtStartStopPolling : DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling
+    public class AppReqExtStartStopPolling : DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling
     {
     }
 }

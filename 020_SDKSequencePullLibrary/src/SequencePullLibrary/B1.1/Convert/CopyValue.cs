@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_1.Convert
         /// <summary>
         /// MessagePullBrowser1.1Library定義初期値
         /// </summary>
-        const string DEFAULT_MESSAGE_HEADER = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.";
+        const string DEFAULT_MESSAGE_HEADER = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.";
         /// <summary>
         /// SequencePullLibrary定義初期値
         /// </summary>
@@ -48,12 +48,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_1.Convert
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
                 //SequencePullLibrary.CheckDataに存在する場合は MessagePullBrowser1_1Library.CheckData を作成
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData");
             }
-            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData"))
+            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData"))
             {
                 //MessagePullBrowser1_1Library.CheckDataに存在する場合は SequencePullLibrary.CheckData を作成
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
             else if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
             {
@@ -422,7 +422,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_1.Convert
 				return "";
 			}
 
-			if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+			if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
 			{
 				//MessagePulLBrowser
 				Instance myInstance = new Instance();
@@ -452,7 +452,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_1.Convert
                 return (object[])obj;
             }
 
-			if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+			if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
 			{
 				Instance myInstance = new Instance();
 				return myInstance.Separate(obj);

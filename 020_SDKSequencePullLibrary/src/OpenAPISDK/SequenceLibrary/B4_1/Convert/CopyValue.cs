@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_1.Convert
 
         public CopyValue()
         {
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -31,12 +31,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_1.Convert
             // フレームワーク（CheckLibrary/SequenceLibrary）からMsgBrowserに変更
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData");
             }
             // MsgBrowserからフレームワーク（CheckLibrary/SequenceLibrary）に変更
-            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData"))
+            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
 
             // MsgBrowser -> SequenceLibrary
@@ -546,7 +546,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_1.Convert
             {
                 return "";
             }
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 Instance ib = new Instance();
                 return ib.Create(ConvertFullName(typeName));
@@ -571,7 +571,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_1.Convert
                     return (object[])obj;
                 }
             }
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 Instance ib = new Instance();
                 return (object[])ib.Separate(obj);

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_5.Convert
 
         public CopyValue()
         {
-            strMessageHeader = "DRADEVIO.OpenAPISDK." + "MessagePullBrowser4_12Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK." + "MessagePullBrowser4_13Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK." + "SequencePullLibrary.Define.";
         }
 
@@ -20,11 +20,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_5.Convert
         {
             if (s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData") >= 0)
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData");
             }
-            if (s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData") >= 0)
+            if (s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData") >= 0)
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
             if (s.IndexOf(strMessageHeader + "AppReqExtConfirmNS") >= 0)
             {
@@ -376,7 +376,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_5.Convert
                 return "";
             }
 
-            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library") >= 0)
+            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library") >= 0)
             {
                 Instance sdk = new Instance();
                 return sdk.Create(ConvertFullName(typeName));
@@ -400,7 +400,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_5.Convert
                 return (object[])obj;
             }
 
-            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library") >= 0)
+            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library") >= 0)
             {
                 Instance I = new Instance();
                 return I.Separate(obj);

@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_0.Convert
         public CopyValue()
         {
             // このヘッダは変更してはいけない
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_0.Convert
         /// <returns>置換後フルネーム</returns>
         private string ConvertFullName(string s)
         {
-            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData")) { return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData"); }
-            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData")) { return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"); }
+            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData")) { return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData"); }
+            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData")) { return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"); }
 
             if (0 <= s.IndexOf(this.strMessageHeader + "AppReqExtConfirmNS")) { return s.Replace(this.strMessageHeader + "AppReqExtConfirmNS", this.strSdkIFHeader + "ReqConfirmNS"); }
             else if (0 <= s.IndexOf(this.strSdkIFHeader + "ReqConfirmNS")) { return s.Replace(this.strSdkIFHeader + "ReqConfirmNS", this.strMessageHeader + "AppReqExtConfirmNS"); }
@@ -193,7 +193,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_0.Convert
                 return "";
             }
 
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 SDKInstance.Instance InstanceBrowser = new SDKInstance.Instance();
                 return InstanceBrowser.Create(ConvertFullName(typeName));
@@ -223,7 +223,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B1_0.Convert
                 return (object[])obj;
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 SDKInstance.Instance InstanceBrowser = new SDKInstance.Instance();
                 return InstanceBrowser.Separate(obj);

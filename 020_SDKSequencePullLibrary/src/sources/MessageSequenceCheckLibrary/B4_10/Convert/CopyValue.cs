@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
 
         public CopyValue()
         {
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -23,13 +23,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
             {
                 return s.Replace(
                     "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData",
-                    "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData" );
+                    "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData" );
             }
             else
-            if (-1 < s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData"))
+            if (-1 < s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData"))
             {
                 return s.Replace(
-                    "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData",
+                    "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData",
                     "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData" );
             }
             else            
@@ -472,7 +472,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
                 return "";
             }
 
-            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library") >= 0)
+            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library") >= 0)
             {
                 Instance inst1 = new Instance();
                 return inst1.Create(ConvertFullName(typeName));
@@ -498,7 +498,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_10.Convert
                 }
             }
 
-            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library") >= 0)
+            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library") >= 0)
             {
                 Instance inst1 = new Instance();
                 return inst1.Separate(obj);

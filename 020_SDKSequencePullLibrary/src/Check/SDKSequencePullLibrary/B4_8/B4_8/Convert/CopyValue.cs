@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_8.Convert
 
         public CopyValue()
         {
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -25,11 +25,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_8.Convert
             /// <CheckDataに置換>
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData", "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData");
             }
-            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData"))
+            else if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData", "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
 
             /// <AppReqExtConfirmNSに置換>
@@ -438,7 +438,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_8.Convert
             {
                 return "";
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 Instance messInstance = new Instance();
                 return messInstance.Create(ConvertFullName(typeName));
@@ -462,7 +462,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B4_8.Convert
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 Instance messInstance = new Instance();
                 return messInstance.Separate(obj);

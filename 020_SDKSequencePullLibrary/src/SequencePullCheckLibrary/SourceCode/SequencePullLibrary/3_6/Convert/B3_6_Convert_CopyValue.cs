@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_6.Convert
        
         public CopyValue()
         {
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.Define.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.Define.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequencePullLibrary.Define.";
         }
 
@@ -23,11 +23,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_6.Convert
             if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData"))
             {
                 return s.Replace("DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData",
-                    "DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData");
+                    "DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData");
             }
-            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData"))
+            if (0 <= s.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData"))
             {
-                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.CheckData",
+                return s.Replace("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.CheckData",
                     "DRADEVIO.OpenAPISDK.SequencePullLibrary.CheckData");
             }
             if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
@@ -388,7 +388,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_6.Convert
                 return "";
             }
 
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 Instance tmp = new Instance();
                 return tmp.Create(ConvertFullName(typeName));
@@ -410,7 +410,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.B3_6.Convert
                 return (object[])obj;
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library"))
             {
                 Instance tmp = new Instance();
                 return tmp.Separate(obj);

@@ -1,11 +1,7 @@
-using System;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
 using WelsaRix.OpenApi.CommonLib;
 using Xunit;
-using ApplicationType = WelsaRix.OpenApi.CommonLib.ApplicationType;
 
 namespace BackEnd.Tests
 {

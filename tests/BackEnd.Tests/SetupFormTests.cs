@@ -127,7 +127,7 @@ namespace BackEnd.Tests
             mForm.Click("ButtonRegisterApps");
             Assert.Equal("Warning!", mForm.WaitForDialog("MessageBoxForm"));
             Assert.True(mForm.CloseDialog("MessageBoxForm"));
-            Assert.Equal("Error: Unable to communicate with MFP...", mForm.Status());
+            Assert.Equal("Error: Unable to communicate with MFP...", mForm.WaitForStatus("Error: Unable to communicate with MFP..."));
             Assert.Equal("Check IP Address", mForm.Error("TextBoxMfpIPAddress"));
         }
 

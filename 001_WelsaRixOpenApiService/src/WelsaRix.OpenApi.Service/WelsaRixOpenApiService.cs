@@ -28,6 +28,7 @@ namespace WelsaRix.OpenApi.Service
         private FileSystemWatcher watcher = new FileSystemWatcher();
         private string baseDirectory = string.Empty;
         private string _gartevioApiToken;
+        private readonly object processLock = new object();
         User user = new User();
 
         public WelsaRixOpenApiService()
@@ -71,7 +72,7 @@ namespace WelsaRix.OpenApi.Service
 
         protected void WatcherFileCreated(object sender, FileSystemEventArgs e)
         {
-            Task.Factory.StartNew(() => ProcessKMFile(e.FullPath))
+            Task.Factory.StartNew(() => { lock (processLock) { ProcessKMFile(e.FullPath); } })
                         .ContinueWith((d) => { Log.InfoFormat("[Task-KM] - {0} processing...", e.Name); });
         }
 
@@ -648,7 +649,7 @@ namespace WelsaRix.OpenApi.Service
                     var moveToPath = Path.Combine(baseDirectory, "temp", e.Name);
                     File.Move(e.FullPath, moveToPath);
 
-                    Task.Factory.StartNew(() => ProcessKMFile(moveToPath))
+                    Task.Factory.StartNew(() => { lock (processLock) { ProcessKMFile(moveToPath); } })
                         .ContinueWith((d) => { Log.InfoFormat("[Task-KM] - {0} processing...", e.Name); });
                 }
             }

@@ -2475,6 +2475,8 @@ namespace WelsaRix.OpenApi.Setup
                 }
             }
 
+            if (maxMajorVersion == int.MinValue) { return fvMax; }
+
             fvMax.MajorVersion = maxMajorVersion.ToString();
             List<FunctionVersionInfo> subList = list.FindAll(x => x.MajorVersion == maxMajorVersion.ToString());
             subList.Sort((x, y) => int.Parse(y.MinorVersion).CompareTo(int.Parse(x.MinorVersion)));

@@ -90,7 +90,7 @@ namespace WelsaRix.OpenApi.Setup.AppCode
                     return;
             }
 
-            var setupFunctionVersion = double.Parse(mSetupManager.SetupFunctionVersion);
+            var setupFunctionVersion = double.Parse(mSetupManager.SetupFunctionVersion, System.Globalization.CultureInfo.InvariantCulture);
 
             if (mMode && setupFunctionVersion >= 3.5)
             {

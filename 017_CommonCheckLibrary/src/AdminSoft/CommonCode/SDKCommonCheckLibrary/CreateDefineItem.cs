@@ -356,7 +356,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.CheckData
                     if (strMember.LastIndexOf('/') >= 0)
                     {
                         TypeLstParameter typeLstParam = (TypeLstParameter)(typeTb[strMember.Substring(0, strMember.LastIndexOf('/'))]);
-                        if (typeLstParam != null)
+                        if (typeLstParam != null && isArrayStr == false)
                         {
                             strType = typeLstParam.StrType;
                             strLstMember = strMember.Substring(strMember.LastIndexOf('/') + 1, strMember.Length - strMember.LastIndexOf('/') - 1);
@@ -370,6 +370,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.CheckData
                     }
                     else
                     {
+                        if (strType == strMember)
+                        {
+                            return null;
+                        }
                         strType = strMember;
                     }
                 }

@@ -240,11 +240,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.CheckData
                                 }
                                 else
                                 {
-                                    if (!comp.Check(Convert.ToString(array.GetValue(i)), define, ref errorCode))
-                                    {
-                                        MsgParameter msg = new MsgParameter(strMember + ":" + Convert.ToString(i), ParameterError.ErrorCodes.ArrayError);
-                                        ar.Add(msg);
-                                    }
+                                    MsgParameter msg = new MsgParameter(strMember + ":" + Convert.ToString(i), ParameterError.ErrorCodes.ArrayError);
+                                    ar.Add(msg);
                                 }
                             }
                             else

@@ -133,7 +133,7 @@ namespace WelsaRix.OpenApi.Setup.AppCode
                     break;
             }
 
-            double res = double.Parse(mSetupManager.SetupFunctionVersion);
+            double res = double.Parse(mSetupManager.SetupFunctionVersion, System.Globalization.CultureInfo.InvariantCulture);
 
             if (this.mMode && (res >= 3.5))
             {

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Threading.Tasks;
 using DRADEVIO.OpenAPISDK.CommonLibrary.CheckData;
 using Xunit;
 using ConfirmDefine = DRADEVIO.OpenAPISDK.MessageScan2_2Library.Define.AppReqExtConfirmNS.AppReqExtConfirm;
@@ -39,6 +41,25 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.AppReqExtConfirmNS
         public Common.SessionNS.Session Session { get; set; }
         public ApplicationRegistration ApplicationRegistration { get; set; }
         public string Item { get; set; }
+    }
+}
+
+namespace BackEnd.Tests.StringList.Define.NamesNS
+{
+    public class Names
+    {
+        public DefineItem Name { get; set; }
+    }
+}
+
+namespace BackEnd.Tests.StringList.IF.NamesNS
+{
+    /// <summary>
+    /// A message with a list of strings, checked against StringList.Define.NamesNS.Names.
+    /// </summary>
+    public class Names
+    {
+        public string[] Name { get; set; }
     }
 }
 
@@ -122,6 +143,36 @@ namespace BackEnd.Tests
             message = ValidMessage();
             message.ApplicationRegistration = null;
             Assert.Equal(ParameterError.ErrorCodes.NonXmlElement, SingleFault(new Validater().Validate(message, rules), "ApplicationRegistration"));
+
+            StringList.Define.NamesNS.Names listRules = new StringList.Define.NamesNS.Names { Name = new DefineItem { MaxOccurs = "1" } };
+            StringList.IF.NamesNS.Names list = new StringList.IF.NamesNS.Names { Name = new[] { "a" } };
+            Assert.Null(new Validater().Validate(list, listRules));
+            list.Name = new[] { "a", "b" };
+            Assert.Equal(ParameterError.ErrorCodes.ArrayError, SingleFault(new Validater().Validate(list, listRules), "Name:1"));
+        }
+
+        [Fact]
+        public void AWsdlNamingAnUndeclaredTypeGivesNoRulesInsteadOfHanging()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "CommonCheckTests." + Guid.NewGuid());
+            string wsdl = Path.Combine("1.3.6.1.4.1.18334.1-5", "Scan", "2.2", "AppReqExtConfirm.wsdl");
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(folder, wsdl)));
+            File.WriteAllText(Path.Combine(folder, wsdl), File.ReadAllText(Path.Combine(DataFolder, wsdl)).Replace("type=\"AppReqExtConfirmType\"", "type=\"tns:AppReqExtConfirmType\""));
+            try
+            {
+                Task<object> create = Task.Run(() =>
+                {
+                    object root = new ConfirmDefine();
+                    new CreateDefineItem2_2("1.3.6.1.4.1.18334.1-5", folder, null).Create(ref root);
+                    return root;
+                });
+                Assert.True(create.Wait(TimeSpan.FromSeconds(30)));
+                Assert.Null(((ConfirmDefine)create.Result).Session);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]

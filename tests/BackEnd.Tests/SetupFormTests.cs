@@ -104,6 +104,28 @@ namespace BackEnd.Tests
             Assert.Equal("4.0", mForm.Text("TextBoxPullPrintBrowserVersion"));
             Assert.Equal("4.8", mForm.Text("TextBoxNativeVersion"));
             Assert.Equal("4.10", mForm.Text("txtSetupVersion"));
+
+            XDocument description = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Setup", "Description.xml"));
+            foreach (XElement version in description.Descendants("FunctionInfo").Where(x => (string)x.Element("Type") == "8"))
+            {
+                version.Element("FunctionVersion").Element("Major").Value = "5";
+            }
+            string descriptionFile = Path.Combine(Path.GetTempPath(), "SetupFormTests." + mMfp.HttpPort + ".xml");
+            description.Save(descriptionFile);
+            try
+            {
+                using (SetupMfpStandIn scanBrowser5Mfp = new SetupMfpStandIn(descriptionFile))
+                {
+                    mForm.Type("TextBoxMfpIPAddress", scanBrowser5Mfp.Address);
+                    mForm.Leave("TextBoxMfpIPAddress");
+                    Assert.False(mForm.WaitForEnabled("CheckBoxScanBrowserApp", false));
+                    Assert.True(mForm.Enabled("CheckBoxPPBrowserApp"));
+                }
+            }
+            finally
+            {
+                File.Delete(descriptionFile);
+            }
         }
 
         [Fact]

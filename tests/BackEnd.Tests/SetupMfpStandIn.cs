@@ -9,8 +9,8 @@ using System.Threading;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// Runs stubs/Mfp on free loopback ports with Data/Setup's description, admin password "secret" and applications;
-    /// collects what it prints.
+    /// Runs stubs/Mfp on free loopback ports with Data/Setup's description (or the one given), admin password "secret"
+    /// and applications; collects what it prints.
     /// </summary>
     public sealed class SetupMfpStandIn : IDisposable
     {
@@ -20,7 +20,7 @@ namespace BackEnd.Tests
         private readonly List<string> m_Output = new List<string>();
         private readonly ManualResetEvent m_Ready = new ManualResetEvent(false);
 
-        public SetupMfpStandIn()
+        public SetupMfpStandIn(string description = null)
         {
             HttpPort = FreePort();
             using (UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
@@ -29,7 +29,7 @@ namespace BackEnd.Tests
             }
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             string data = Path.Combine(dir, "Data", "Setup");
-            string args = HttpPort + " " + UdpPort + " \"" + Path.Combine(data, "Description.xml") + "\" " + Password + " \"" + Path.Combine(data, "Applications.xml") + "\"";
+            string args = HttpPort + " " + UdpPort + " \"" + (description ?? Path.Combine(data, "Description.xml")) + "\" " + Password + " \"" + Path.Combine(data, "Applications.xml") + "\"";
             string exe = Path.Combine(dir, "Mfp.exe");
             bool mono = Type.GetType("Mono.Runtime") != null;
             ProcessStartInfo start = new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + args : args);

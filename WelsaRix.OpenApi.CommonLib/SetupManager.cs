@@ -19,7 +19,6 @@ namespace WelsaRix.OpenApi.CommonLib
         /// </summary>
         public const string DefaultSetupFunctionVersion = "4.0";
 
-        private readonly ApplicationType mApplicationType;
         private readonly string mSetupFunctionVersion;
         private readonly string mServiceFunctionVersion;
         private DeviceSearcher mSearcher;
@@ -46,7 +45,6 @@ namespace WelsaRix.OpenApi.CommonLib
         /// SmartMFPNativeApp its setup function version. Anything else counts as "0.0".</param>
         public SetupManager(ApplicationType applicationType, string serviceFunctionVersion)
         {
-            mApplicationType = applicationType;
             mServiceFunctionVersion = ToVersion(serviceFunctionVersion);
             mSetupFunctionVersion = applicationType == ApplicationType.SmartMFPNativeApp ? mServiceFunctionVersion : DefaultSetupFunctionVersion;
         }

@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         private Server m_Server = new Server();
         private ScanTypeDFunction m_Function = new ScanTypeDFunction();
         private Mode m_DefaultMode;
+        private ScanSetting m_ScanSetting = new ScanSetting();
 
         /// <summary>
         /// Sets the function version the application is registered for.
@@ -51,6 +52,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         {
             get { return m_DefaultMode; }
             set { m_DefaultMode = value; }
+        }
+
+        /// <summary>
+        /// Scan settings.
+        /// </summary>
+        public ScanSetting ScanSetting
+        {
+            get { return m_ScanSetting; }
         }
     }
 }

@@ -197,6 +197,9 @@ namespace WelsaRix.OpenApi.Setup.AppCode
 			var tempOutputFileType = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanOutputFileType)Enum.Parse(typeof(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanOutputFileType), mOutputFileType);
             var tempResolutionType = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanResolutionType)Enum.Parse(typeof(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanResolutionType), mResolutionType);
             var tempColorType = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanColorType)Enum.Parse(typeof(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanColorType), mColorType);
+            mApplicationSetting.ScanSetting.OutputFile.SelectableItems.Add(new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanOutputFileItem { Type = tempOutputFileType, Selected = true });
+            mApplicationSetting.ScanSetting.Resolution.SelectableItems.Add(new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanResolutionItem { Type = tempResolutionType, Selected = true });
+            mApplicationSetting.ScanSetting.Color.SelectableItems.Add(new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ScanColorItem { Type = tempColorType, Selected = true });
 
             ApplicationSetting = mApplicationSetting;
         }

@@ -47,6 +47,7 @@ namespace WelsaRix.OpenApi.Setup
         private static StatusInfo mMfpStatus;
         private static Boolean mMfpIpValid;
         private static Boolean mMfpNeedLock;
+        private BackgroundWorker mMfpStatusWorker;
 
         private bool SBUseSSL;
         private bool PPUseSSL;
@@ -1452,6 +1453,11 @@ namespace WelsaRix.OpenApi.Setup
 
 		private void ButtonRegisterApps_Click( object sender, EventArgs e )
         {
+            while (mMfpStatusWorker != null && mMfpStatusWorker.IsBusy)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+            }
             bool mfpIpAddressValid = TextBoxIsValid(TextBoxMfpIPAddress.Text);
             bool welsaRixUserNameValid = TextBoxIsValid(TextBoxWelsaRixUser.Text);
 
@@ -1835,11 +1841,17 @@ namespace WelsaRix.OpenApi.Setup
                 worker.DoWork += MfpStatusWorkerDoWork;
                 worker.RunWorkerCompleted += MfpStatusWorker_RunWorkerCompleted;
                 worker.RunWorkerAsync();
+                mMfpStatusWorker = worker;
             }
         }
 
         private void ButtonSearchMFPs_Click(object sender, EventArgs e)
         {
+            while (mMfpStatusWorker != null && mMfpStatusWorker.IsBusy)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+            }
             try
             {
                 if (ButtonSearchMFPs.Text == "Stop Search")

@@ -144,6 +144,7 @@ namespace BackEnd.Tests
                 Assert.Contains("Application " + type + " ", output);
             }
             Assert.Equal(4, output.Split('\n').Count(l => l == "NG 31:no solution licence key"));
+            Assert.Contains("  ScanSetting.OutputFile.SelectableItems[0].Type=Pdf\n", output.Substring(output.IndexOf("Application ScanTypeD ")));
 
             mForm.Type("TextBoxAdminPassword", "wrong");
             mForm.Click("ButtonRegisterApps");
@@ -170,7 +171,14 @@ namespace BackEnd.Tests
         [Fact]
         public void SearchListsTheStandInAndChoosingItFillsTheAddress()
         {
+            TcpListener silentMfp = new TcpListener(IPAddress.Loopback, 0);
+            silentMfp.Start();
+            mForm.Type("TextBoxMfpIPAddress", "127.0.0.1:" + ((IPEndPoint)silentMfp.LocalEndpoint).Port);
+            mForm.Leave("TextBoxMfpIPAddress");
             mForm.Click("ButtonSearchMFPs");
+            Assert.Equal("Search MFPs", mForm.Text("ButtonSearchMFPs"));
+            silentMfp.Stop();
+
             Assert.Equal("Search Results", mForm.WaitForDialog("SearchResults"));
             Assert.Equal("127.0.0.1", mForm.DialogGet("SearchResults", "SelectedMFPIPAddress"));
             mForm.Click("ButtonOK");
